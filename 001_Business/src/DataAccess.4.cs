@@ -160,7 +160,7 @@ namespace Business
             /// their flag. A restore only resets the student row and does not unflag any
             /// installment.
             /// </summary>
-            public static bool DeleteStudent(int ogrenciID, bool silindiMi)
+            public static bool DeleteStudent(int ogrenciID, bool silindiMi = true)
             {
                 using (DbManager dbManager = new DbManager(Sessions.ConnectionString))
                 {
@@ -745,6 +745,22 @@ namespace Business
                 }
             }
             #endregion Other
+
+            /// <summary>
+            /// Soft delete or restore of a vehicle document, depending on silindiMi.
+            /// </summary>
+            public static bool DeleteVehicleDocument(int evrakID, bool silindiMi)
+            {
+                using (DbManager dbManager = new DbManager(Sessions.ConnectionString))
+                {
+                    string query = "Update tblTasitEvrak set SilindiMi=@SilindiMi where EvrakID=@EvrakID";
+                    dbManager.BeginTransaction();
+                    dbManager.DataCommand.Parameters.Add("@SilindiMi", System.Data.SqlDbType.Bit).Value = silindiMi;
+                    dbManager.DataCommand.Parameters.Add("@EvrakID", System.Data.SqlDbType.Int).Value = evrakID;
+                    dbManager.RunCommand(query);
+                    return dbManager.CommitTransaction();
+                }
+            }
 
             /// <summary>
             /// Always sets the flag to 1, so a route cannot be restored through this method.

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using DataManager;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Model.Utils.Route.Google;
 using Model;
 
 namespace Business

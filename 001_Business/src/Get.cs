@@ -12,8 +12,17 @@ namespace Business
 {
     public static partial class DataAccess
     {
-        public static class Get
+        public static partial class Get
         {
+            /// <summary>
+            /// The current season's name as a file-name prefix (season layouts such as
+            /// "&lt;season&gt;OgrenciSozlesme.repx"); characters not allowed in file names are dropped.
+            /// </summary>
+            public static string SezonEkranGetir()
+            {
+                return new string((Utility.SezonAdi ?? "").Where(c => !System.IO.Path.GetInvalidFileNameChars().Contains(c)).ToArray());
+            }
+
             /// <summary>
             /// Lists the current season's students with school, class, service group, vehicles,
             /// address and balance. Returns null when Utility.ControlSeason() fails, so callers
@@ -130,10 +139,8 @@ namespace Business
 								   LEFT JOIN tblOkulSinif ON tblOgrenci.SinifID=tblOkulSinif.SinifID
 								   LEFT JOIN tblServisGrup on tblOgrenci.ServisGrupID=tblServisGrup.GrupID
 								   INNER JOIN tblAdres on tblOgrenci.AdresID=tblAdres.AdresID 
-								    where (Select  Sum(ISNULL(Borc,0))  From tblTaksit where  OgrenciID=tblOgrenci.OgrenciID and SilindiMi=0 and tblOgrenci.SezonID=@SezonID and KayitTar>'2017-09-01') is null and tblOgrenci.SilindiMi=0
+								    where (Select  Sum(ISNULL(Borc,0))  From tblTaksit where  OgrenciID=tblOgrenci.OgrenciID and SilindiMi=0 and tblOgrenci.SezonID=@SezonID and KayitTar>'2017-09-01') is null and tblOgrenci.SilindiMi=0 and tblOgrenci.SezonID=@SezonID
                                    Order By tblOgrenci.Adi, tblOgrenci.Soyadi";
-                    // @SezonID appears only inside the WHERE subquery, not as a direct filter on
-                    // tblOgrenci.
                     db.DataCommand.Parameters.Add("@SezonID", SqlDbType.Int).Value = Utility.SeasonID;
 
                     return db.GetDataTable(fieldName);

@@ -3,9 +3,8 @@ using System.Linq;
 using DevExpress.XtraEditors;
 using DevExpress.Utils.Drawing;
 using DevExpress.Utils;
-using dm = DataManager.DataManager;
 using DevExpress.XtraEditors.Controls;
-using da = DataAccess.Get;
+using da = Business.DataAccess.Get;
 using DevExpress.XtraEditors.Repository;
 using Model;
 

@@ -109,7 +109,7 @@ namespace Business
             using (WebClient wc = new WebClient())
             {
                 wc.DownloadFileCompleted += new AsyncCompletedEventHandler(wc_DownloadFileCompleted);
-                wc.DownloadFileAsync(new System.Uri(@"http://update-server.example/erp/update/Norvidex.ico"), filePath);
+                wc.DownloadFileAsync(new System.Uri(System.Configuration.ConfigurationManager.AppSettings["UpdateServerUrl"] + "Norvidex.ico"), filePath);
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(1000);
             }
@@ -157,7 +157,7 @@ namespace Business
                         using (WebClient wc = new WebClient())
                         {
                             wc.DownloadFileCompleted += new AsyncCompletedEventHandler(wc_DownloadFileCompleted);
-                            wc.DownloadFileAsync(new System.Uri(@"http://update-server.example/erp/update/Images/" + imageName), filePath);
+                            wc.DownloadFileAsync(new System.Uri(System.Configuration.ConfigurationManager.AppSettings["UpdateServerUrl"] + "Images/" + imageName), filePath);
                         }
                     }
                 }

@@ -66,11 +66,11 @@ namespace Business
         {
             return MyMboxWarning("Yetkiniz Bulunmamaktadır.", "");
         }
-        public static DialogResult MyMboxInformation(string message, string title)
+        public static DialogResult MyMboxInformation(string message, string title = "")
         {
             return MessageBox.Show(message, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
-        public static DialogResult MyMboxWarning(string message, string title)
+        public static DialogResult MyMboxWarning(string message, string title = "")
         {
             return MessageBox.Show(message, title, MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
@@ -78,7 +78,7 @@ namespace Business
         {
             return MessageBox.Show(message, title, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
-        public static DialogResult MyMboxQuestions(string message, string title)
+        public static DialogResult MyMboxQuestions(string message, string title = "")
         {
             return MessageBox.Show(message, title, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
         }

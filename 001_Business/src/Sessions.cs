@@ -14,7 +14,7 @@ namespace Business
             get { return localConnectionString; }
             set { localConnectionString = value; }
         }
-        private static string mainConnectionString = @"Data Source=203.0.113.10; Initial Catalog=NorvidexMainServisTakip; User Id=<db-user>; Password=<db-password>;";
+        private static string mainConnectionString = System.Configuration.ConfigurationManager.AppSettings["MainConnectionString"];
         public static string MainConnectionString
         {
             get { return mainConnectionString; }

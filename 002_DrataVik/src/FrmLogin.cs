@@ -1,5 +1,5 @@
 using Business;
-using Business.DataAccess;
+using static Business.DataAccess;
 using DevExpress.XtraEditors;
 using DrataVik.AdminPanel;
 using Model;

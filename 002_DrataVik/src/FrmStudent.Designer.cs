@@ -24,5 +24,9 @@ namespace DrataVik
         {
             return u.TasitID == Business.Utility.ToInt32(lookUpVehicle.EditValue);
         }
+
+        private void InitializeComponent()
+        {
+        }
     }
 }

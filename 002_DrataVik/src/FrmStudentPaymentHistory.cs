@@ -14,7 +14,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using Model;
-using Business.DataAccess;
+using static Business.DataAccess;
 
 namespace DrataVik
 {

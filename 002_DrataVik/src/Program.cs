@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Business;
-using Business.DataAccess;
+using static Business.DataAccess;
 
 namespace DrataVik
 {
@@ -47,7 +47,7 @@ namespace DrataVik
                     DialogResult dialogResult = MyMessageBox.MyMboxQuestions("Veritabanı Bilgileri Bulunamadı. Demo Veritabanını Kullanmak İster Misiniz?", "");
                     if (dialogResult == DialogResult.Yes)
                     {
-                        Server = "203.0.113.10";
+                        Server = System.Configuration.ConfigurationManager.AppSettings["DemoServer"];
                         Database = "NorvidexServis_Demo";
                         User = "userNorvidexServis_Demo";
                         Pword = "<DEMO_DB_PASSWORD>";

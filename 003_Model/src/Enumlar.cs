@@ -32,7 +32,8 @@ namespace Model
     /// </summary>
     public enum EnumOgrenciCari
     {
-        Ogrenci = 0, Cari = 1
+        Ogrenci = 0, Cari = 1, Tumu = 2,
+        OGRENCI = Ogrenci, OgrenciVeliDetaylari = Ogrenci
     }
 
     /// <summary>
@@ -45,7 +46,9 @@ namespace Model
         MailOrder = 13,
         KrediKarti = 14,
         SanalPos = 15,
-        Cek = 16
+        Cek = 16,
+        NakitTaksit = Pesin, BankaHesabi = Havale, OzelPosTaksit = KrediKarti, AksakPosTaksit = SanalPos,
+        BankaKart = MailOrder, PosOdeme = KrediKarti
     }
 
     /// <summary>
@@ -53,7 +56,8 @@ namespace Model
     /// </summary>
     public enum EnumBankaIslemTurleri
     {
-        ParaYatirParaCek = 0, ParaTransfer = 1
+        ParaYatirParaCek = 0, ParaTransfer = 1,
+        Hesaba_Para_Yatir = ParaYatirParaCek, Bankadan_Kasaya_Aktar = ParaTransfer
     }
 
     /// <summary>
@@ -62,6 +66,7 @@ namespace Model
     public enum EnumKartTuru
     {
         GelirKarti = 46,
-        GiderKarti = 47
+        GiderKarti = 47,
+        Gelir = GelirKarti, Gider = GiderKarti
     }
 }

@@ -23,7 +23,8 @@ namespace Model
         SMSAyarlari = 14,
         VarsayilanSMSMesajlari = 15,
         GenelAyarlar = 16,
-        Yetkiler = 17
+        Yetkiler = 17,
+        CINSIYET = Cinsiyet, KAN_GRUBU = KanGrubu
     }
 
     /// <summary>

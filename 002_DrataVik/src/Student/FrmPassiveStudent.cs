@@ -5,7 +5,7 @@ using System;
 using System.Data;
 using System.Diagnostics;
 using Business;
-using Business.DataAccess;
+using static Business.DataAccess;
 
 namespace DrataVik.Student
 {

@@ -1,5 +1,4 @@
 using Business;
-using Business.DataAccess;
 using Model;
 using System;
 using System.Collections.Generic;
@@ -154,7 +153,7 @@ namespace DrataVik.Transfer
 
                 // Switches the session to a fixed connection. Everything inserted after this
                 // point, within this and every later iteration, goes there.
-                Sessions.ConnectionString = @"Data Source=203.0.113.10;Initial Catalog=NorvidexServis_02092019;User ID=<user>;Password=<password>;";
+                Sessions.ConnectionString = System.Configuration.ConfigurationManager.AppSettings["TransferConnectionString"];
                 // The address is copied from city down to street. Each level gets its parent's new
                 // ID before insert, and the chain stops at the first level not found. From there
                 // down, the student's address keeps its source IDs.

@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+using Model;
+
+namespace DrataVik
+{
+    public partial class FrmFuelOilList : Form
+    {
+        public FrmFuelOilList()
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+using Model;
+
+namespace DrataVik.Report
+{
+    public partial class FrmStudentListInVehicleGroup : Form
+    {
+        public FrmStudentListInVehicleGroup()
+        {
+        }
+    }
+}

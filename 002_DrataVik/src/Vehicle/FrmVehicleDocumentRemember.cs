@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+using Model;
+
+namespace DrataVik.Vehicle
+{
+    public partial class FrmVehicleDocumentRemember : Form
+    {
+        public FrmVehicleDocumentRemember()
+        {
+        }
+    }
+}
