@@ -82,6 +82,19 @@ namespace DrataVik
             Utility.SezonAdi = toolStripCmbSeason.Text;
         }
 
+        /// <summary>
+        /// Rebinds the season combo after FrmAddSeason adds or deletes a season, keeping the
+        /// selected season as the constructor does.
+        /// </summary>
+        public void RefreshSeasons()
+        {
+            IsSeasonChangedManuel = false;
+            toolStripCmbSeason.ComboBox.DataSource = DataAccess.Get.GetListSeason();
+            toolStripCmbSeason.ComboBox.SelectedValue = Utility.SeasonID;
+            Utility.SezonAdi = toolStripCmbSeason.Text;
+            IsSeasonChangedManuel = true;
+        }
+
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FrmAboutBox fr = new FrmAboutBox();

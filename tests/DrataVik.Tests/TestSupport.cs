@@ -41,7 +41,7 @@ namespace DrataVik.Tests
             Directory.CreateDirectory(data);
             string scripts = Path.Combine(Root, "001_Business", "Database");
             string exe = Path.Combine(Root, "stubs", "SqlServer", "bin", "Debug", "net48", "SqlServerStandIn.exe");
-            server = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --port {Port} --data \"{data}\" --db {DemoDb}=\"{Path.Combine(scripts, "Branch.sql")}\" --db {MainDb}=\"{Path.Combine(scripts, "Main.sql")}\"")
+            server = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --port {Port} --data \"{data}\" --db {DemoDb}=\"{Path.Combine(scripts, "Branch.sql")}\" --db {MainDb}=\"{Path.Combine(scripts, "Main.sql")}\" --db NorvidexServis_02092019=\"{Path.Combine(scripts, "Branch.sql")}\"")
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true
