@@ -367,9 +367,8 @@ namespace Business
                     dbManager.DataCommand.Parameters.Add("@Aciklama", SqlDbType.VarChar).Value = Utility.GetNullOrValue(aciklama);
                     dbManager.DataCommand.Parameters.Add("@IptalEdenKullaniciID", SqlDbType.Int).Value = Sessions.UserID;
                     dbManager.RunCommand(query);
-                    // This is added after the insert, without clearing, so the insert parameters
-                    // are still present when the reset runs. The reset only uses @taksitID.
-                    dbManager.DataCommand.Parameters.Add("taksitID", SqlDbType.Int).Value = taksitID;
+                    // The insert parameters are not cleared, so @taksitID added for the first
+                    // select is still present when the reset runs. The reset only uses @taksitID.
                     // Alacak goes back to 0 and every payment field is nulled, which makes the
                     // installment show up again as unpaid. Borc and TahsilatYapanKullaniciID are
                     // left as they were.

@@ -115,7 +115,7 @@ namespace Business
             }
             return UploadIcon();
         }
-        static string imagePath = Application.StartupPath+ @"\Resimler\";
+        static string imagePath = Path.Combine(Application.StartupPath, "Resimler");
         public static void SetGroupControl(GroupControl groupControl)
         {
             groupControl.Size = new Size(135, 178);
@@ -149,9 +149,9 @@ namespace Business
                         imageName = "print.png";
                         sb.Location = new Point(6, 97);
                     }
-                    filePath = imagePath + imageName;
+                    filePath = Path.Combine(imagePath, imageName);
                     if (File.Exists(filePath))
-                        sb.Image = Image.FromFile(filePath);
+                        sb.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(filePath)));
                     else
                     {
                         using (WebClient wc = new WebClient())
@@ -167,7 +167,7 @@ namespace Business
         {
             try
             {
-                sb.Image = Image.FromFile(filePath);
+                sb.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(filePath)));
             }
             catch (Exception)
             {

@@ -1,6 +1,6 @@
+using Business;
 using System;
 using System.Windows.Forms;
-using Model;
 
 namespace DrataVik
 {
@@ -8,6 +8,25 @@ namespace DrataVik
     {
         public FrmAboutBox()
         {
+            InitializeComponent();
+            MyControls.SetForm(this);
+            lblProductName.Text = Application.ProductName;
+            lblVersion.Text = "Sürüm: " + GetVersion();
+        }
+
+        /// <summary>
+        /// Yerel DrataVik.db'deki sürüm (son uygulanan güncelleme); okunamazsa programın kendi sürümü.
+        /// </summary>
+        static string GetVersion()
+        {
+            try
+            {
+                return DataAccess.Get.GetUpdateCurrentVersion();
+            }
+            catch (Exception)
+            {
+                return Application.ProductVersion;
+            }
         }
     }
 }

@@ -76,7 +76,11 @@ namespace DrataVik
         private void toolStripCmbSeason_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (IsSeasonChangedManuel)
+            {
                 Utility.SeasonID = Utility.ToInt32(toolStripCmbSeason.ComboBox.SelectedValue);
+                if (frmMainWindows != null && !frmMainWindows.IsDisposed)
+                    frmMainWindows.GetDataInformations();
+            }
 
             // Runs whether or not the guard is set, so SezonAdi always follows the displayed text.
             Utility.SezonAdi = toolStripCmbSeason.Text;

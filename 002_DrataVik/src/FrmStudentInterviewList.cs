@@ -42,7 +42,7 @@ namespace DrataVik
             // A type value of 0 is the "Tümü" radio item, which lists every type. Only the student
             // selection reloads the list by itself; changing the radio group needs the filter
             // button.
-            var data = DataAccess.Get.GetDataInterview(Utility.ToInt32(radioGroupInterview.EditValue), Utility.ToInt32(lookUpStudent.EditValue), EnumOgrenciCari.Tumu);
+            var data = DataAccess.Get.GetDataInterview(Utility.ToInt32(radioGroupInterview.EditValue), Utility.ToInt32(lookUpStudent.EditValue), EnumOgrenciCari.OGRENCI);
             gridControlInterview.DataSource = data;
         }
         private void btnSaveInterview_Click(object sender, EventArgs e)
@@ -178,8 +178,8 @@ namespace DrataVik
             var fileName = "Görüşme Listesi";
             var diaResult = MyMessageBox.InputBox("Dosya Adı:", "Excel'e Aktar", ref fileName);
             if (diaResult != DialogResult.OK) return;
-            // With the default name this gives "<Desktop>\Görüşme Listesi - <short date>.xlsx".
-            var fullAddress = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "\\" + fileName + " - " + DateTime.Now.ToShortDateString() + ".xlsx";
+            // With the default name this gives "<Desktop>\Görüşme Listesi - <dd.MM.yyyy>.xlsx".
+            var fullAddress = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "\\" + fileName + " - " + DateTime.Now.ToString("dd.MM.yyyy") + ".xlsx";
             gridViewInterview.ExportToXlsx(fullAddress);
             var msgAnswer = MyMessageBox.MyMboxQuestions("Aktarılan Dosyayı Açılsın Mı?", "");
             if (msgAnswer != DialogResult.Yes) return;

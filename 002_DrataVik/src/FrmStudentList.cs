@@ -189,9 +189,9 @@ namespace DrataVik
 
             if (MyMessageBox.InputBox("Dosya Adı:", "Excel'e Aktar", ref fileName) != DialogResult.OK) return;
 
-            // The file name ends with the current date in the user's short date format.
+            // The file name ends with the current date as dd.MM.yyyy; a culture's short date may hold '/', which a file name cannot.
             var file = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + @"\" + fileName + " - " +
-                       DateTime.Now.ToShortDateString() + ".xlsx";
+                       DateTime.Now.ToString("dd.MM.yyyy") + ".xlsx";
 
             gridView1.ExportToXlsx(file);
 

@@ -140,9 +140,9 @@ namespace DrataVik
             string FileName = "Ödemesi Geçen Öğrenciler";
             if (MyMessageBox.InputBox("Dosya Adı:", "Excel'e Aktar", ref FileName) == DialogResult.OK)
             {
-                // The file goes to the desktop, named with the chosen name and the current short
-                // date.
-                string path = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + @"\" + FileName + " - " + DateTime.Now.ToShortDateString() + ".xlsx";
+                // The file goes to the desktop, named with the chosen name and the current date
+                // (dd.MM.yyyy).
+                string path = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + @"\" + FileName + " - " + DateTime.Now.ToString("dd.MM.yyyy") + ".xlsx";
                 gridViewPaymentHistory.ExportToXlsx(path);
                 DialogResult dr = MyMessageBox.MyMboxQuestions("Aktarılan Dosyayı Açılsın Mı?", "");
                 if (dr == DialogResult.Yes)

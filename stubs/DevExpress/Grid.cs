@@ -190,7 +190,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     readonly Dictionary<int, (int level, string key, object value, List<int> handles)> groups = new Dictionary<int, (int, string, object, List<int>)>();
     readonly Dictionary<string, bool> expanded = new Dictionary<string, bool>();
     readonly HashSet<object> selectedObjs = new HashSet<object>();
-    bool checkCol, syncing, editingRaw;
+    bool checkCol, syncing, editingRaw, userNav;
     int groupCount;
 
     public GridView()
@@ -204,7 +204,10 @@ namespace DevExpress.XtraGrid.Views.Grid
       OptionsView.Changed = OptionsBehavior.Changed = OptionsSelection.Changed = () => OnLayoutChanged();
       dgv.CellValueNeeded += CellValueNeeded; dgv.CellValuePushed += CellValuePushed;
       dgv.CellFormatting += CellFormatting; dgv.CellParsing += CellParsing;
-      dgv.CurrentCellChanged += (s, e) => { if (!syncing && dgv.CurrentCell != null) { var h = HandleAt(dgv.CurrentCell.RowIndex); SetFocusFromUI(h); var ci = dgv.CurrentCell.ColumnIndex - (checkCol ? 1 : 0); FocusedColumn = ci >= 0 && ci < shown.Count ? shown[ci] : null; } };
+      dgv.CurrentCellChanged += (s, e) => { if (!syncing && dgv.CurrentCell != null) { var h = HandleAt(dgv.CurrentCell.RowIndex);
+          // The grid puts its current cell on the first row (the filter row) by itself when shown; only a user moves focus there.
+          if (h == GridControl.AutoFilterRowHandle && !userNav && Control.MouseButtons == MouseButtons.None && IsValidRowHandle(FocusedRowHandle)) { if (dgv.IsHandleCreated) dgv.BeginInvoke((Action)OnFocusMoved); return; }
+          SetFocusFromUI(h); var ci = dgv.CurrentCell.ColumnIndex - (checkCol ? 1 : 0); FocusedColumn = ci >= 0 && ci < shown.Count ? shown[ci] : null; } };
       dgv.CellMouseDown += (s, e) => { if (e.RowIndex >= 0 && e.Button == MouseButtons.Right && e.ColumnIndex >= 0) try { dgv.CurrentCell = dgv[e.ColumnIndex, e.RowIndex]; } catch (Exception) { } };
       dgv.CellMouseClick += CellMouseClick;
       dgv.CellMouseDoubleClick += (s, e) => { if (e.RowIndex >= 0) { var a = new MouseEventArgs(e.Button, 2, e.X, e.Y, 0); RaiseDoubleClick(a); GridControl?.RaiseDoubleClick(a); } };
@@ -215,11 +218,12 @@ namespace DevExpress.XtraGrid.Views.Grid
       dgv.CellEndEdit += (s, e) => { editingRaw = false; RaiseHiddenEditor(); };
       dgv.CurrentCellDirtyStateChanged += (s, e) => { if (dgv.IsCurrentCellDirty && dgv.CurrentCell is DataGridViewCheckBoxCell) dgv.CommitEdit(DataGridViewDataErrorContexts.Commit); };
       dgv.DataError += (s, e) => { e.ThrowException = false; };
+      dgv.PreviewKeyDown += (s, e) => userNav = true;
       dgv.KeyDown += (s, e) => { RaiseKeyDown(e); GridControl?.RaiseKeyDown(e); };
-      dgv.KeyUp += (s, e) => { RaiseKeyUp(e); GridControl?.RaiseKeyUp(e); };
+      dgv.KeyUp += (s, e) => { userNav = false; RaiseKeyUp(e); GridControl?.RaiseKeyUp(e); };
       dgv.KeyPress += (s, e) => { RaiseKeyPress(e); GridControl?.RaiseKeyPress(e); };
       dgv.MouseDown += (s, e) => { RaiseMouseDown(e); GridControl?.RaiseMouseDown(e); };
-      dgv.MouseUp += (s, e) => { RaiseMouseUp(e); GridControl?.RaiseMouseUp(e); };
+      dgv.MouseUp += (s, e) => { userNav = false; RaiseMouseUp(e); GridControl?.RaiseMouseUp(e); };
       dgv.MouseClick += (s, e) => { RaiseClick(e); GridControl?.RaiseClick(e); GridControl?.RaiseMouseClick(e); };
       dgv.SelectionChanged += (s, e) => { if (!syncing && OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.RowSelect) RaiseSelectionChanged(FocusedRowHandle); };
       dgv.ColumnWidthChanged += (s, e) => footer.Invalidate();
@@ -260,7 +264,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     static bool IsButtonCol(GridColumn c) => c.ColumnEdit is RepositoryItemButtonEdit b && !(b is RepositoryItemPopupBase) && !(b is RepositoryItemTimeEdit) && !(b is RepositoryItemSpinEdit);
     protected override void OnLayoutChanged()
     {
-      if (updating > 0) return;
+      if (updating > 0 || initializing) return;
       syncing = true;
       try
       {
@@ -297,13 +301,16 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     protected override void OnRowsChanged()
     {
-      if (updating > 0) return;
+      if (updating > 0 || initializing) return;
       BuildDisplay();
       syncing = true;
       try
       {
         if (dgv.IsCurrentCellInEditMode) dgv.CancelEdit();
-        dgv.RowCount = 0; dgv.RowCount = disp.Count;
+        // Mono's DataGridView throws when rows are added without columns, so a view without columns shows none.
+        int n = dgv.Columns.Count == 0 ? 0 : disp.Count;
+        try { dgv.CurrentCell = null; dgv.RowCount = 0; dgv.RowCount = n; }
+        catch (Exception) { dgv.Rows.Clear(); dgv.RowCount = n; }
         if (disp.Count > 0 && disp[0] == GridControl.AutoFilterRowHandle && dgv.Columns.Count > 0)
         {
           var row = dgv.Rows[0]; row.DefaultCellStyle.BackColor = Color.FromArgb(250, 250, 230); row.Frozen = true;

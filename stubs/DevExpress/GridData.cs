@@ -278,12 +278,15 @@ namespace DevExpress.XtraGrid.Views.Base
     public int DataRowCount => rows.Count;
     public GridColumn FocusedColumn { get; set; }
     internal int NextVisibleIndex() => Columns.Count(c => c.Visible && c.VisibleIndex >= 0);
-    internal void OnColumnsChanged() { if (updating == 0) OnLayoutChanged(); }
+    internal void OnColumnsChanged() { if (updating == 0 && !initializing) OnLayoutChanged(); }
     protected virtual void OnLayoutChanged() { }
     protected virtual void OnRowsChanged() { }
     public override void BeginUpdate() { updating++; }
     public override void EndUpdate() { if (--updating <= 0) { updating = 0; RefreshRows(); } }
-    public override void EndInit() { OnDataSourceChanged(); }
+    /// <summary>True between the designer's BeginInit and EndInit: layout and row updates wait for EndInit.</summary>
+    protected bool initializing;
+    public override void BeginInit() { initializing = true; }
+    public override void EndInit() { initializing = false; OnDataSourceChanged(); }
     public override void RefreshData() => RefreshRows();
     public void PopulateColumns() { Columns.Clear(); Generate(); }
 
@@ -330,7 +333,7 @@ namespace DevExpress.XtraGrid.Views.Base
     /// <summary>Rebuilds the visible rows: filter, then sort (group columns first).</summary>
     public void RefreshRows()
     {
-      if (updating > 0) return;
+      if (updating > 0 || initializing) return;
       var list = new List<object>();
       if (source != null)
       {

@@ -22,6 +22,7 @@ namespace SqlServerStandIn
                     case "--port": port = int.Parse(args[++i]); break;
                     case "--data": data = args[++i]; break;
                     case "--verbose": Db.Verbose = true; break;
+                    case "--parent": WatchParent(int.Parse(args[++i])); break;
                     case "--db":
                         {
                             var a = args[++i]; int eq = a.IndexOf('=');
@@ -49,6 +50,20 @@ namespace SqlServerStandIn
                 var c = l.AcceptTcpClient();
                 new Thread(new Conn(c).Run) { IsBackground = true }.Start();
             }
+        }
+
+        // Ends the server when the process that started it (a test run) is gone.
+        static void WatchParent(int pid)
+        {
+            new Thread(() =>
+            {
+                while (true)
+                {
+                    Thread.Sleep(2000);
+                    try { if (System.Diagnostics.Process.GetProcessById(pid).HasExited) break; } catch (ArgumentException) { break; }
+                }
+                Environment.Exit(0);
+            }) { IsBackground = true }.Start();
         }
     }
 }

@@ -25,7 +25,7 @@ namespace DrataVik.Tests
         public const string MainDb = "NorvidexMainServisTakip";
         public static readonly string Root = FindRoot();
         public const int Port = 14330;
-        private static readonly Process server;
+        private static Process server;
 
         static TestDb()
         {
@@ -41,13 +41,19 @@ namespace DrataVik.Tests
             Directory.CreateDirectory(data);
             string scripts = Path.Combine(Root, "001_Business", "Database");
             string exe = Path.Combine(Root, "stubs", "SqlServer", "bin", "Debug", "net48", "SqlServerStandIn.exe");
-            server = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --port {Port} --data \"{data}\" --db {DemoDb}=\"{Path.Combine(scripts, "Branch.sql")}\" --db {MainDb}=\"{Path.Combine(scripts, "Main.sql")}\" --db NorvidexServis_02092019=\"{Path.Combine(scripts, "Branch.sql")}\"")
+            // The port is fixed by the tests' App.config; another test run holding it is waited for.
+            for (int tries = 0; ; tries++)
             {
-                UseShellExecute = false,
-                RedirectStandardOutput = true
-            });
-            string line;
-            while ((line = server.StandardOutput.ReadLine()) != null && !line.Contains("listening")) { }
+                server = Process.Start(new ProcessStartInfo("mono", $"\"{exe}\" --port {Port} --data \"{data}\" --db {DemoDb}=\"{Path.Combine(scripts, "Branch.sql")}\" --db {MainDb}=\"{Path.Combine(scripts, "Main.sql")}\" --db NorvidexServis_02092019=\"{Path.Combine(scripts, "Branch.sql")}\" --parent {Process.GetCurrentProcess().Id}")
+                {
+                    UseShellExecute = false,
+                    RedirectStandardOutput = true
+                });
+                string line;
+                while ((line = server.StandardOutput.ReadLine()) != null && !line.Contains("listening")) { }
+                if (line != null || tries == 600) break;
+                System.Threading.Thread.Sleep(2000);
+            }
             new System.Threading.Thread(() => { while (server.StandardOutput.ReadLine() != null) { } }) { IsBackground = true }.Start();
             AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { server.Kill(); } catch { } };
             Sessions.ConnectionString = ConnectionString(DemoDb);

@@ -168,10 +168,9 @@ namespace DrataVik.Student
             string fileName = "Öğrenci Listesi";
             if (MyMessageBox.InputBox("Dosya Adı:", "Excel'e Aktar", ref fileName) == System.Windows.Forms.DialogResult.OK)
             {
-                // The file is saved on the desktop, with the current short date appended in the
-                // current culture's format. Two exports with the same name on the same day get the
+                // The file is saved on the desktop, with the current date appended as dd.MM.yyyy. Two exports with the same name on the same day get the
                 // same path.
-                var path = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "\\" + fileName + " - " + DateTime.Now.ToShortDateString() + ".xlsx";
+                var path = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "\\" + fileName + " - " + DateTime.Now.ToString("dd.MM.yyyy") + ".xlsx";
                 gridView1.ExportToXlsx(path);
                 var ask = MyMessageBox.MyMboxQuestions("Aktarılan Dosyayı Açılsın Mı?");
                 if (ask == System.Windows.Forms.DialogResult.Yes)
