@@ -100,7 +100,7 @@ namespace Business
         }
         static Icon UploadIcon()
         {
-            string filePath = Application.StartupPath + @"\Elmar.ico";
+            string filePath = Path.Combine(Application.StartupPath, "Elmar.ico");
             if(File.Exists(filePath))
             {
                 Icon icon = new Icon(filePath);

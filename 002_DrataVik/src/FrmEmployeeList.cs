@@ -158,8 +158,8 @@ namespace DrataVik
             if (MyMessageBox.InputBox("Dosya Adı:", "Excel'e Aktar", ref fileName) != DialogResult.OK)
                 return;
 
-            // The date part uses the current culture's short date format.
-            string filePath = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + @"\" + fileName + " - " + DateTime.Now.ToShortDateString() + ".xlsx";
+            // The date is written as dd.MM.yyyy; a culture's short date may hold '/', which a file name cannot.
+            string filePath = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), fileName + " - " + DateTime.Now.ToString("dd.MM.yyyy") + ".xlsx");
             gridView1.ExportToXlsx(filePath);
 
             DialogResult dr2 = MyMessageBox.MyMboxQuestions("Aktarılan Dosyayı Açılsın Mı?", "");

@@ -197,11 +197,10 @@ namespace DrataVik
             string defaultFileName = "Gelir Gider Listesi";
             DialogResult result = MyMessageBox.InputBox("Dosya Adı:", "Excel'e Aktar", ref defaultFileName);
             if (result != DialogResult.OK) return;
-            // The date part follows the current culture's short date format, giving "<name> -
-            // <short date>.xlsx" on the desktop.
-            string filePath =
-            Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + @"\" + defaultFileName + " - " +
-            DateTime.Now.ToShortDateString() + ".xlsx";
+            // This gives "<name> - dd.MM.yyyy.xlsx" on the desktop; a culture's short date may
+            // hold '/', which a file name cannot.
+            string filePath = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop),
+            defaultFileName + " - " + DateTime.Now.ToString("dd.MM.yyyy") + ".xlsx");
             gridView1.ExportToXlsx(filePath);
             DialogResult result2 =MyMessageBox.MyMboxQuestions("Aktarılan Dosyayı Açılsın Mı?","");
             if (result2 != DialogResult.Yes) return;
