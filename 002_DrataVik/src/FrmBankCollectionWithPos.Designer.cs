@@ -150,7 +150,7 @@ namespace DrataVik
                 isError = true;
             }
 
-            if (Business.Utility.ToSingle(lblBankCommissionTotal.Text.Split(' ')[0]) < 0)
+            if (lblCardTotal.Text.Trim() == "")
             {
                 Business.MyMessageBox.MyMboxWarning("Pos Seçin", "");
                 isError = true;

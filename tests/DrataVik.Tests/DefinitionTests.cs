@@ -115,7 +115,7 @@ namespace DrataVik.Tests
             }
         }
 
-        [Fact(Skip = "needs FrmStudent's designer")]
+        [Fact]
         public void J71_AddedSchoolShowsInTheOpenStudentScreensLookup()
         {
             string school = Unique("Okul");

@@ -68,6 +68,7 @@ namespace DrataVik.Tests
         public static void Login()
         {
             Sessions.ConnectionString = ConnectionString(DemoDb);
+            Utility.DbName = DemoDb;
             int userID = DataAccess.Get.UserLogin("demo", "demo");
             Assert.True(userID > 0, "demo/demo must log in");
             var user = DataAccess.Get.GetUser(userID);
