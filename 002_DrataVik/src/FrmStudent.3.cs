@@ -67,7 +67,8 @@ namespace DrataVik
         string str1 = fileName.ToLower().Trim().Replace(" ", "");
         string str2 = str1.Replace("ç", "c").Replace("ğ", "g").Replace("ı", "i").Replace("ö", "o").Replace("ş", "s").Replace("ü", "u");
         // The picture is saved locally first, because the upload reads it from this local path.
-        this.pictureStudent.Image.Save(Business.Sessions.StudentImagePath + str2 + ".jpg");
+        using (Stream stream = File.Create(Business.Sessions.StudentImagePath + str2 + ".jpg"))
+          this.pictureStudent.Image.Save(stream, System.Drawing.Imaging.ImageFormat.Jpeg);
         Business.Utility.UploadPictureToFTP(Business.Sessions.StudentImagePath + str2 + ".jpg", str2, Model.EnumResimTur.Ogrenci);
       }
     }

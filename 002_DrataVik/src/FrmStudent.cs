@@ -218,9 +218,8 @@ namespace DrataVik
             {
                 isStudentHasPicture = true;
                 oldStudentPicturePath = Sessions.StudentImagePath + name + ".jpg";
-                // Image.FromFile keeps the file open while the image is in use, so the file cannot
-                // be replaced or deleted during that time.
-                pictureStudent.Image = System.Drawing.Image.FromFile(oldStudentPicturePath);
+                // The file is read into memory, so it stays free to be replaced or deleted.
+                pictureStudent.Image = System.Drawing.Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(oldStudentPicturePath)));
             }
         }
 

@@ -214,6 +214,39 @@ namespace DrataVik.Tests
         }
 
         [Fact]
+        public void J19_PhotoIsSavedAndUploadedToTheFtpServer()
+        {
+            string name = Unique("foto");
+            int id = AddStudent(name);
+            string root = Path.Combine(Path.GetTempPath(), Unique("ftp"));
+            Directory.CreateDirectory(root);
+            var ftp = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/usr/bin/python3", $"-m pyftpdlib -i 127.0.0.1 -p 14333 -u demo -P demo -d {root} -w") { UseShellExecute = false, RedirectStandardError = true });
+            try
+            {
+                for (int i = 0; i < 50 && !Listening(14333); i++) System.Threading.Thread.Sleep(100);
+                using (var db = new DataManager.DbManager(Sessions.MainConnectionString))
+                {
+                    db.DataCommand.Parameters.Add("@Veritabani", SqlDbType.NVarChar).Value = TestDb.DemoDb;
+                    db.RunCommand("Update tblVeritabanlari Set FTPAdres='ftp://127.0.0.1:14333/' Where Veritabani=@Veritabani");
+                }
+                Utility.Server = "127.0.0.1"; Utility.DbName = TestDb.DemoDb; Utility.UserID = "userNorvidexServis_Demo"; Utility.Password = "<DEMO_DB_PASSWORD>";
+                using (var form = Open(id))
+                {
+                    F<PictureBox>(form, "pictureStudent").Image = new Bitmap(100, 100);
+                    Run(() => Click(form, "btnSavePicture"));
+                }
+                Assert.True(File.Exists(Path.Combine(Sessions.StudentImagePath.Replace('\\', '/'), name.ToLower() + "test.jpg")));
+                Assert.True(File.Exists(Path.Combine(root, "Ogrenciler", name.ToLower() + "test.jpg")));
+            }
+            finally { ftp.Kill(); }
+        }
+
+        private static bool Listening(int port)
+        {
+            try { using (var c = new System.Net.Sockets.TcpClient("127.0.0.1", port)) return true; } catch { return false; }
+        }
+
+        [Fact]
         public void J20_MapShowsTheAddress()
         {
             int id = AddStudent(Unique("Harita"));
