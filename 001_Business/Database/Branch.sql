@@ -1070,6 +1070,8 @@ INSERT INTO tblSezon (SezonID, Adi) VALUES (1, N'2026-2027')
 GO
 SET IDENTITY_INSERT tblSezon OFF
 GO
+INSERT INTO tblAyarlar (OrtamID, Degeri) VALUES (48, N'servis@demoservis.com.tr'), (50, N'2525'), (51, N'127.0.0.1')
+GO
 SET IDENTITY_INSERT tblKullanici ON
 GO
 INSERT INTO tblKullanici (KullaniciID, SubeID, AdresID, KullaniciAdi, Sifre, Ad, Soyad, Gorev, GirisIzni, OnlineMi, SilindiMi) VALUES

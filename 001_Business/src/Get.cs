@@ -326,6 +326,7 @@ namespace Business
                         _Model.KayitTar = Utility.ToDateTime(dr["KayitTar"]);
                         _Model.OdemeSaat = dr["OdemeSaat"] as TimeSpan?;
                         _Model.OdemeTar = dr["OdemeTar"] as DateTime?;
+                        _Model.VadeTar = dr["VadeTar"] as DateTime?;
                         _Model.OdemeTurID = dr["OdemeTurID"] as int?;
                         _Model.PosIslemID = dr["PosIslemID"] as int?;
                         _Model.SezonID = Utility.ToInt32(dr["SezonID"]);

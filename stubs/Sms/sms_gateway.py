@@ -1,5 +1,5 @@
 # SMS gateway stand-in: records each message the program posts and answers from what it recorded.
-import argparse, json, os, threading
+import argparse, json, os, threading, time
 from datetime import datetime
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
 from xml.etree import ElementTree
@@ -7,6 +7,7 @@ from xml.etree import ElementTree
 parser = argparse.ArgumentParser()
 parser.add_argument("--port", type=int, default=8086)
 parser.add_argument("--data", required=True)
+parser.add_argument("--parent", type=int, help="exit when this process ends")
 args = parser.parse_args()
 os.makedirs(args.data, exist_ok=True)
 journal = os.path.join(args.data, "messages.jsonl")
@@ -55,6 +56,17 @@ class Gateway(BaseHTTPRequestHandler):
         pass
 
 
+def watch_parent():
+    while True:
+        time.sleep(1)
+        try:
+            os.kill(args.parent, 0)
+        except OSError:
+            os._exit(0)
+
+
+if args.parent:
+    threading.Thread(target=watch_parent, daemon=True).start()
 server = ThreadingHTTPServer(("127.0.0.1", args.port), Gateway)
 print("SMS gateway stand-in listening on 127.0.0.1:%d" % args.port, flush=True)
 server.serve_forever()

@@ -423,7 +423,7 @@ namespace DrataVik.Transfer
             this.txtBaglanti.Name = "txtBaglanti";
             this.txtBaglanti.Size = new Size(316, 70);
             this.txtBaglanti.TabIndex = 19;
-            this.txtBaglanti.Text = "Data Source=203.0.113.10; \r\nInitial Catalog=NorvidexServis_Demo;\r\nUser ID=<user>;\r\nPassword=<password>;";
+            this.txtBaglanti.Text = "Data Source=" + System.Configuration.ConfigurationManager.AppSettings["DemoServer"] + "; \r\nInitial Catalog=NorvidexServis_Demo;\r\nUser ID=<user>;\r\nPassword=<password>;";
             // 
             // label2
             // 
