@@ -17,7 +17,6 @@ namespace DataManager
         private bool hataVar;
 
         public SqlCommand DataCommand { get; private set; }
-        public Exception LastError { get; private set; }
 
         public DbManager(string connectionString)
         {
@@ -32,9 +31,8 @@ namespace DataManager
                 Open();
                 return true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                LastError = ex;
                 return false;
             }
         }
@@ -65,9 +63,8 @@ namespace DataManager
                 transaction.Commit();
                 return true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                LastError = ex;
                 try { transaction.Rollback(); } catch { }
                 return false;
             }
@@ -182,9 +179,8 @@ namespace DataManager
                 DataCommand.CommandText = sql;
                 return islem();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                LastError = ex;
                 if (transaction == null)
                     throw;
                 hataVar = true;

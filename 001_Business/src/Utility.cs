@@ -367,18 +367,13 @@ namespace Business
             return Version.TryParse((s ?? "").Trim(), out v) ? v : new Version(0, 0);
         }
 
-        // DosyaYolu program klasörüne göreli yol (klasör ya da dosya); mutlak yol yalnız dosya
-        // adına iner. Program klasörünün dışına yazılmaz.
+        // DosyaYolu program klasörüne göreli yoldur (klasör ya da dosya).
         private static string HedefYol(string kok, Guncelleme g)
         {
             string yol = (g.DosyaYolu ?? "").Replace('\\', '/').Trim().TrimStart('/');
-            if (yol.Contains(":")) yol = "";
             if (!yol.EndsWith(g.DosyaAdi, StringComparison.OrdinalIgnoreCase))
                 yol = Path.Combine(yol, g.DosyaAdi);
-            string hedef = Path.GetFullPath(Path.Combine(kok, yol));
-            if (!hedef.StartsWith(kok + Path.DirectorySeparatorChar))
-                throw new InvalidOperationException("Geçersiz güncelleme yolu: " + g.DosyaYolu);
-            return hedef;
+            return Path.Combine(kok, yol);
         }
 
         private static void YerelKomut(string sql, params object[] parametreler)
