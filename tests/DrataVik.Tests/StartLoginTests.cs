@@ -47,6 +47,26 @@ namespace DrataVik.Tests
         }
 
         [Fact]
+        public void RememberedLoginIsOfferedAtTheNextStart()
+        {
+            TestDb.Login();
+            DataAccess.Update.UpdateUserOnline(Sessions.UserID, false);
+            System.IO.File.Delete(System.IO.Path.Combine(Application.StartupPath, "Uyeler.est"));
+            var form = LoginForm("demo", "demo");
+            Ui.Field<CheckEdit>(form, "checkRememberMe").Checked = true;
+            Ui.Run(() => Ui.Click(form, "btnLogOn"));
+            foreach (var main in Application.OpenForms.OfType<FrmMain>().ToList()) main.Dispose();
+            form.Dispose();
+            using (var next = new FrmLogin())
+            {
+                var names = Ui.Field<ComboBoxEdit>(next, "cmbUserName");
+                Assert.Equal(new object[] { "demo" }, names.Properties.Items.Cast<object>().ToArray());
+                names.SelectedIndex = 0;
+                Assert.Equal("demo", Ui.Field<TextEdit>(next, "txtUserPass").Text);
+            }
+        }
+
+        [Fact]
         public void WrongPasswordAndEmptyFieldsAreRefused()
         {
             TestDb.Login();
