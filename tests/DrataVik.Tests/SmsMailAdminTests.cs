@@ -288,7 +288,7 @@ namespace DrataVik.Tests
                 }
                 finally { RunSql(Sessions.MainConnectionString, "Update tblVeritabanlari Set TopluSMS=1 Where Veritabani='" + TestDb.DemoDb + "'"); }
 
-                Run(() => Ui.Call(main, "topluSMSGönderToolStripMenuItem_Click", null, EventArgs.Empty));
+                Ui.Run(() => Ui.Call(main, "topluSMSGönderToolStripMenuItem_Click", null, EventArgs.Empty));
                 var form = main.MdiChildren.OfType<FrmTopluSms>().Single();
                 Assert.Contains(Rows(form, "gridControl1"), r => r["Adi"].ToString() == name && r["IlgiliKisiTel"].ToString() == "5557778899");
                 Ui.Field<MemoEdit>(form, "txtMessage").Text = "Ödemeniz gecikmiştir.";

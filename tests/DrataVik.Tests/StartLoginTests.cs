@@ -47,6 +47,19 @@ namespace DrataVik.Tests
         }
 
         [Fact]
+        public void WithoutInternetTheProgramSaysSoAndEnds()
+        {
+            TestDb.Login();
+            var main = typeof(FrmLogin).Assembly.GetType("DrataVik.Program").GetMethod("Main", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            TestDb.Probe.Stop();
+            try
+            {
+                Assert.Equal(new[] { "İnternetinizini Kontrol Edin." }, Ui.Run(() => main.Invoke(null, null), DialogResult.Yes, typeof(FrmLogin), typeof(FrmDatabaseSettings)));
+            }
+            finally { TestDb.Probe.Start(); }
+        }
+
+        [Fact]
         public void RememberedLoginIsOfferedAtTheNextStart()
         {
             TestDb.Login();

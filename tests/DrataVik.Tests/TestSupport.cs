@@ -25,6 +25,8 @@ namespace DrataVik.Tests
         public const string MainDb = "NorvidexMainServisTakip";
         public static readonly string Root = FindRoot();
         public const int Port = 14330;
+        /// <summary>The internet probe the program's settings point at; stopped, the program is offline.</summary>
+        public static readonly TcpListener Probe = new TcpListener(IPAddress.Loopback, 14334);
         private static Process server;
 
         static TestDb()
@@ -56,6 +58,7 @@ namespace DrataVik.Tests
             }
             new System.Threading.Thread(() => { while (server.StandardOutput.ReadLine() != null) { } }) { IsBackground = true }.Start();
             AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { server.Kill(); } catch { } };
+            Probe.Start();
             Sessions.ConnectionString = ConnectionString(DemoDb);
         }
 
