@@ -6,6 +6,9 @@ bin=002_DrataVik/bin/Debug/net48
 [ -f "$bin/DrataVik.exe" ] || dotnet build DrataVik.sln -v q || exit 1
 work="${DRATAVIK_HOME:-$HOME/.dratavik}"
 mkdir -p "$work/sql" "$work/www" "$work/ftp" "$work/sms"
+# The Excel exports write to the desktop folder, which a fresh home may not have.
+dirs="${XDG_CONFIG_HOME:-$HOME/.config}/user-dirs.dirs"
+mkdir -p "${XDG_DESKTOP_DIR:-$( [ -f "$dirs" ] && . "$dirs"; echo "${XDG_DESKTOP_DIR:-$HOME/Desktop}")}"
 pids=()
 mono stubs/SqlServer/bin/Debug/net48/SqlServerStandIn.exe --port 1433 --data "$work/sql" \
   --db NorvidexServis_Demo=001_Business/Database/Branch.sql \
@@ -18,4 +21,6 @@ python3 stubs/Sms/sms_gateway.py --port 8086 --data "$work/sms" >/dev/null & pid
 trap 'kill "${pids[@]}" 2>/dev/null' EXIT
 sleep 2
 export MONO_IOMAP=all
-if [ -z "${DISPLAY:-}" ]; then xvfb-run -a mono "$bin/DrataVik.exe"; else mono "$bin/DrataVik.exe"; fi
+# Saving the database settings starts the program anew; the servers stay until that one ends too.
+run="mono $bin/DrataVik.exe; while pgrep -f '^[^ ]*mono .*$bin/DrataVik.exe' >/dev/null; do sleep 1; done"
+if [ -z "${DISPLAY:-}" ]; then xvfb-run -a bash -c "$run"; else bash -c "$run"; fi

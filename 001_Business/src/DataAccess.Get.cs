@@ -215,7 +215,7 @@ namespace Business
                         PaketFiyat paketFiyat = new PaketFiyat();
                         paketFiyat.Aciklama = sqlDataReader["Aciklama"].ToString();
                         paketFiyat.Adi = sqlDataReader["Adi"].ToString();
-                        paketFiyat.Fiyat = Utility.ToInt32(sqlDataReader["Fiyat"]);
+                        paketFiyat.Fiyat = Utility.ToSingle(sqlDataReader["Fiyat"]);
                         paketFiyat.PaketFiyatID = Utility.ToInt32(sqlDataReader["PaketFiyatID"]);
 
                         resultList.Add(paketFiyat);

@@ -1,4 +1,4 @@
-using Business;
+﻿using Business;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using DrataVik.Report;
@@ -61,12 +61,13 @@ namespace DrataVik
 
         /// <summary>
         /// Marks the current user offline before leaving. Application.Exit then also closes the
-        /// other open forms and ends the message loop, not only this window.
+        /// other open forms and ends the message loop, not only this window; when the close comes
+        /// from Application.Exit itself it is not called again.
         /// </summary>
         private void FrmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             DataAccess.Update.UpdateUserOnline(Sessions.UserID, false);
-            Application.Exit();
+            if (e.CloseReason != CloseReason.ApplicationExitCall) Application.Exit();
         }
 
         /// <summary>

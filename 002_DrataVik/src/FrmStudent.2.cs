@@ -437,6 +437,7 @@ namespace DrataVik
                 }
                 if (isError)
                     return;
+                collectedPrice = txtPrice.Text;
 
                 // Index 0 is cash and is saved directly after a confirmation. Indexes 1 and 4 are
                 // card payments with different payment types, and index 2 is a transfer. Indexes 3
@@ -505,6 +506,9 @@ namespace DrataVik
                 XtraMessageBox.Show("Hata oluştu." + ex.Message, "Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
+        // The amount as entered for the collection; the grid reload before CutReceipt refills
+        // txtPrice from the focused row.
+        string collectedPrice;
         void sendOtoSMS()
         {
             string robot_resource = "";
@@ -516,7 +520,7 @@ namespace DrataVik
             string Textresource = Properties.Settings.Default["OtoSMSMesaji"].ToString();
             // The message template from settings takes the entered amount as placeholder {0}. A
             // template with other placeholders will throw here.
-            Textresource = String.Format(Textresource, txtPrice.Text);
+            Textresource = String.Format(Textresource, collectedPrice);
             Utility.SendSMS(robot_resource, Textresource);
         }
         private void CutReceipt()

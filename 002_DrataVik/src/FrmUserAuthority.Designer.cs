@@ -1581,7 +1581,6 @@ namespace DrataVik
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
-            this.AutoSize = true;
             this.ClientSize = new System.Drawing.Size(1362, 741);
             this.Controls.Add(this.checkEdit29);
             this.Controls.Add(this.checkEdit27);

@@ -148,11 +148,11 @@ namespace DrataVik.Tests
             string packet = Unique("Paket");
             using (var form = Open(() => new FrmAddPacketPrice()))
             {
-                Set(form, "txtPrice", "150");
+                Set(form, "txtPrice", 1250.5.ToString());
                 Set(form, "txtDescription", "Tam gün");
                 Assert.Contains("Paket Fiyatı Kaydedildi", AddName(form, packet));
                 var stored = DataAccess.Get.GetListPacketPrice().Single(p => p.Adi == packet);
-                Assert.Equal(150, stored.Fiyat);
+                Assert.Equal(1250.5f, stored.Fiyat);
                 Assert.Equal("Tam gün", stored.Aciklama);
                 Assert.Contains("Bu Paket Adı Zaten Var.", AddName(form, packet));
             }
@@ -164,7 +164,6 @@ namespace DrataVik.Tests
             string season = Unique("Sezon");
             int before = Utility.SeasonID;
             var main = Open(() => new FrmMain());
-            typeof(Form).GetEvent("FormClosing").RemoveEventHandler(main, Delegate.CreateDelegate(typeof(FormClosingEventHandler), main, "FrmMain_FormClosing"));
             using (main)
             using (var form = Open(() => new FrmAddSeason()))
             {

@@ -278,8 +278,11 @@ namespace DrataVik.Tests
             }));
             int userID = DataAccess.Get.GetListUser(Sessions.BranchID, false).Single(u => u.KullaniciAdi == userName).KullaniciID;
             var granted = new[] { EnumVarlik.OgrenciIslemleri, EnumVarlik.GenelAyarlar, EnumVarlik.OgrenciFatura };
-            using (var form = new FrmUserAuthority())
+            using (var admin = OpenMain(out _))
             {
+                Ui.Run(() => admin.Show());
+                Assert.Empty(Ui.Run(() => Ui.Call(admin, "userAuthorityToolStripMenuItem_Click", null, EventArgs.Empty)));
+                var form = admin.MdiChildren.OfType<FrmUserAuthority>().Single();
                 Ui.Field<LookUpEdit>(form, "lookUpBranch").EditValue = Sessions.BranchID;
                 Ui.Field<LookUpEdit>(form, "lookUpUser").EditValue = userID;
                 var boxes = form.Controls.OfType<CheckEdit>().ToList();

@@ -277,7 +277,6 @@ namespace DrataVik.Tests
             string name = Unique("Toplu");
             AddStudent(name, "5557778899", new Taksit { SezonID = Utility.SeasonID, TaksitNo = 1, Borc = 300, VadeTar = DateTime.Today.AddDays(-10) });
             var main = Open(() => new FrmMain());
-            typeof(Form).GetEvent("FormClosing").RemoveEventHandler(main, Delegate.CreateDelegate(typeof(FormClosingEventHandler), main, "FrmMain_FormClosing"));
             using (main)
             {
                 RunSql(Sessions.MainConnectionString, "Update tblVeritabanlari Set TopluSMS=0 Where Veritabani='" + TestDb.DemoDb + "'");
@@ -304,13 +303,13 @@ namespace DrataVik.Tests
         [Fact]
         public void J92_CollectionSendsTheAutomaticSmsOnlyWhenTheFlagIsOn()
         {
-            int studentID = AddStudent(Unique("Oto"), "5556667788");
+            int studentID = AddStudent(Unique("Oto"), "5556667788", new Taksit { SezonID = Utility.SeasonID, TaksitNo = 1, Borc = 1000, VadeTar = DateTime.Today });
             var student = Open(() => new FrmStudent(studentID));
             var cutReceipt = typeof(FrmStudent).GetMethod("CutReceipt", BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null);
             Ui.Field<TextEdit>(student, "txtRelatedTel").Text = "(555) 666-77 88";
-            Ui.Field<TextEdit>(student, "txtPrice").Text = "250";
-            Run(() => cutReceipt.Invoke(student, null), answer: DialogResult.No);
-            Assert.Contains(Sent(), m => m.no.Contains("05556667788") && m.msg.Contains("250"));
+            Ui.Field<TextEdit>(student, "txtPrice").Text = "600";
+            Run(() => Click(student, "btnCollection"));
+            Assert.Contains(Sent(), m => m.no.Contains("05556667788") && m.msg.Contains(", 600 TL"));
 
             RunSql(Sessions.MainConnectionString, "Update tblVeritabanlari Set OtoSMS=0 Where Veritabani='" + TestDb.DemoDb + "'");
             try

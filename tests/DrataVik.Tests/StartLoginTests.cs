@@ -17,7 +17,7 @@ namespace DrataVik.Tests
         }
 
         [Fact]
-        public void DemoLogsInOpensMainWindowAndIsOnline()
+        public void DemoLogsInOpensMainWindowAndIsOnlineUntilItCloses()
         {
             TestDb.Login();
             DataAccess.Update.UpdateUserOnline(Sessions.UserID, false);
@@ -28,7 +28,9 @@ namespace DrataVik.Tests
             Assert.NotNull(main);
             Assert.True(DataAccess.Get.GetUser(Sessions.UserID).OnlineMi);
             Assert.True(Model.Yetkiler.OgrenciIslemleri);
-            main.Dispose();
+            Ui.Run(() => main.Close());
+            Assert.True(main.IsDisposed);
+            Assert.False(DataAccess.Get.GetUser(Sessions.UserID).OnlineMi);
             form.Dispose();
         }
 
