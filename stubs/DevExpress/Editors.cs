@@ -58,8 +58,10 @@ namespace DevExpress.XtraEditors
     public event EventHandler EditValueChanged;
     public event ChangingEventHandler EditValueChanging;
     protected virtual void OnEditValueChanged() { EditValueChanged?.Invoke(this, EventArgs.Empty); PropertiesBase?.RaiseEditValueChanged(this); }
-    public string ErrorText { get => errorText; set { errorText = value; Invalidate(); } }
+    public string ErrorText { get => errorText; set { errorText = value; Invalidate(); errorMark.SetError(this, value ?? ""); } }
     string errorText;
+    // As in the suite, a set error text shows a mark beside the editor with the text as its tooltip.
+    static readonly ErrorProvider errorMark = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
     public bool IsModified { get; set; }
     public virtual void Reset() => EditValue = null;
     protected override void OnPaint(PaintEventArgs e)

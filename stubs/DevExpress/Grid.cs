@@ -213,7 +213,9 @@ namespace DevExpress.XtraGrid.Views.Grid
       dgv.CellMouseDoubleClick += (s, e) => { if (e.RowIndex >= 0) { var a = new MouseEventArgs(e.Button, 2, e.X, e.Y, 0); RaiseDoubleClick(a); GridControl?.RaiseDoubleClick(a); } };
       dgv.ColumnHeaderMouseClick += HeaderClick;
       dgv.RowPrePaint += RowPrePaint; dgv.CellPainting += CellPainting;
-      dgv.CellBeginEdit += (s, e) => { var h = HandleAt(e.RowIndex); if (h != GridControl.AutoFilterRowHandle && !RaiseShowingEditor()) e.Cancel = true; else editingRaw = true; };
+      // The auto-filter row stays editable on a read-only view; other cells open an editor only where the column allows it.
+      ((DoubleBufferedGrid)dgv).Editable = (c, r) => HandleAt(r) == GridControl.AutoFilterRowHandle || !(ColumnAt(c) is GridColumn col) || CanEdit(col) || IsButtonCol(col);
+      dgv.CellBeginEdit += (s, e) => { var h = HandleAt(e.RowIndex); if (h != GridControl.AutoFilterRowHandle && (!((DoubleBufferedGrid)dgv).Editable(e.ColumnIndex, e.RowIndex) || !RaiseShowingEditor())) e.Cancel = true; else editingRaw = true; };
       dgv.EditingControlShowing += (s, e) => RaiseShownEditor();
       dgv.CellEndEdit += (s, e) => { editingRaw = false; RaiseHiddenEditor(); };
       dgv.CurrentCellDirtyStateChanged += (s, e) => { if (dgv.IsCurrentCellDirty && dgv.CurrentCell is DataGridViewCheckBoxCell) dgv.CommitEdit(DataGridViewDataErrorContexts.Commit); };
@@ -231,7 +233,18 @@ namespace DevExpress.XtraGrid.Views.Grid
       footer.Paint += PaintFooter;
       SortInfo.Changed += (s, e) => { if (groupCount > 0) OnLayoutChanged(); };
     }
-    sealed class DoubleBufferedGrid : DataGridView { public DoubleBufferedGrid() { DoubleBuffered = true; } }
+    sealed class DoubleBufferedGrid : DataGridView
+    {
+      internal Func<int, int, bool> Editable;
+      public DoubleBufferedGrid() { DoubleBuffered = true; }
+      // Mono ticks a clicked check box, read-only or not, only in its editor; the suite ticks an editable one at once.
+      protected override void OnCellContentClick(DataGridViewCellEventArgs e)
+      {
+        if (!Editable(e.ColumnIndex, e.RowIndex)) return;
+        base.OnCellContentClick(e);
+        if (CurrentCell is DataGridViewCheckBoxCell && IsCurrentCellInEditMode) CommitEdit(DataGridViewDataErrorContexts.Commit);
+      }
+    }
     protected internal override Control ViewControl => host;
     public GridOptionsView OptionsView { get; } = new GridOptionsView();
     public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
@@ -268,6 +281,9 @@ namespace DevExpress.XtraGrid.Views.Grid
       syncing = true;
       try
       {
+        // As the suite does, an open editor is closed and the current cell left before the columns go.
+        if (dgv.IsCurrentCellInEditMode) dgv.CancelEdit();
+        try { dgv.CurrentCell = null; dgv.RowCount = 0; } catch (Exception) { }
         dgv.Columns.Clear(); shown.Clear(); shown.AddRange(VisibleOrdered());
         checkCol = OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect;
         dgv.MultiSelect = OptionsSelection.MultiSelect && !checkCol;
@@ -284,7 +300,7 @@ namespace DevExpress.XtraGrid.Views.Grid
           else if (t == typeof(byte[]) || typeof(Image).IsAssignableFrom(t) || c.ColumnEdit is RepositoryItemPictureEdit) dc = new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom };
           else dc = new DataGridViewTextBoxColumn();
           dc.HeaderText = c.Caption; dc.Name = c.Name ?? c.FieldName; dc.Width = Math.Max(c.Width, 20); dc.FillWeight = Math.Max(c.Width, 1); dc.MinimumWidth = Math.Max(2, c.MinWidth);
-          dc.ReadOnly = !CanEdit(c) && !(IsButtonCol(c)); dc.SortMode = DataGridViewColumnSortMode.Programmatic;
+          dc.SortMode = DataGridViewColumnSortMode.Programmatic;
           if (c.ColumnEdit is RepositoryItemMemoEdit || OptionsView.RowAutoHeight) dc.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
           if (c.AppearanceCell.Options.UseBackColor) dc.DefaultCellStyle.BackColor = c.AppearanceCell.BackColor;
           if (c.AppearanceCell.Options.UseForeColor) dc.DefaultCellStyle.ForeColor = c.AppearanceCell.ForeColor;
@@ -316,7 +332,10 @@ namespace DevExpress.XtraGrid.Views.Grid
           var row = dgv.Rows[0]; row.DefaultCellStyle.BackColor = Color.FromArgb(250, 250, 230); row.Frozen = true;
           for (int i = 0; i < dgv.Columns.Count; i++)
           {
-            if (!(row.Cells[i] is DataGridViewTextBoxCell)) row.Cells[i] = new DataGridViewTextBoxCell();
+            // A check box column filters by a three-state box: unticked, ticked, or (indeterminate) no filter.
+            bool box = dgv.Columns[i] is DataGridViewCheckBoxColumn && ColumnAt(i) != null;
+            if (box && !(row.Cells[i] is DataGridViewCheckBoxCell)) row.Cells[i] = new DataGridViewCheckBoxCell { ThreeState = true };
+            else if (!box && !(row.Cells[i] is DataGridViewTextBoxCell)) row.Cells[i] = new DataGridViewTextBoxCell();
             row.Cells[i].ReadOnly = i == 0 && checkCol;
           }
         }
@@ -386,7 +405,12 @@ namespace DevExpress.XtraGrid.Views.Grid
     void CellValueNeeded(object s, DataGridViewCellValueEventArgs e)
     {
       int h = HandleAt(e.RowIndex); var col = ColumnAt(e.ColumnIndex);
-      if (h == GridControl.AutoFilterRowHandle) { e.Value = col != null && autoFilter.TryGetValue(col, out var f) ? f : null; return; }
+      if (h == GridControl.AutoFilterRowHandle)
+      {
+        autoFilter.TryGetValue(col ?? new GridColumn(), out var f);
+        e.Value = dgv[e.ColumnIndex, e.RowIndex] is DataGridViewCheckBoxCell ? (f is bool b ? (b ? CheckState.Checked : CheckState.Unchecked) : CheckState.Indeterminate) : f;
+        return;
+      }
       if (h < 0) { e.Value = null; return; }
       if (col == null) { e.Value = selectedObjs.Contains(rows[h]); return; }
       var v = GetRowCellValue(h, col);
@@ -437,7 +461,14 @@ namespace DevExpress.XtraGrid.Views.Grid
     void CellValuePushed(object s, DataGridViewCellValueEventArgs e)
     {
       int h = HandleAt(e.RowIndex); var col = ColumnAt(e.ColumnIndex);
-      if (h == GridControl.AutoFilterRowHandle) { if (col != null) { autoFilter[col] = Convert.ToString(e.Value); dgv.BeginInvoke((Action)RefreshRows); } return; }
+      if (h == GridControl.AutoFilterRowHandle)
+      {
+        if (col == null) return;
+        if (e.Value is CheckState cs && cs != CheckState.Indeterminate) autoFilter[col] = cs == CheckState.Checked;
+        else if (e.Value is bool b) autoFilter[col] = b;
+        else autoFilter[col] = e.Value is CheckState ? "" : Convert.ToString(e.Value);
+        dgv.BeginInvoke((Action)RefreshRows); return;
+      }
       if (h < 0) return;
       if (col == null) { SetSelected(h, e.Value is bool b && b); return; }
       RaiseCellValueChanging(h, col, e.Value);
@@ -449,7 +480,6 @@ namespace DevExpress.XtraGrid.Views.Grid
       int h = HandleAt(e.RowIndex); var col = ColumnAt(e.ColumnIndex);
       var me = new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y, 0);
       if (IsGroupRow(h) && e.Button == MouseButtons.Left) { SetRowExpanded(h, !IsExpanded(h)); return; }
-      if (h >= 0 && e.ColumnIndex >= 0 && col == null && checkCol && e.Button == MouseButtons.Left) { SetSelected(h, !selectedObjs.Contains(rows[h])); dgv.InvalidateRow(e.RowIndex); }
       if (e.Button == MouseButtons.Right)
       {
         var p = new PopupMenuShowingEventArgs { MenuType = GridMenuType.Row, HitInfo = CalcHitInfo(dgv.PointToClient(Control.MousePosition)), Point = dgv.PointToClient(Control.MousePosition) };
@@ -493,6 +523,13 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     void CellPainting(object s, DataGridViewCellPaintingEventArgs e)
     {
+      // Mono draws an indeterminate box as an empty one; the filter row's "no filter" box is drawn grayed, as in the suite.
+      if (e.Value is CheckState cs && cs == CheckState.Indeterminate)
+      {
+        e.PaintBackground(e.ClipBounds, false);
+        ControlPaint.DrawMixedCheckBox(e.Graphics, e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2, 13, 13, ButtonState.Checked);
+        e.Handled = true; return;
+      }
       if (CustomDrawCell == null || e.RowIndex < 0) return;
       int h = HandleAt(e.RowIndex); var col = ColumnAt(e.ColumnIndex);
       if (h < 0 || col == null) return;

@@ -259,9 +259,22 @@ namespace DevExpress.XtraGrid.Views.Base
     IList source; IBindingList bound; DataView ownView;
     int focused = GridControl.InvalidRowHandle; object focusedObj;
     string filter = "";
-    internal readonly Dictionary<GridColumn, string> autoFilter = new Dictionary<GridColumn, string>();
+    /// <summary>The auto-filter row's values: text a column's display text must contain, or a check box column's state.</summary>
+    internal readonly Dictionary<GridColumn, object> autoFilter = new Dictionary<GridColumn, object>();
     protected int updating;
-    public string ActiveFilterString { get => filter; set { filter = value ?? ""; RefreshRows(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); } }
+    /// <summary>A filter of one check box column ("[Field] = false") is that column's filter, shown and changed in the auto-filter row.</summary>
+    public string ActiveFilterString
+    {
+      get => string.Join(" And ", autoFilter.Where(kv => kv.Value is bool).Select(kv => "[" + kv.Key.FieldName + "] = " + kv.Value.ToString().ToLower()).Prepend(filter).Where(f => f != ""));
+      set
+      {
+        autoFilter.Clear(); filter = value ?? "";
+        var m = Regex.Match(filter, @"^\s*\[([^\]]+)\]\s*=\s*(true|false)\s*$", RegexOptions.IgnoreCase);
+        var col = m.Success ? Columns.ColumnByFieldName(m.Groups[1].Value) : null;
+        if (col != null) { autoFilter[col] = bool.Parse(m.Groups[2].Value); filter = ""; }
+        RefreshRows(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty);
+      }
+    }
     public void ClearColumnsFilter() { autoFilter.Clear(); ActiveFilterString = ""; }
     public bool ActiveFilterEnabled { get; set; } = true;
     public event EventHandler ColumnFilterChanged, DataSourceChanged;
@@ -320,7 +333,7 @@ namespace DevExpress.XtraGrid.Views.Base
     bool refreshPending;
     void OnListChanged(object s, ListChangedEventArgs e)
     {
-      if (e.ListChangedType == ListChangedType.ItemChanged && e.PropertyDescriptor == null && inPush) return;
+      if (e.ListChangedType == ListChangedType.ItemChanged && inPush) return;
       if (refreshPending) return;
       var ctl = ViewControl;
       if (ctl != null && ctl.IsHandleCreated && ctl.InvokeRequired) { refreshPending = true; ctl.BeginInvoke((Action)(() => { refreshPending = false; RefreshRows(); })); }
@@ -345,9 +358,10 @@ namespace DevExpress.XtraGrid.Views.Base
           bool ok = true;
           foreach (var kv in autoFilter)
           {
-            if (string.IsNullOrEmpty(kv.Value)) continue;
+            if (kv.Value is bool b) { if (!Equals(DataHelper.GetValue(r, kv.Key.FieldName), b)) { ok = false; break; } continue; }
+            if (string.IsNullOrEmpty(kv.Value as string)) continue;
             var txt = GetDisplayText(r, kv.Key);
-            if (txt.IndexOf(kv.Value, StringComparison.CurrentCultureIgnoreCase) < 0) { ok = false; break; }
+            if (txt.IndexOf((string)kv.Value, StringComparison.CurrentCultureIgnoreCase) < 0) { ok = false; break; }
           }
           if (ok) list.Add(r);
         }
@@ -456,7 +470,8 @@ namespace DevExpress.XtraGrid.Views.Base
       try { DataHelper.SetValue(rows[h], FieldOf(column), value); if (rows[h] is DataRowView rv && rv.IsEdit) rv.EndEdit(); }
       finally { inPush = false; }
       CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(h, col, value));
-      OnRowsChanged();
+      // Only the shown values change; the rows stay, as the grid may be moving to the next cell.
+      ViewControl?.Invalidate(true);
     }
     public void SetFocusedRowCellValue(object column, object value) => SetRowCellValue(focused, column, value);
     public void DeleteRow(int h) { if (GetRow(h) is DataRowView rv) rv.Row.Delete(); else if (IsValidRowHandle(h) && source != null && !source.IsReadOnly && !source.IsFixedSize) source.Remove(rows[h]); RefreshRows(); }

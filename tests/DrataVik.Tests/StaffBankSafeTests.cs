@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Business;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Model;
 using Xunit;
@@ -361,7 +362,11 @@ namespace DrataVik.Tests
                 Set(form, "lookUpBankAccount", accountID);
                 DataTable rates = Source(form, "gridControlInstallments");
                 rates.Rows[0]["AylikOran"] = 0f;
-                rates.Rows[2]["AylikOran"] = 2.5f;
+                var rateView = Ui.Field<GridView>(form, "gridViewInstallments");
+                Ui.TypeInCell(rateView, 2, Ui.Field<GridColumn>(form, "colMonthlyRate"), 2.5.ToString());
+                Ui.PressKeyInCell(rateView, Keys.Enter);
+                Assert.Equal(2.5f, rates.Rows[2].Field<float>("AylikOran"));
+                Assert.Equal(3, rateView.FocusedRowHandle);
                 Assert.Contains("Pos Hesabı Kaydedildi", Click(form, "btnSave_Click"));
 
                 BankaPosHesap pos = DataAccess.Get.GetListBankPosAccount().Single(p => p.Adi == name);

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Business;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DrataVik.Report;
 using DrataVik.Student;
@@ -171,10 +172,14 @@ namespace DrataVik.Tests
                 Assert.Contains("Öğrenci Silindi", shown);
                 Assert.True(StudentRow(name).Field<bool>("SilindiMi"));
 
-                view.ActiveFilterString = "";
+                // The deleted rows are shown by ticking the filter row's "Silindi Mi" box; the reload after the restore hides them again.
+                var deleted = Ui.Field<GridColumn>(form, "colIsDeleted");
+                Ui.ClickCell(view, GridControl.AutoFilterRowHandle, deleted);
                 Focus(view, "OgrenciID", id);
-                Ui.Run(() => Ui.Call(form, "unDeleteSelectedRowToolStripMenuItem_Click", null, EventArgs.Empty));
+                Assert.Equal("Silme İşlemi Geri Alındı", Ui.Run(() => Ui.Call(form, "unDeleteSelectedRowToolStripMenuItem_Click", null, EventArgs.Empty)).Last());
                 Assert.False(StudentRow(name).Field<bool>("SilindiMi"));
+                Focus(view, "OgrenciID", id);
+                Assert.False((bool)view.GetFocusedRowCellValue("SilindiMi"));
             }
         }
 
@@ -251,7 +256,9 @@ namespace DrataVik.Tests
 
                 var view = Ui.Field<GridView>(form, "gridViewSourceSeason");
                 Focus(view, "OgrenciID", id);
-                view.SelectRow(view.FocusedRowHandle);
+                Ui.ClickCell(view, view.FocusedRowHandle, null);
+                Ui.ClickCell(view, view.FocusedRowHandle, view.Columns["Adi"]);
+                Assert.Equal(new[] { view.FocusedRowHandle }, view.GetSelectedRows());
                 shown = Ui.Run(() => Ui.Call(form, "btnTransferStudent_Click", null, EventArgs.Empty));
                 Assert.Contains("İşlem Tamamlandı", shown);
                 Assert.Contains(DataAccess.Get.GetDataStudentListTransferSeason(target).Rows.Cast<DataRow>(), r => r["Adi"].ToString() == name);
@@ -407,10 +414,11 @@ namespace DrataVik.Tests
                 Ui.Run(() => Ui.Field<DevExpress.XtraEditors.LookUpEdit>(form, "lookUpStudent").EditValue = id);
                 var view = Ui.Field<GridView>(form, "gridViewInterview");
                 Focus(view, "Aciklama", "eski");
-                view.GetFocusedDataRow()["Aciklama"] = "yeni";
-                var shown = Ui.Run(() => Ui.Call(form, "repositoryItemBtnUpdate_ButtonClick", null, null));
+                Ui.TypeInCell(view, view.FocusedRowHandle, Ui.Field<GridColumn>(form, "colDescriptionInterview"), "yeni");
+                var shown = Ui.Run(() => Ui.ClickCell(view, view.FocusedRowHandle, Ui.Field<GridColumn>(form, "colUpdate")));
                 Assert.Contains("Görüşme Düzenlendi", shown);
                 int gorusmeID = Interview(id, "yeni").Field<int>("GorusmeID");
+                Assert.True(Lists(form, "Aciklama", "yeni", "gridControlInterview"));
 
                 Focus(view, "GorusmeID", gorusmeID);
                 Ui.Run(() => Ui.Field<DevExpress.XtraEditors.SimpleButton>(form, "btnDelete").PerformClick(), DialogResult.No);
@@ -419,7 +427,7 @@ namespace DrataVik.Tests
                 Assert.Contains("Seçili Görüşmeyi Silmek İstiyor Musunuz?", shown);
                 Assert.True(Interview(id, "yeni").Field<bool>("SilindiMi"));
 
-                view.ActiveFilterString = "";
+                Ui.ClickCell(view, GridControl.AutoFilterRowHandle, Ui.Field<GridColumn>(form, "colIsDeleted"));
                 Focus(view, "GorusmeID", gorusmeID);
                 Ui.Run(() => Ui.Call(form, "cancelDeleteToolStripMenuItem_Click", null, EventArgs.Empty));
                 Assert.False(Interview(id, "yeni").Field<bool>("SilindiMi"));

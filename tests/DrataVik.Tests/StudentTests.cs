@@ -193,7 +193,9 @@ namespace DrataVik.Tests
             using (var form = Open())
             {
                 Run(() => Click(form, "btnSave"));
-                Assert.Equal("Öğrencinin Adını Giriniz!", F<TextEdit>(form, "txtName").ErrorText);
+                var name = F<TextEdit>(form, "txtName");
+                Assert.Equal("Öğrencinin Adını Giriniz!", name.ErrorText);
+                Assert.Contains(name.Parent.Controls.Cast<Control>(), c => c.GetType().Name == "ErrorWindow" && c.Visible && c.Left >= name.Right && c.Top < name.Bottom);
                 Assert.Equal("İl Seçin!", F<LookUpEdit>(form, "lookUpCity").ErrorText);
                 Assert.Equal("İlçe Seçin!", F<LookUpEdit>(form, "lookUpDistrict").ErrorText);
             }
@@ -449,6 +451,23 @@ namespace DrataVik.Tests
                 Assert.Contains("İşlemi Onaylıyor Musunuz?", shown);
             }
             Assert.Equal(450.0, Utility.ToDouble(Installments(id)[0]["Borc"]), 2);
+        }
+
+        [Fact]
+        public void J30_EditedDebtIsStoredAndShownAfterTheGridReloads()
+        {
+            int id = AddStudent(Unique("Duzelt"), Installment(1, 500), Installment(2, 500));
+            using (var form = Open(id))
+            {
+                var view = F<GridView>(form, "gridViewInstallmentPayment");
+                Ui.TypeInCell(view, 0, F<DevExpress.XtraGrid.Columns.GridColumn>(form, "colDebt"), "450");
+                var shown = Run(() => Ui.ClickCell(view, 0, F<DevExpress.XtraGrid.Columns.GridColumn>(form, "colUpdate")));
+                Assert.Contains("İşlemi Onaylıyor Musunuz?", shown);
+                Assert.Equal(450.0, Utility.ToDouble(Installments(id)[0]["Borc"]), 2);
+                Assert.Equal(450.0, Utility.ToDouble(view.GetRowCellValue(0, "Borc")), 2);
+                Ui.ClickCell(view, 1, F<DevExpress.XtraGrid.Columns.GridColumn>(form, "colDebt"));
+                Assert.Equal(1, view.FocusedRowHandle);
+            }
         }
 
         [Fact]

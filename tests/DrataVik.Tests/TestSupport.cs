@@ -139,6 +139,49 @@ namespace DrataVik.Tests
             Field<Button>(form, button).PerformClick();
         }
 
+        /// <summary>
+        /// A left click on a grid cell, handed to the grid's window as the window system hands a
+        /// user's click (button down, then up).
+        /// </summary>
+        public static void ClickCell(DevExpress.XtraGrid.Views.Grid.GridView view, int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column)
+        {
+            var grid = Field<DataGridView>(view, "dgv");
+            int col = CellColumn(grid, column), row = Field<List<int>>(view, "disp").IndexOf(rowHandle);
+            // The user scrolls to a cell out of sight first.
+            if (grid.GetCellDisplayRectangle(col, row, false).Width == 0) grid.FirstDisplayedScrollingColumnIndex = col;
+            if (grid.GetCellDisplayRectangle(col, row, false).Height == 0) grid.FirstDisplayedScrollingRowIndex = row;
+            var cell = grid.GetCellDisplayRectangle(col, row, false);
+            var at = (IntPtr)(((cell.Y + cell.Height / 2) << 16) | (cell.X + cell.Width / 2));
+            var wndProc = typeof(DataGridView).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            wndProc.Invoke(grid, new object[] { Message.Create(grid.Handle, 0x201, (IntPtr)1, at) });
+            wndProc.Invoke(grid, new object[] { Message.Create(grid.Handle, 0x202, IntPtr.Zero, at) });
+            Application.DoEvents();
+        }
+
+        /// <summary>Opens a grid cell's editor and types the text into it, as a user does after a double click.</summary>
+        public static void TypeInCell(DevExpress.XtraGrid.Views.Grid.GridView view, int rowHandle, DevExpress.XtraGrid.Columns.GridColumn column, string text)
+        {
+            var grid = Field<DataGridView>(view, "dgv");
+            grid.CurrentCell = grid[CellColumn(grid, column), Field<List<int>>(view, "disp").IndexOf(rowHandle)];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+        }
+
+        /// <summary>A key pressed on the grid's open editor, handed to it as the window system does.</summary>
+        public static void PressKeyInCell(DevExpress.XtraGrid.Views.Grid.GridView view, Keys key)
+        {
+            var editor = Field<DataGridView>(view, "dgv").EditingControl;
+            var message = Message.Create(editor.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+            editor.PreProcessMessage(ref message);
+            Application.DoEvents();
+        }
+
+        /// <summary>The grid's column of a view column; without one, the multi-select check box column.</summary>
+        static int CellColumn(DataGridView grid, DevExpress.XtraGrid.Columns.GridColumn column)
+        {
+            return column == null ? 0 : grid.Columns.Cast<DataGridViewColumn>().Single(c => c.Name == (column.Name ?? column.FieldName)).Index;
+        }
+
         /// <summary>Calls a private handler of a form, as its control would.</summary>
         public static void Call(object form, string method, params object[] args)
         {
