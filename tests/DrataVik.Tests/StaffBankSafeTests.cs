@@ -57,7 +57,8 @@ namespace DrataVik.Tests
         private static void Focus(Form form, string field, object value, bool showDeleted = false)
         {
             var view = Ui.Field<GridView>(form, "gridView1");
-            if (showDeleted) view.ActiveFilterString = "";
+            // Deleted rows are shown as a user shows them: ticking the filter row's "Silindi Mi" box.
+            if (showDeleted) Ui.ClickCell(view, GridControl.AutoFilterRowHandle, view.Columns["SilindiMi"]);
             for (int i = 0; i < view.RowCount; i++)
                 if (view.GetRowCellValue(i, view.Columns[field]).ToString() == value.ToString())
                 {

@@ -152,7 +152,7 @@ namespace DrataVik.Tests
             using (var form = Open(() => new FrmStudentList()))
             {
                 var view = Ui.Field<GridView>(form, "gridView1");
-                view.ActiveFilterString = "";
+                Ui.ClickCell(view, GridControl.AutoFilterRowHandle, Ui.Field<GridColumn>(form, "colIsDeleted"));
                 Focus(view, "OgrenciID", id);
                 var shown = Ui.Run(() => Ui.Call(form, "editFocusedRowToolStripMenuItem_Click", null, EventArgs.Empty));
                 Assert.Contains("Bu Öğrenci Silinmiş. Tahsilat Yapabilmek İçin Silme İşlemini Geri Alın.", shown);
