@@ -148,9 +148,9 @@ namespace DrataVik.Tests
             var grid = Field<DataGridView>(view, "dgv");
             int col = CellColumn(grid, column), row = Field<List<int>>(view, "disp").IndexOf(rowHandle);
             // The user scrolls to a cell out of sight first.
-            if (grid.GetCellDisplayRectangle(col, row, false).Width == 0) grid.FirstDisplayedScrollingColumnIndex = col;
-            if (grid.GetCellDisplayRectangle(col, row, false).Height == 0) grid.FirstDisplayedScrollingRowIndex = row;
-            var cell = grid.GetCellDisplayRectangle(col, row, false);
+            if (grid.GetCellDisplayRectangle(col, row, true).Width < grid.GetCellDisplayRectangle(col, row, false).Width || grid.GetCellDisplayRectangle(col, row, true).Width == 0) grid.FirstDisplayedScrollingColumnIndex = col;
+            if (grid.GetCellDisplayRectangle(col, row, true).Height == 0) grid.FirstDisplayedScrollingRowIndex = row;
+            var cell = grid.GetCellDisplayRectangle(col, row, true);
             var at = (IntPtr)(((cell.Y + cell.Height / 2) << 16) | (cell.X + cell.Width / 2));
             var wndProc = typeof(DataGridView).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
             wndProc.Invoke(grid, new object[] { Message.Create(grid.Handle, 0x201, (IntPtr)1, at) });
