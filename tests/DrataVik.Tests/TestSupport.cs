@@ -147,15 +147,24 @@ namespace DrataVik.Tests
         {
             var grid = Field<DataGridView>(view, "dgv");
             int col = CellColumn(grid, column), row = Field<List<int>>(view, "disp").IndexOf(rowHandle);
-            // The user scrolls to a cell out of sight first.
-            if (grid.GetCellDisplayRectangle(col, row, true).Width < grid.GetCellDisplayRectangle(col, row, false).Width || grid.GetCellDisplayRectangle(col, row, true).Width == 0) grid.FirstDisplayedScrollingColumnIndex = col;
-            if (grid.GetCellDisplayRectangle(col, row, true).Height == 0) grid.FirstDisplayedScrollingRowIndex = row;
+            // The user first scrolls a cell out of sight into view with the grid's scroll bars (the filter row is at the top).
+            if (grid.Rows[row].Frozen && grid.GetCellDisplayRectangle(col, row, true).Height == 0) Scroll(grid, "VerticalScrollBar", 0);
+            if (grid.GetCellDisplayRectangle(col, row, true).Width < grid.GetCellDisplayRectangle(col, row, false).Width)
+                Scroll(grid, "HorizontalScrollBar", grid.Columns.Cast<DataGridViewColumn>().Take(col).Sum(c => c.Width));
             var cell = grid.GetCellDisplayRectangle(col, row, true);
             var at = (IntPtr)(((cell.Y + cell.Height / 2) << 16) | (cell.X + cell.Width / 2));
             var wndProc = typeof(DataGridView).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
             wndProc.Invoke(grid, new object[] { Message.Create(grid.Handle, 0x201, (IntPtr)1, at) });
             wndProc.Invoke(grid, new object[] { Message.Create(grid.Handle, 0x202, IntPtr.Zero, at) });
             Application.DoEvents();
+        }
+
+        static void Scroll(DataGridView grid, string bar, int value)
+        {
+            var scrollBar = (ScrollBar)typeof(DataGridView).GetProperty(bar, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(grid);
+            int old = scrollBar.Value;
+            scrollBar.Value = Math.Max(scrollBar.Minimum, Math.Min(value, scrollBar.Maximum - scrollBar.LargeChange + 1));
+            typeof(ScrollBar).GetMethod("OnScroll", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(scrollBar, new object[] { new ScrollEventArgs(ScrollEventType.ThumbPosition, old, scrollBar.Value) });
         }
 
         /// <summary>Opens a grid cell's editor and types the text into it, as a user does after a double click.</summary>
