@@ -1,4 +1,4 @@
-﻿using Business;
+using Business;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using DrataVik.Report;

@@ -214,8 +214,8 @@ namespace DevExpress.XtraGrid.Views.Grid
       dgv.ColumnHeaderMouseClick += HeaderClick;
       dgv.RowPrePaint += RowPrePaint; dgv.CellPainting += CellPainting;
       // The auto-filter row stays editable on a read-only view; other cells open an editor only where the column allows it.
-      ((DoubleBufferedGrid)dgv).Editable = (c, r) => HandleAt(r) == GridControl.AutoFilterRowHandle || !(ColumnAt(c) is GridColumn col) || CanEdit(col) || IsButtonCol(col);
-      dgv.CellBeginEdit += (s, e) => { var h = HandleAt(e.RowIndex); if (h != GridControl.AutoFilterRowHandle && (!((DoubleBufferedGrid)dgv).Editable(e.ColumnIndex, e.RowIndex) || !RaiseShowingEditor())) e.Cancel = true; else editingRaw = true; };
+      ((DoubleBufferedGrid)dgv).Editable = CellEditable;
+      dgv.CellBeginEdit += (s, e) => { var h = HandleAt(e.RowIndex); if (h != GridControl.AutoFilterRowHandle && (!CellEditable(e.ColumnIndex, e.RowIndex) || !RaiseShowingEditor())) e.Cancel = true; else editingRaw = true; };
       dgv.EditingControlShowing += (s, e) => RaiseShownEditor();
       dgv.CellEndEdit += (s, e) => { editingRaw = false; RaiseHiddenEditor(); };
       dgv.CurrentCellDirtyStateChanged += (s, e) => { if (dgv.IsCurrentCellDirty && dgv.CurrentCell is DataGridViewCheckBoxCell) dgv.CommitEdit(DataGridViewDataErrorContexts.Commit); };
@@ -273,6 +273,7 @@ namespace DevExpress.XtraGrid.Views.Grid
       var grouped = OptionsView.ShowGroupedColumns ? new HashSet<GridColumn>() : new HashSet<GridColumn>(GroupSorts(groupCount).Select(s => s.Column));
       return Columns.Where(c => c.Visible && !grouped.Contains(c)).OrderBy(c => c.VisibleIndex).ThenBy(c => Columns.IndexOf(c)).ToList();
     }
+    bool CellEditable(int ci, int ri) => HandleAt(ri) == GridControl.AutoFilterRowHandle || !(ColumnAt(ci) is GridColumn c) || CanEdit(c) || IsButtonCol(c);
     bool CanEdit(GridColumn c) => OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && c.OptionsColumn.AllowEdit && !c.OptionsColumn.ReadOnly;
     static bool IsButtonCol(GridColumn c) => c.ColumnEdit is RepositoryItemButtonEdit b && !(b is RepositoryItemPopupBase) && !(b is RepositoryItemTimeEdit) && !(b is RepositoryItemSpinEdit);
     protected override void OnLayoutChanged()
@@ -407,7 +408,8 @@ namespace DevExpress.XtraGrid.Views.Grid
       int h = HandleAt(e.RowIndex); var col = ColumnAt(e.ColumnIndex);
       if (h == GridControl.AutoFilterRowHandle)
       {
-        autoFilter.TryGetValue(col ?? new GridColumn(), out var f);
+        object f = null;
+        if (col != null) autoFilter.TryGetValue(col, out f);
         e.Value = dgv[e.ColumnIndex, e.RowIndex] is DataGridViewCheckBoxCell ? (f is bool b ? (b ? CheckState.Checked : CheckState.Unchecked) : CheckState.Indeterminate) : f;
         return;
       }
