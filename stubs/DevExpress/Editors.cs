@@ -57,7 +57,8 @@ namespace DevExpress.XtraEditors
     protected virtual void UpdateDisplay() { }
     public event EventHandler EditValueChanged;
     public event ChangingEventHandler EditValueChanging;
-    protected virtual void OnEditValueChanged() { EditValueChanged?.Invoke(this, EventArgs.Empty); PropertiesBase?.RaiseEditValueChanged(this); }
+    // As in the suite, a changed value drops the error text that the program set on the old one.
+    protected virtual void OnEditValueChanged() { if (errorText != null) ErrorText = null; EditValueChanged?.Invoke(this, EventArgs.Empty); PropertiesBase?.RaiseEditValueChanged(this); }
     public string ErrorText { get => errorText; set { errorText = value; Invalidate(); errorMark.SetError(this, value ?? ""); } }
     string errorText;
     // As in the suite, a set error text shows a mark beside the editor with the text as its tooltip.

@@ -335,7 +335,7 @@ namespace DevExpress.XtraGrid.Views.Grid
           {
             // A check box column filters by a three-state box: unticked, ticked, or (indeterminate) no filter.
             bool box = dgv.Columns[i] is DataGridViewCheckBoxColumn && ColumnAt(i) != null;
-            if (box && !(row.Cells[i] is DataGridViewCheckBoxCell)) row.Cells[i] = new DataGridViewCheckBoxCell { ThreeState = true };
+            if (box && !(row.Cells[i] is DataGridViewCheckBoxCell c && c.ThreeState)) row.Cells[i] = new DataGridViewCheckBoxCell { ThreeState = true };
             else if (!box && !(row.Cells[i] is DataGridViewTextBoxCell)) row.Cells[i] = new DataGridViewTextBoxCell();
             row.Cells[i].ReadOnly = i == 0 && checkCol;
           }

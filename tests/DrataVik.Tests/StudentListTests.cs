@@ -163,7 +163,7 @@ namespace DrataVik.Tests
         public void J14_DeleteAndRestoreAStudent()
         {
             string name = Unique("Sil");
-            int id = AddStudent(name);
+            int id = AddStudent(name), kept = AddStudent(Unique("Kalan"));
             using (var form = Open(() => new FrmStudentList()))
             {
                 var view = Ui.Field<GridView>(form, "gridView1");
@@ -175,6 +175,9 @@ namespace DrataVik.Tests
                 // The deleted rows are shown by ticking the filter row's "Silindi Mi" box; the reload after the restore hides them again.
                 var deleted = Ui.Field<GridColumn>(form, "colIsDeleted");
                 Ui.ClickCell(view, GridControl.AutoFilterRowHandle, deleted);
+                // A second click greys the box: no filter, so the deleted and the kept student are listed together.
+                Ui.ClickCell(view, GridControl.AutoFilterRowHandle, deleted);
+                Focus(view, "OgrenciID", kept);
                 Focus(view, "OgrenciID", id);
                 Assert.Equal("Silme İşlemi Geri Alındı", Ui.Run(() => Ui.Call(form, "unDeleteSelectedRowToolStripMenuItem_Click", null, EventArgs.Empty)).Last());
                 Assert.False(StudentRow(name).Field<bool>("SilindiMi"));

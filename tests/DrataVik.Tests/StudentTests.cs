@@ -196,6 +196,8 @@ namespace DrataVik.Tests
                 var name = F<TextEdit>(form, "txtName");
                 Assert.Equal("Öğrencinin Adını Giriniz!", name.ErrorText);
                 Assert.Contains(name.Parent.Controls.Cast<Control>(), c => c.GetType().Name == "ErrorWindow" && c.Visible && c.Left >= name.Right && c.Top < name.Bottom);
+                name.Controls.OfType<TextBox>().Single().Text = "Ali";
+                Assert.DoesNotContain(name.Parent.Controls.Cast<Control>(), c => c.GetType().Name == "ErrorWindow" && c.Visible && c.Left >= name.Right && c.Top < name.Bottom);
                 Assert.Equal("İl Seçin!", F<LookUpEdit>(form, "lookUpCity").ErrorText);
                 Assert.Equal("İlçe Seçin!", F<LookUpEdit>(form, "lookUpDistrict").ErrorText);
             }
