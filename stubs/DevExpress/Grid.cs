@@ -467,7 +467,6 @@ namespace DevExpress.XtraGrid.Views.Grid
       {
         if (col == null) return;
         if (e.Value is CheckState cs && cs != CheckState.Indeterminate) autoFilter[col] = cs == CheckState.Checked;
-        else if (e.Value is bool b) autoFilter[col] = b;
         else autoFilter[col] = e.Value is CheckState ? "" : Convert.ToString(e.Value);
         dgv.BeginInvoke((Action)RefreshRows); return;
       }
