@@ -31,8 +31,8 @@ namespace Business
                     dbManager.DataCommand.Parameters.Add("@PosHesapID", SqlDbType.Int).Value = bankaPosIslemleri.PosHesapID;
                     dbManager.DataCommand.Parameters.Add("@TaksitSayisi", SqlDbType.TinyInt).Value = bankaPosIslemleri.TaksitSayisi;
                     dbManager.DataCommand.Parameters.Add("@IslemTar", SqlDbType.Date).Value = bankaPosIslemleri.IslemTar;
-                    dbManager.DataCommand.Parameters.Add("@ToplamTutar", SqlDbType.Float).Value = (float)bankaPosIslemleri.ToplamTutar.ToFormatMoney().ToSingle();
-                    dbManager.DataCommand.Parameters.Add("@Kesinti", SqlDbType.Float).Value = (float)bankaPosIslemleri.Kesinti.ToFormatMoney().ToSingle();
+                    dbManager.DataCommand.Parameters.Add("@ToplamTutar", SqlDbType.Float).Value = bankaPosIslemleri.ToplamTutar.ToFormatMoney().ToDouble();
+                    dbManager.DataCommand.Parameters.Add("@Kesinti", SqlDbType.Float).Value = bankaPosIslemleri.Kesinti.ToFormatMoney().ToDouble();
                     dbManager.DataCommand.Parameters.Add("@Aciklama", SqlDbType.VarChar).Value = bankaPosIslemleri.Aciklama.GetNullOrValue();
                     dbManager.DataCommand.Parameters.Add("@SubeID", SqlDbType.Int).Value = bankaPosIslemleri.SubeID;
                     dbManager.DataCommand.Parameters.Add("@KullaniciID", SqlDbType.Int).Value = bankaPosIslemleri.KullaniciID;
@@ -51,13 +51,13 @@ namespace Business
 
                     updateTblTaksit = "update tblTaksit set PosIslemID=@PosIslemID, Alacak=@Alacak, OdemeTar=@OdemeTar, OdemeSaat=@OdemeSaat, OdemeTurID=@odemeTurID, TahsilatYapanKullaniciID=@TahsilatYapanKullaniciID, FisNo=@FisNo, Aciklama=@Aciklama where taksitID=@TaksitID";
                     dbManager.DataCommand.Parameters.Add("@PosIslemID", SqlDbType.Int).Value = tahsilatOdemeID;
-                    dbManager.DataCommand.Parameters.Add("@Alacak", SqlDbType.Float).Value = bankaPosIslemleri.ToplamTutar.ToFormatMoney().ToSingle() - bankaPosIslemleri.Kesinti.ToFormatMoney().ToSingle();
+                    dbManager.DataCommand.Parameters.Add("@Alacak", SqlDbType.Float).Value = bankaPosIslemleri.ToplamTutar.ToFormatMoney().ToDouble() - bankaPosIslemleri.Kesinti.ToFormatMoney().ToDouble();
                     dbManager.DataCommand.Parameters.Add("@OdemeTar", SqlDbType.Date).Value = bankaPosIslemleri.IslemTar;
                     dbManager.DataCommand.Parameters.Add("@OdemeSaat", SqlDbType.Time).Value = DateTime.Now.ToShortTimeString();
                     dbManager.DataCommand.Parameters.Add("@OdemeTurID", SqlDbType.Int).Value = Utility.ToInt32(enumOdemeTur);
                     dbManager.DataCommand.Parameters.Add("@TahsilatYapanKullaniciID", SqlDbType.Int).Value = Sessions.UserID;
                     dbManager.DataCommand.Parameters.Add("@FisNo", SqlDbType.Int).Value = newFisNo;
-                    dbManager.DataCommand.Parameters.Add("@Aciklama", SqlDbType.VarChar).Value = bankaPosIslemleri.Aciklama;
+                    dbManager.DataCommand.Parameters.Add("@Aciklama", SqlDbType.VarChar).Value = bankaPosIslemleri.Aciklama.GetNullOrValue();
                     dbManager.DataCommand.Parameters.Add("@taksitID", SqlDbType.Int).Value = taksitID;
                     dbManager.RunCommand(updateTblTaksit);
 
@@ -127,7 +127,7 @@ namespace Business
                     dbManager.DataCommand.Parameters.Add("@OdemeTurID", SqlDbType.Int).Value = Utility.ToInt32(EnumOdemeTur.BankaHesabi);
                     dbManager.DataCommand.Parameters.Add("@TahsilatYapanKullaniciID", SqlDbType.Int).Value = Sessions.UserID;
                     dbManager.DataCommand.Parameters.Add("@FisNo", SqlDbType.Int).Value = newFisNo;
-                    dbManager.DataCommand.Parameters.Add("@Aciklama", SqlDbType.VarChar).Value = bankaHesapIslemleri.Aciklama;
+                    dbManager.DataCommand.Parameters.Add("@Aciklama", SqlDbType.VarChar).Value = bankaHesapIslemleri.Aciklama.GetNullOrValue();
                     dbManager.DataCommand.Parameters.Add("@taksitID", SqlDbType.Int).Value = taksitID;
                     dbManager.RunCommand(updateTblTaksit);
 
@@ -261,8 +261,8 @@ namespace Business
 
                     dbManager.BeginTransaction();
                     dbManager.DataCommand.Parameters.Add("@PersonelID", SqlDbType.Int).Value = personelMaasIslemleri.PersonelID;
-                    dbManager.DataCommand.Parameters.Add("@Alacak", SqlDbType.Float).Value = personelMaasIslemleri.Alacak.ToFormatMoney().ToSingle();
-                    dbManager.DataCommand.Parameters.Add("@Borc", SqlDbType.Float).Value = personelMaasIslemleri.Borc.ToFormatMoney().ToSingle();
+                    dbManager.DataCommand.Parameters.Add("@Alacak", SqlDbType.Float).Value = personelMaasIslemleri.Alacak.ToFormatMoney().ToDouble();
+                    dbManager.DataCommand.Parameters.Add("@Borc", SqlDbType.Float).Value = personelMaasIslemleri.Borc.ToFormatMoney().ToDouble();
                     dbManager.DataCommand.Parameters.Add("@IslemTurID", SqlDbType.Int).Value = personelMaasIslemleri.IslemTurID;
                     dbManager.DataCommand.Parameters.Add("@IslemTar", SqlDbType.Date).Value = personelMaasIslemleri.IslemTar;
                     dbManager.DataCommand.Parameters.Add("@IslemSaat", SqlDbType.Time).Value = personelMaasIslemleri.IslemSaat ?? (object)DBNull.Value;

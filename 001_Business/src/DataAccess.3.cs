@@ -101,11 +101,11 @@ namespace Business
                                     {
                                         dbManager.DataCommand.Parameters.Clear();
                                         var fisNumber = DataAccess.Get.GetNewVoucherNumber();
-                                        // Here the payment does not exceed the balance, so Alacak
-                                        // is set to fiyat outright rather than added to it. The
-                                        // method returns at this point without looking for a next
+                                        // Here the payment does not exceed the balance, so fiyat
+                                        // is added to what Alacak already holds. The method
+                                        // returns at this point without looking for a next
                                         // installment.
-                                        query1 = "update tblTaksit set Alacak=@t, OdemeTar=@OdemeTar, OdemeSaat=@OdemeSaat, OdemeTurID=@OdemeTurID, TahsilatYapanKullaniciID=@TahsilatYapanKullaniciID, FisNo=@FisNo, Aciklama=@Aciklama, FaturaNo=@FaturaNo where taksitID=@TaksitID";
+                                        query1 = "update tblTaksit set Alacak=alacak+@t, OdemeTar=@OdemeTar, OdemeSaat=@OdemeSaat, OdemeTurID=@OdemeTurID, TahsilatYapanKullaniciID=@TahsilatYapanKullaniciID, FisNo=@FisNo, Aciklama=@Aciklama, FaturaNo=@FaturaNo where taksitID=@TaksitID";
                                         dbManager.DataCommand.Parameters.Add("@t", SqlDbType.Float).Value = fiyat;
                                         dbManager.DataCommand.Parameters.Add("@OdemeTar", SqlDbType.Date).Value = odemeTar;
                                         dbManager.DataCommand.Parameters.Add("@OdemeSaat", SqlDbType.Time).Value = DateTime.Now.ToShortTimeString();

@@ -17,7 +17,7 @@ namespace Business
             /// </summary>
             public static bool AddTblIlce(Ilce ilce)
             {
-                if (Business.DataAccess.Get.IsThereDistrict(ilce.Adi, ilce.IlID))
+                if (Business.DataAccess.Get.IsThereDistrict(ilce.Adi.Trim(), ilce.IlID))
                 {
                     MyMessageBox.MyMboxWarning("Bu İlçe Zaten Var.", "");
                     return false;
@@ -30,8 +30,8 @@ namespace Business
                     dbMan.BeginTransaction();
 
                     dbMan.DataCommand.Parameters.Add("IlID", SqlDbType.Int).Value = ilce.IlID;
-                    // The name is trimmed before it is saved, so the duplicate check before it
-                    // sees the untrimmed name.
+                    // The name is trimmed before it is saved, as it is for the duplicate check
+                    // before it.
                     dbMan.DataCommand.Parameters.Add("Adi", SqlDbType.VarChar).Value = ilce.Adi.Trim();
 
                     dbMan.RunCommand(sqlStr);

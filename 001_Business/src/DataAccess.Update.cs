@@ -48,16 +48,16 @@ namespace Business
 
                     dbManager.DataCommand.Parameters.Add("TasitSahibiAdi", SqlDbType.VarChar).Value = tasit.TasitSahibiAdi.Trim();
                     dbManager.DataCommand.Parameters.Add("AracNo", SqlDbType.Int).Value = tasit.AracNo;
-                    dbManager.DataCommand.Parameters.Add("Soyadi", SqlDbType.VarChar).Value = tasit.Soyadi.Trim() ?? (object)DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("Soyadi", SqlDbType.VarChar).Value = tasit.Soyadi?.Trim() ?? (object)DBNull.Value;
                     dbManager.DataCommand.Parameters.Add("Plaka", SqlDbType.VarChar).Value = tasit.Plaka.Trim();
-                    dbManager.DataCommand.Parameters.Add("TCNo", SqlDbType.VarChar).Value = tasit.TCNo.Trim() ?? (object)DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("TCNo", SqlDbType.VarChar).Value = tasit.TCNo?.Trim() ?? (object)DBNull.Value;
                     dbManager.DataCommand.Parameters.Add("MarkaID", SqlDbType.Int).Value = tasit.MarkaID;
                     dbManager.DataCommand.Parameters.Add("ModelID", SqlDbType.Int).Value = tasit.ModelID;
-                    dbManager.DataCommand.Parameters.Add("KoltukSayisi", SqlDbType.VarChar).Value = tasit.KoltukSayisi.Trim() ?? (object)DBNull.Value;
-                    dbManager.DataCommand.Parameters.Add("BagkurNo", SqlDbType.VarChar).Value = tasit.BagkurNo.Trim() ?? (object)DBNull.Value;
-                    dbManager.DataCommand.Parameters.Add("SSKNo", SqlDbType.VarChar).Value = tasit.SSKNo.Trim() ?? (object)DBNull.Value;
-                    dbManager.DataCommand.Parameters.Add("MotorNo", SqlDbType.VarChar).Value = tasit.MotorNo.Trim() ?? (object)DBNull.Value;
-                    dbManager.DataCommand.Parameters.Add("SaseNo", SqlDbType.VarChar).Value = tasit.SaseNo.Trim() ?? (object)DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("KoltukSayisi", SqlDbType.VarChar).Value = tasit.KoltukSayisi?.Trim() ?? (object)DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("BagkurNo", SqlDbType.VarChar).Value = tasit.BagkurNo?.Trim() ?? (object)DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("SSKNo", SqlDbType.VarChar).Value = tasit.SSKNo?.Trim() ?? (object)DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("MotorNo", SqlDbType.VarChar).Value = tasit.MotorNo?.Trim() ?? (object)DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("SaseNo", SqlDbType.VarChar).Value = tasit.SaseNo?.Trim() ?? (object)DBNull.Value;
                     dbManager.DataCommand.Parameters.Add("KayitTar", SqlDbType.DateTime).Value = tasit.KayitTar;
                     // TasitID is added again because UpdateTblAdres cleared the one added for the
                     // AdresID lookup.
@@ -85,8 +85,8 @@ namespace Business
                 // This clears the caller's lookup parameter as well. Each caller therefore adds
                 // its key again after this call.
                 dbManager.DataCommand.Parameters.Clear();
-                dbManager.DataCommand.Parameters.Add("HaritaX", SqlDbType.VarChar).Value = adres.HaritaX.Trim() ?? (object)DBNull.Value;
-                dbManager.DataCommand.Parameters.Add("HaritaY", SqlDbType.VarChar).Value = adres.HaritaY.Trim() ?? (object)DBNull.Value;
+                dbManager.DataCommand.Parameters.Add("HaritaX", SqlDbType.VarChar).Value = adres.HaritaX?.Trim() ?? (object)DBNull.Value;
+                dbManager.DataCommand.Parameters.Add("HaritaY", SqlDbType.VarChar).Value = adres.HaritaY?.Trim() ?? (object)DBNull.Value;
                 dbManager.DataCommand.Parameters.Add("IlID", SqlDbType.Int).Value = adres.IlID;
                 dbManager.DataCommand.Parameters.Add("IlceID", SqlDbType.Int).Value = adres.IlceID;
                 dbManager.DataCommand.Parameters.Add("MahalleID", SqlDbType.Int).Value = (object)adres.MahalleID ?? DBNull.Value;
@@ -278,10 +278,10 @@ namespace Business
                             dbManager.DataCommand.Parameters.Add("TaksitNo", SqlDbType.Int).Value = taksitNo;
                             dbManager.DataCommand.Parameters.Add("OgrenciID", SqlDbType.Int).Value = ogrenci.OgrenciID;
                             // The amount is run through the money formatting and then converted to
-                            // a single before it goes into the Float column, so the stored value
+                            // a double before it goes into the Float column, so the stored value
                             // follows that formatting.
-                            dbManager.DataCommand.Parameters.Add("Alacak", SqlDbType.Float).Value = Utility.ToSingle(Utility.ToFormatMoney(taksit.Alacak));
-                            dbManager.DataCommand.Parameters.Add("Borc", SqlDbType.Float).Value = Utility.ToSingle(Utility.ToFormatMoney(taksit.Borc));
+                            dbManager.DataCommand.Parameters.Add("Alacak", SqlDbType.Float).Value = Utility.ToDouble(Utility.ToFormatMoney(taksit.Alacak));
+                            dbManager.DataCommand.Parameters.Add("Borc", SqlDbType.Float).Value = Utility.ToDouble(Utility.ToFormatMoney(taksit.Borc));
                             dbManager.DataCommand.Parameters.Add("VadeTar", SqlDbType.Date).Value = (object)taksit.VadeTar ?? DBNull.Value;
                             dbManager.DataCommand.Parameters.Add("OdemeTar", SqlDbType.Date).Value = (object)taksit.OdemeTar ?? DBNull.Value;
                             dbManager.DataCommand.Parameters.Add("OdemeSaat", SqlDbType.Time).Value = (object)taksit.OdemeSaat ?? DBNull.Value;

@@ -642,7 +642,8 @@ namespace Business
                     }
                     if (id > 0)
                     {
-						if(enumOgrenciCari == Model.EnumOgrenciCari.OGRENCI) query += " AND tblGorusme.OgrenciID = @ID";
+						// Every row joins a student, so the id is a student's whatever enumOgrenciCari says.
+						query += " AND tblGorusme.OgrenciID = @ID";
 						dbManager.DataCommand.Parameters.Add("@ID", System.Data.SqlDbType.Int).Value = id;
 					}
 

@@ -470,8 +470,8 @@ namespace Business
                         sqlCmd.Parameters.Add("@VersiyonNo", SqlDbType.VarChar).Value = versionNo;
 
                         sqlCmd.CommandText = sql;
-                        da.Fill(dt);
-                        sqlCon.Close();
+                        try { da.Fill(dt); }
+                        finally { sqlCon.Close(); }
                     
 
                     // An unknown version gives an empty string, not null, so callers can show the
@@ -528,6 +528,7 @@ namespace Business
                         sqlCmd.Dispose();
                         return resultVersionNo;
                     }
+                    drmLocal.Close();
 
                     // An empty version table is seeded with 1.0.0.0. The first call on a fresh
                     // store writes this row, and later calls read it back instead of inserting

@@ -18,20 +18,20 @@ namespace Business
                 string query = @"Insert Into tblAdres(HaritaX, HaritaY, IlID, IlceID, MahalleID, CaddeID, SokakID, ApartmanSiteAdi, KapiNo, VergiDairesi, VergiNo, EvTel, CepTel, EPosta) 
                                    Values(@HaritaX, @HaritaY, @IlID, @IlceID, @MahalleID, @CaddeID, @SokakID, @ApartmanSiteAdi, @KapiNo, @VergiDairesi, @VergiNo, @EvTel, @CepTel, @EPosta)";
 
-                dbManager.DataCommand.Parameters.Add("HaritaX", SqlDbType.VarChar).Value = adres.HaritaX.Trim() ?? (object)DBNull.Value;
-                dbManager.DataCommand.Parameters.Add("HaritaY", SqlDbType.VarChar).Value = adres.HaritaY.Trim() ?? (object)DBNull.Value;
+                dbManager.DataCommand.Parameters.Add("HaritaX", SqlDbType.VarChar).Value = adres.HaritaX?.Trim() ?? (object)DBNull.Value;
+                dbManager.DataCommand.Parameters.Add("HaritaY", SqlDbType.VarChar).Value = adres.HaritaY?.Trim() ?? (object)DBNull.Value;
                 dbManager.DataCommand.Parameters.Add("IlID", SqlDbType.Int).Value = adres.IlID;
                 dbManager.DataCommand.Parameters.Add("IlceID", SqlDbType.Int).Value = adres.IlceID;
                 dbManager.DataCommand.Parameters.Add("MahalleID", SqlDbType.Int).Value = adres.MahalleID > 0 ? adres.MahalleID : (object)DBNull.Value;
                 dbManager.DataCommand.Parameters.Add("CaddeID", SqlDbType.Int).Value = adres.CaddeID > 0 ? adres.CaddeID : (object)DBNull.Value;
                 dbManager.DataCommand.Parameters.Add("SokakID", SqlDbType.Int).Value = adres.SokakID > 0 ? adres.SokakID : (object)DBNull.Value;
-                dbManager.DataCommand.Parameters.Add("ApartmanSiteAdi", SqlDbType.VarChar).Value = adres.ApartmanSiteAdi.Trim() ?? (object)DBNull.Value;
-                dbManager.DataCommand.Parameters.Add("KapiNo", SqlDbType.VarChar).Value = adres.KapiNo.Trim() ?? (object)DBNull.Value;
-                dbManager.DataCommand.Parameters.Add("VergiDairesi", SqlDbType.VarChar).Value = adres.VergiDairesi.Trim() ?? (object)DBNull.Value;
-                dbManager.DataCommand.Parameters.Add("VergiNo", SqlDbType.VarChar).Value = adres.VergiNo.Trim() ?? (object)DBNull.Value;
-                dbManager.DataCommand.Parameters.Add("EvTel", SqlDbType.VarChar).Value = adres.EvTel.Trim() ?? (object)DBNull.Value;
-                dbManager.DataCommand.Parameters.Add("CepTel", SqlDbType.VarChar).Value = adres.CepTel.Trim() ?? (object)DBNull.Value;
-                dbManager.DataCommand.Parameters.Add("EPosta", SqlDbType.VarChar).Value = adres.EPosta.Trim() ?? (object)DBNull.Value;
+                dbManager.DataCommand.Parameters.Add("ApartmanSiteAdi", SqlDbType.VarChar).Value = adres.ApartmanSiteAdi?.Trim() ?? (object)DBNull.Value;
+                dbManager.DataCommand.Parameters.Add("KapiNo", SqlDbType.VarChar).Value = adres.KapiNo?.Trim() ?? (object)DBNull.Value;
+                dbManager.DataCommand.Parameters.Add("VergiDairesi", SqlDbType.VarChar).Value = adres.VergiDairesi?.Trim() ?? (object)DBNull.Value;
+                dbManager.DataCommand.Parameters.Add("VergiNo", SqlDbType.VarChar).Value = adres.VergiNo?.Trim() ?? (object)DBNull.Value;
+                dbManager.DataCommand.Parameters.Add("EvTel", SqlDbType.VarChar).Value = adres.EvTel?.Trim() ?? (object)DBNull.Value;
+                dbManager.DataCommand.Parameters.Add("CepTel", SqlDbType.VarChar).Value = adres.CepTel?.Trim() ?? (object)DBNull.Value;
+                dbManager.DataCommand.Parameters.Add("EPosta", SqlDbType.VarChar).Value = adres.EPosta?.Trim() ?? (object)DBNull.Value;
 
                 adresID = dbManager.RunCommand(query);
             }
@@ -105,17 +105,17 @@ namespace Business
 
                     dbManager.DataCommand.Parameters.Add("TasitSahibiAdi", SqlDbType.VarChar).Value = tasit.TasitSahibiAdi.Trim();
                     dbManager.DataCommand.Parameters.Add("AracNo", SqlDbType.Int).Value = tasit.AracNo;
-                    dbManager.DataCommand.Parameters.Add("Soyadi", SqlDbType.VarChar).Value = tasit.Soyadi.Trim() ?? (object)DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("Soyadi", SqlDbType.VarChar).Value = tasit.Soyadi?.Trim() ?? (object)DBNull.Value;
                     dbManager.DataCommand.Parameters.Add("Plaka", SqlDbType.VarChar).Value = tasit.Plaka.Trim();
-                    dbManager.DataCommand.Parameters.Add("TCNo", SqlDbType.VarChar).Value = tasit.TCNo.Trim() ?? (object)DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("TCNo", SqlDbType.VarChar).Value = tasit.TCNo?.Trim() ?? (object)DBNull.Value;
                     dbManager.DataCommand.Parameters.Add("AdresID", SqlDbType.Int).Value = adresID;
                     dbManager.DataCommand.Parameters.Add("MarkaID", SqlDbType.Int).Value = tasit.MarkaID;
                     dbManager.DataCommand.Parameters.Add("ModelID", SqlDbType.Int).Value = tasit.ModelID;
-                    dbManager.DataCommand.Parameters.Add("KoltukSayisi", SqlDbType.VarChar).Value = tasit.KoltukSayisi.Trim() ?? (object)DBNull.Value;
-                    dbManager.DataCommand.Parameters.Add("BagkurNo", SqlDbType.VarChar).Value = tasit.BagkurNo.Trim() ?? (object)DBNull.Value;
-                    dbManager.DataCommand.Parameters.Add("SSKNo", SqlDbType.VarChar).Value = tasit.SSKNo.Trim() ?? (object)DBNull.Value;
-                    dbManager.DataCommand.Parameters.Add("MotorNo", SqlDbType.VarChar).Value = tasit.MotorNo.Trim() ?? (object)DBNull.Value;
-                    dbManager.DataCommand.Parameters.Add("SaseNo", SqlDbType.VarChar).Value = tasit.SaseNo.Trim() ?? (object)DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("KoltukSayisi", SqlDbType.VarChar).Value = tasit.KoltukSayisi?.Trim() ?? (object)DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("BagkurNo", SqlDbType.VarChar).Value = tasit.BagkurNo?.Trim() ?? (object)DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("SSKNo", SqlDbType.VarChar).Value = tasit.SSKNo?.Trim() ?? (object)DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("MotorNo", SqlDbType.VarChar).Value = tasit.MotorNo?.Trim() ?? (object)DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("SaseNo", SqlDbType.VarChar).Value = tasit.SaseNo?.Trim() ?? (object)DBNull.Value;
                     dbManager.DataCommand.Parameters.Add("SubeID", SqlDbType.Int).Value = tasit.SubeID;
                     dbManager.DataCommand.Parameters.Add("KullaniciID", SqlDbType.Int).Value = tasit.KullaniciID;
                     dbManager.DataCommand.Parameters.Add("KayitTar", SqlDbType.DateTime).Value = tasit.KayitTar;
@@ -139,17 +139,17 @@ namespace Business
 
                     dbManager.DataCommand.Parameters.Add("TasitSahibiAdi", SqlDbType.VarChar).Value = tasit.TasitSahibiAdi.Trim();
                     dbManager.DataCommand.Parameters.Add("AracNo", SqlDbType.Int).Value = tasit.AracNo;
-                    dbManager.DataCommand.Parameters.Add("Soyadi", SqlDbType.VarChar).Value = tasit.Soyadi.Trim() ?? (object)DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("Soyadi", SqlDbType.VarChar).Value = tasit.Soyadi?.Trim() ?? (object)DBNull.Value;
                     dbManager.DataCommand.Parameters.Add("Plaka", SqlDbType.VarChar).Value = tasit.Plaka.Trim();
-                    dbManager.DataCommand.Parameters.Add("TCNo", SqlDbType.VarChar).Value = tasit.TCNo.Trim() ?? (object)DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("TCNo", SqlDbType.VarChar).Value = tasit.TCNo?.Trim() ?? (object)DBNull.Value;
                     dbManager.DataCommand.Parameters.Add("AdresID", SqlDbType.Int).Value = adresID;
                     dbManager.DataCommand.Parameters.Add("MarkaID", SqlDbType.Int).Value = tasit.MarkaID;
                     dbManager.DataCommand.Parameters.Add("ModelID", SqlDbType.Int).Value = tasit.ModelID;
-                    dbManager.DataCommand.Parameters.Add("KoltukSayisi", SqlDbType.VarChar).Value = tasit.KoltukSayisi.Trim() ?? (object)DBNull.Value;
-                    dbManager.DataCommand.Parameters.Add("BagkurNo", SqlDbType.VarChar).Value = tasit.BagkurNo.Trim() ?? (object)DBNull.Value;
-                    dbManager.DataCommand.Parameters.Add("SSKNo", SqlDbType.VarChar).Value = tasit.SSKNo.Trim() ?? (object)DBNull.Value;
-                    dbManager.DataCommand.Parameters.Add("MotorNo", SqlDbType.VarChar).Value = tasit.MotorNo.Trim() ?? (object)DBNull.Value;
-                    dbManager.DataCommand.Parameters.Add("SaseNo", SqlDbType.VarChar).Value = tasit.SaseNo.Trim() ?? (object)DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("KoltukSayisi", SqlDbType.VarChar).Value = tasit.KoltukSayisi?.Trim() ?? (object)DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("BagkurNo", SqlDbType.VarChar).Value = tasit.BagkurNo?.Trim() ?? (object)DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("SSKNo", SqlDbType.VarChar).Value = tasit.SSKNo?.Trim() ?? (object)DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("MotorNo", SqlDbType.VarChar).Value = tasit.MotorNo?.Trim() ?? (object)DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("SaseNo", SqlDbType.VarChar).Value = tasit.SaseNo?.Trim() ?? (object)DBNull.Value;
                     dbManager.DataCommand.Parameters.Add("SubeID", SqlDbType.Int).Value = tasit.SubeID;
                     dbManager.DataCommand.Parameters.Add("KullaniciID", SqlDbType.Int).Value = tasit.KullaniciID;
                     dbManager.DataCommand.Parameters.Add("KayitTar", SqlDbType.DateTime).Value = tasit.KayitTar;
@@ -173,8 +173,8 @@ namespace Business
                     dbManager.BeginTransaction();
 
                     dbManager.DataCommand.Parameters.Add("@SurucuID", SqlDbType.Int).Value = personelMaasIslemleri.PersonelID;
-                    dbManager.DataCommand.Parameters.Add("@Alacak", SqlDbType.Float).Value = Utility.ToSingle(personelMaasIslemleri.Alacak.ToFormatMoney());
-                    dbManager.DataCommand.Parameters.Add("@Borc", SqlDbType.Float).Value = Utility.ToSingle(personelMaasIslemleri.Borc.ToFormatMoney());
+                    dbManager.DataCommand.Parameters.Add("@Alacak", SqlDbType.Float).Value = Utility.ToDouble(personelMaasIslemleri.Alacak.ToFormatMoney());
+                    dbManager.DataCommand.Parameters.Add("@Borc", SqlDbType.Float).Value = Utility.ToDouble(personelMaasIslemleri.Borc.ToFormatMoney());
                     dbManager.DataCommand.Parameters.Add("@IslemTurID", SqlDbType.Int).Value = personelMaasIslemleri.IslemTurID;
                     dbManager.DataCommand.Parameters.Add("@IslemTar", SqlDbType.Date).Value = personelMaasIslemleri.IslemTar;
                     dbManager.DataCommand.Parameters.Add("@IslemSaat", SqlDbType.Time).Value = personelMaasIslemleri.IslemSaat ?? (object)DBNull.Value;

@@ -315,10 +315,8 @@ namespace Business
                     dbManager.DataCommand.Parameters.Add("@AdresID", System.Data.SqlDbType.Int).Value = adresID;
                     dbManager.DataCommand.Parameters.Add("@GrupID", System.Data.SqlDbType.Int).Value = tblFirmaBilgileri.GrupID;
                     dbManager.DataCommand.Parameters.Add("@Limit", System.Data.SqlDbType.Money).Value = tblFirmaBilgileri.Limit;
-                    // Aciklama and WebSitesi are bound directly, without the DBNull mapping used
-                    // for the text fields above.
-                    dbManager.DataCommand.Parameters.Add("@Aciklama", System.Data.SqlDbType.NVarChar).Value = tblFirmaBilgileri.Aciklama;
-                    dbManager.DataCommand.Parameters.Add("@WebSitesi", System.Data.SqlDbType.NVarChar).Value = tblFirmaBilgileri.WebSitesi;
+                    dbManager.DataCommand.Parameters.Add("@Aciklama", System.Data.SqlDbType.NVarChar).Value = (tblFirmaBilgileri.Aciklama != null) ? (object)tblFirmaBilgileri.Aciklama : (object)System.DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("@WebSitesi", System.Data.SqlDbType.NVarChar).Value = (tblFirmaBilgileri.WebSitesi != null) ? (object)tblFirmaBilgileri.WebSitesi : (object)System.DBNull.Value;
                     dbManager.DataCommand.Parameters.Add("@KullaniciID", System.Data.SqlDbType.Int).Value = tblFirmaBilgileri.KullaniciID;
                     dbManager.DataCommand.Parameters.Add("@SubeID", System.Data.SqlDbType.Int).Value = tblFirmaBilgileri.SubeID;
                     dbManager.RunCommand(sql);

@@ -323,10 +323,10 @@ namespace Business
                             dbmanager.DataCommand.Parameters.Add("OgrenciID", SqlDbType.Int).Value = ogrenciID;
                             dbmanager.DataCommand.Parameters.Add("PosIslemID", SqlDbType.Int).Value = taksit.PosIslemID ?? (object)DBNull.Value;
                             dbmanager.DataCommand.Parameters.Add("CekIslemID", SqlDbType.Int).Value = taksit.CekIslemID ?? (object)DBNull.Value;
-                            // Amounts go through ToFormatMoney and then ToSingle before being sent
-                            // as Float, so the stored value carries single precision.
-                            dbmanager.DataCommand.Parameters.Add("Alacak", SqlDbType.Float).Value = Utility.ToSingle(Utility.ToFormatMoney(taksit.Alacak));
-                            dbmanager.DataCommand.Parameters.Add("Borc", SqlDbType.Float).Value = Utility.ToSingle(Utility.ToFormatMoney(taksit.Borc));
+                            // Amounts go through ToFormatMoney and are read back as a double before
+                            // being sent as Float, so the stored value keeps the two formatted decimals.
+                            dbmanager.DataCommand.Parameters.Add("Alacak", SqlDbType.Float).Value = Utility.ToDouble(Utility.ToFormatMoney(taksit.Alacak));
+                            dbmanager.DataCommand.Parameters.Add("Borc", SqlDbType.Float).Value = Utility.ToDouble(Utility.ToFormatMoney(taksit.Borc));
                             dbmanager.DataCommand.Parameters.Add("OdemeTurID", SqlDbType.Int).Value = taksit.OdemeTurID ?? (object)DBNull.Value;
                             dbmanager.DataCommand.Parameters.Add("OdemeTar", SqlDbType.Date).Value = taksit.OdemeTar ?? (object)DBNull.Value;
                             dbmanager.DataCommand.Parameters.Add("VadeTar", SqlDbType.Date).Value = taksit.VadeTar ?? (object)DBNull.Value;

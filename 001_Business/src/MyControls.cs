@@ -106,12 +106,12 @@ namespace Business
                 Icon icon = new Icon(filePath);
                 return icon;
             }
+            // The icon is downloaded once and whole before it is read; without it the form keeps
+            // its default icon.
             using (WebClient wc = new WebClient())
             {
-                wc.DownloadFileCompleted += new AsyncCompletedEventHandler(wc_DownloadFileCompleted);
-                wc.DownloadFileAsync(new System.Uri(System.Configuration.ConfigurationManager.AppSettings["UpdateServerUrl"] + "Norvidex.ico"), filePath);
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(1000);
+                try { wc.DownloadFile(new System.Uri(System.Configuration.ConfigurationManager.AppSettings["UpdateServerUrl"] + "Norvidex.ico"), filePath); }
+                catch (WebException) { return null; }
             }
             return UploadIcon();
         }
@@ -149,6 +149,7 @@ namespace Business
                         imageName = "print.png";
                         sb.Location = new Point(6, 97);
                     }
+                    if (imageName == "") continue;
                     filePath = Path.Combine(imagePath, imageName);
                     if (File.Exists(filePath))
                         sb.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(filePath)));
@@ -157,7 +158,7 @@ namespace Business
                         using (WebClient wc = new WebClient())
                         {
                             wc.DownloadFileCompleted += new AsyncCompletedEventHandler(wc_DownloadFileCompleted);
-                            wc.DownloadFileAsync(new System.Uri(System.Configuration.ConfigurationManager.AppSettings["UpdateServerUrl"] + "Images/" + imageName), filePath);
+                            wc.DownloadFileAsync(new System.Uri(System.Configuration.ConfigurationManager.AppSettings["UpdateServerUrl"] + "Images/" + imageName), filePath, Tuple.Create(sb, filePath));
                         }
                     }
                 }
@@ -167,7 +168,10 @@ namespace Business
         {
             try
             {
-                sb.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(filePath)));
+                // Each download carries its own button and path, as the fields above change with
+                // the next button.
+                var target = (Tuple<SimpleButton, string>)e.UserState;
+                target.Item1.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(target.Item2)));
             }
             catch (Exception)
             {

@@ -45,6 +45,7 @@ namespace Business
 
             DialogResult dialogResult = form.ShowDialog();
             value = textBox.Text;
+            form.Dispose();
             return dialogResult;
         }
         public static string InternetMessage

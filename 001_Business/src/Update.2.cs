@@ -137,17 +137,21 @@ namespace Business
                     dbManager.BeginTransaction();
                     Int32 adresID;
                     // An AdresID of 0 means no address is linked, so a new address row is inserted
-                    // on the same connection. Otherwise the existing one is updated.
+                    // on the same connection and linked below. Otherwise the existing one is updated.
                     if (adres.AdresID == 0)
+                    {
                         DataAccess.Insert.AddTblAdres(dbManager, adres, out adresID);
+                        adres.AdresID = adresID;
+                    }
                     else
                         cmd = UpdateTblAdres(dbManager, adres, cmd);
 
                     // Drops the lookup and address parameters before the branch update adds its
                     // own.
                     dbManager.DataCommand.Parameters.Clear();
-                    cmd = @"Update tblSube set Adi=@Adi where SubeID=@SubeID";
+                    cmd = @"Update tblSube set Adi=@Adi, AdresID=@AdresID where SubeID=@SubeID";
                     dbManager.DataCommand.Parameters.Add("@Adi", System.Data.SqlDbType.VarChar).Value = Utility.GetNullOrValue(sube.Adi);
+                    dbManager.DataCommand.Parameters.Add("@AdresID", System.Data.SqlDbType.Int).Value = adres.AdresID;
                     dbManager.DataCommand.Parameters.Add("@SubeID", System.Data.SqlDbType.Int).Value = sube.SubeID;
                     dbManager.RunCommand(cmd);
                     return dbManager.CommitTransaction();
@@ -173,12 +177,16 @@ namespace Business
                     // Same rule as for branches: an AdresID of 0 leads to an insert, any other
                     // value to an update.
                     if (adres.AdresID == 0)
+                    {
                         DataAccess.Insert.AddTblAdres(dbManager, adres, out adresID);
+                        adres.AdresID = adresID;
+                    }
                     else
                         cmd = UpdateTblAdres(dbManager, adres, cmd);
 
-
-                    cmd = @"Update tblKullanici set SubeID=@SubeID, KullaniciAdi=@KullaniciAdi, Sifre=@Sifre, Ad=@Ad, Soyad=@Soyad, Gorev=@Gorev, GirisIzni=@GirisIzni
+                    // Drops the lookup and address parameters before the user update adds its own.
+                    dbManager.DataCommand.Parameters.Clear();
+                    cmd = @"Update tblKullanici set SubeID=@SubeID, KullaniciAdi=@KullaniciAdi, Sifre=@Sifre, Ad=@Ad, Soyad=@Soyad, Gorev=@Gorev, GirisIzni=@GirisIzni, AdresID=@AdresID
                             where KullaniciID=@KullaniciID";
                     dbManager.BeginTransaction();
                     // SubeID and KullaniciID come from the SubeKullanici view of the object, so
@@ -191,6 +199,7 @@ namespace Business
                     dbManager.DataCommand.Parameters.Add("@Gorev", System.Data.SqlDbType.VarChar).Value = Utility.GetNullOrValue(kullanici.Gorev);
                     // GirisIzni is written as a Bit, so it controls whether this user may log in.
                     dbManager.DataCommand.Parameters.Add("@GirisIzni", System.Data.SqlDbType.Bit).Value = kullanici.GirisIzni;
+                    dbManager.DataCommand.Parameters.Add("@AdresID", System.Data.SqlDbType.Int).Value = adres.AdresID;
                     dbManager.DataCommand.Parameters.Add("@KullaniciID", System.Data.SqlDbType.Int).Value = ((SubeKullanici)kullanici).KullaniciID;
                     dbManager.RunCommand(cmd);
                     return dbManager.CommitTransaction();
@@ -363,11 +372,13 @@ namespace Business
             /// </summary>
             public static int UpdateSilinenTaksitler(int taksitID)
             {
-                DbManager dbManager = new DbManager(Sessions.ConnectionString);
-                // taksitID is an int, so the concatenated text can hold only a number.
-                string updateQuery = @"update tblTaksit set Silindimi=0 where TaksitID=" + taksitID;
+                using (DbManager dbManager = new DbManager(Sessions.ConnectionString))
+                {
+                    // taksitID is an int, so the concatenated text can hold only a number.
+                    string updateQuery = @"update tblTaksit set Silindimi=0 where TaksitID=" + taksitID;
 
-                return dbManager.RunCommand(updateQuery);
+                    return dbManager.RunCommand(updateQuery);
+                }
             }
 
             /// <summary>
