@@ -78,6 +78,7 @@ namespace DrataVik
             if (value == null) return;
 
             gridControlBankPosInstallments.DataSource = value.ListBankaPosTaksit;
+            CalculateTotals();
         }
 
         private void gridViewBankPosInstallments_RowClick(object sender, DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e)

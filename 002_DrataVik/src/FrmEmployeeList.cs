@@ -127,9 +127,8 @@ namespace DrataVik
             brick.BorderColor = System.Drawing.Color.Transparent;
             brick.BackColor = System.Drawing.Color.Transparent;
             brick.HorzAlignment = DevExpress.Utils.HorzAlignment.Near;
-            // Counts every row of the source table, including rows hidden by the SilindiMi filter,
-            // so it can differ from the number of rows printed.
-            brick.Format = "Kayıt Sayısı: " + dt.Rows.Count.ToString();
+            // Counts the rows the grid shows, so rows hidden by the SilindiMi filter are left out.
+            brick.Format = "Kayıt Sayısı: " + gridView1.DataRowCount.ToString();
             e.Graph.DrawBrick(brick);
         }
 

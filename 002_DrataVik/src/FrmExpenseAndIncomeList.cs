@@ -167,10 +167,9 @@ namespace DrataVik
             brick.BorderColor = System.Drawing.Color.Transparent;
             brick.BackColor = System.Drawing.Color.Transparent;
             brick.HorzAlignment = DevExpress.Utils.HorzAlignment.Near;
-            // The count comes from the whole DataTable and includes rows the SilindiMi filter
-            // hides. For example, 10 rows with 3 deleted print "Kayıt Sayısı: 10" while 7 are
-            // listed.
-            brick.Format = String.Format("Kayıt Sayısı: " + source.Rows.Count.ToString());
+            // The count comes from the rows the grid shows. For example, 10 rows with 3 deleted
+            // print "Kayıt Sayısı: 7", as 7 are listed.
+            brick.Format = String.Format("Kayıt Sayısı: " + gridView1.DataRowCount.ToString());
             e.Graph.DrawBrick(brick);
         }
 

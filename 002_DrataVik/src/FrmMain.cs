@@ -863,8 +863,8 @@ namespace DrataVik
 
         /// <summary>
         /// This entry and the upcoming-payments entry share FrmStudentPaymentHistory and the
-        /// OdemesiGecenOgrenciler permission. The search matches on type only, so if either variant
-        /// is open, this click activates that one instead of opening the overdue list.
+        /// OdemesiGecenOgrenciler permission. The search matches on the title too, so only an open
+        /// overdue list is activated.
         /// </summary>
         private void studentPaymentHistoryToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -875,7 +875,7 @@ namespace DrataVik
             }
             foreach (Form item in this.MdiChildren)
             {
-                if (item is FrmStudentPaymentHistory)
+                if (item is FrmStudentPaymentHistory && item.Text == "Ödemesi Geçen Öğrenciler")
                 {
                     item.Activate();
                     return;
@@ -1186,9 +1186,8 @@ namespace DrataVik
         }
 
         /// <summary>
-        /// Shares its form type and permission with the overdue entry. An open instance of either
-        /// variant is activated as is, so this title is used only when no FrmStudentPaymentHistory
-        /// is open.
+        /// Shares its form type and permission with the overdue entry. Only an open upcoming list
+        /// is activated; otherwise this variant opens beside the other.
         /// </summary>
         private void ödemesiYaklaşanlarToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -1199,7 +1198,7 @@ namespace DrataVik
             }
             foreach (Form item in this.MdiChildren)
             {
-                if (item is FrmStudentPaymentHistory)
+                if (item is FrmStudentPaymentHistory && item.Text == "Ödemesi Yaklaşan Öğrenciler")
                 {
                     item.Activate();
                     return;

@@ -202,7 +202,7 @@ namespace DrataVik
             // can find its row in the data source. The district and neighborhood lists load from
             // the parent ids stored in the address.
             LookUpEdits.FillLookUpNeighborhood(lookUpNeighborhood, adr.IlceID);
-            LookUpEdits.FillLookUpMainStreet(lookUpMainStreet, Utility.ToInt32(adr.CaddeID),false);
+            LookUpEdits.FillLookUpMainStreet(lookUpMainStreet, Utility.ToInt32(adr.MahalleID),false);
             LookUpEdits.FillLookUpStreet(lookUpStreet, Utility.ToInt32(adr.CaddeID));
             
             lookUpCity.EditValue = adr.IlID;
@@ -266,13 +266,10 @@ namespace DrataVik
             CalculatePayment(dtTaksitOdemeleri);
             txtPrice.Text = "";
             DataTable dtgorusme = DataAccess.Get.GetDataInterview(Utility.ToInt32(radioGroupInterview.EditValue), ogr.OgrenciID, EnumOgrenciCari.Ogrenci);
-            // The interview grid is only rebound when rows exist, so with no interviews it keeps
-            // showing the previous student's list.
-            if (dtgorusme.Rows.Count > 0)
-            {
-                gridControlInterview.DataSource = dtgorusme;
-                gridViewInterview.ActiveFilterString = "[SilindiMi] = false";
-            }
+            // The interview grid is rebound even when the student has no interviews, so the
+            // previous student's list does not stay.
+            gridControlInterview.DataSource = dtgorusme;
+            gridViewInterview.ActiveFilterString = "[SilindiMi] = false";
             Text = "Öğrenci İşlemleri - Güncelle";
         }
         /// <summary>
@@ -308,7 +305,7 @@ namespace DrataVik
             string il_icra = DataAccess.Get.GetSozlesmeBilgileri();
             // When no contract info is stored, this stays a two-slot array of nulls, so Il and
             // Icra stay empty rather than throwing. A stored value with no "/" in it yields a
-            // single element, and reading index 1 will then throw.
+            // single element, and Icra then stays empty.
             string[] il_icraArr = new string[2];
             if (il_icra != null)
                 il_icraArr = Regex.Split(il_icra, "/");
@@ -342,7 +339,7 @@ namespace DrataVik
             report.School = lookUpSchool.Text + " - " + lookUpClass.Text;
             report.RelatedName = txtRelatedName.Text;
             report.Il = il_icraArr[0];
-            report.Icra = il_icraArr[1];
+            report.Icra = il_icraArr.Length > 1 ? il_icraArr[1] : null;
             // Takes the text after the colon in the debt label, with its " TL" suffix still
             // attached, for the contract.
             report.TotalDebt = Regex.Split(lblDebt.Text, ":")[1];

@@ -42,10 +42,11 @@ namespace DrataVik
       openFileDialog.Filter = "Resim (.jpg) |*.jpg";
       if (openFileDialog.ShowDialog() != DialogResult.OK)
         return;
-      // Image.FromFile keeps the file locked while the image object is alive.
-      Image srcImage = Image.FromFile(openFileDialog.FileName);
-      // The picture is scaled to 100x100 before it is shown and saved.
-      this.pictureStudent.Image = Business.Utility.ResizeImage(srcImage, new Size(100, 100));
+      // Image.FromFile keeps the file locked while the image object is alive, so it is disposed
+      // once the scaled copy is made.
+      using (Image srcImage = Image.FromFile(openFileDialog.FileName))
+        // The picture is scaled to 100x100 before it is shown and saved.
+        this.pictureStudent.Image = Business.Utility.ResizeImage(srcImage, new Size(100, 100));
     }
 
     private void btnSavePicture_Click(object sender, EventArgs e)
@@ -54,7 +55,7 @@ namespace DrataVik
       {
         Business.MyMessageBox.MyMboxNotEnterAuthority();
       }
-      else
+      else if (this.pictureStudent.Image != null)
       {
         // The folder is created first because Image.Save throws when the target directory does not
         // exist.

@@ -163,13 +163,13 @@ namespace DrataVik
             for (var i = 0; i < info.LeftButtons.Count; i++)
             {
                 var args = info.LeftButtons[i];
-                var reqRect = info.LeftButtons[0].Bounds.Contains(buttonPoint);
+                var reqRect = info.LeftButtons[i].Bounds.Contains(buttonPoint);
                 if (reqRect) edit.PerformClick(args.Button);
             }
             for (var i = 0; i < info.RightButtons.Count; i++)
             {
                 var args = info.RightButtons[i];
-                var reqRect = info.RightButtons[0].Bounds.Contains(buttonPoint);
+                var reqRect = info.RightButtons[i].Bounds.Contains(buttonPoint);
                 if (reqRect) edit.PerformClick(args.Button);
             }
         }

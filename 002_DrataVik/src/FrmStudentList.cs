@@ -134,9 +134,8 @@ namespace DrataVik
             layout.BorderColor = System.Drawing.Color.Transparent;
             layout.BackColor = System.Drawing.Color.Transparent;
             layout.HorzAlignment = DevExpress.Utils.HorzAlignment.Near;
-            // This counts every row in the bound table, including rows the grid filter hides, so
-            // it can differ from the grid's own "Öğrenci Sayısı" summary.
-            layout.Format = "Kayıt Sayısı: " + dataTable.Rows.Count.ToString();
+            // This counts the rows the grid shows, as the grid's own "Öğrenci Sayısı" summary does.
+            layout.Format = "Kayıt Sayısı: " + gridView1.DataRowCount.ToString();
             e.Graph.DrawBrick(layout);
         }
 

@@ -92,7 +92,7 @@ namespace DrataVik
             brick.ForeColor = Color.DarkRed;
             brick.Alignment = BrickAlignment.Center;
             brick.HorzAlignment = DevExpress.Utils.HorzAlignment.Center;
-            brick.Format = Sessions.CompanyName + " - ÖDEMESİ GEÇEN ÖĞRENCİLERİN LİSTESİ";
+            brick.Format = Sessions.CompanyName + (isYaklasanlar ? " - ÖDEMESİ YAKLAŞAN ÖĞRENCİLERİN LİSTESİ" : " - ÖDEMESİ GEÇEN ÖĞRENCİLERİN LİSTESİ");
             e.Graph.DrawBrick(brick);
 
         }
@@ -106,15 +106,15 @@ namespace DrataVik
             float card = 0;
             PageInfoBrick brick = new PageInfoBrick();
             DataTable dt = gridControlPaymentHistory.DataSource as DataTable;
-            for (int i = 0; i < dt.Rows.Count; i++)
-                cash += gridViewPaymentHistory.GetRowCellValue(i, colInstallmentTotal).ToInt32();
+            for (int i = 0; i < gridViewPaymentHistory.DataRowCount; i++)
+                cash += gridViewPaymentHistory.GetRowCellValue(i, colInstallmentTotal).ToSingle();
             brick.PageInfo = PageInfo.NumberOfTotal;
             brick.Rect = new System.Drawing.RectangleF(0, 0, 250, 20);
             brick.BorderWidth = 0;
             brick.BorderColor = Color.Transparent;
             brick.BackColor = Color.Transparent;
             brick.HorzAlignment = DevExpress.Utils.HorzAlignment.Near;
-            brick.Format = "    Kayıt Sayısı: " + dt.Rows.Count.ToString() + "   Toplam Tutar= " + cash;
+            brick.Format = "    Kayıt Sayısı: " + gridViewPaymentHistory.DataRowCount.ToString() + "   Toplam Tutar= " + cash;
             e.Graph.DrawBrick(brick);
 
         }

@@ -60,6 +60,8 @@ namespace DrataVik
                 // Any answer other than No goes ahead with the transfer.
                 if (dr == DialogResult.No) return;
                 splashScreenManager1.ShowWaitForm();
+                try
+                {
                 foreach (int OgrenciID in SecilenOgrenci)
                 {
                     // GetSelectedRows returns grid row handles, not student IDs, so each handle is
@@ -70,7 +72,8 @@ namespace DrataVik
                     Model.Ogrenci OgrenciModel = DataAccess.Get.GetStudent(OgrenciIDInt);
                     DataAccess.Insert.AddTblOgrenciSeasonTransfer(OgrenciModel, Utility.ToInt32(lookUpEditTransferSeason.EditValue));
                 }
-                splashScreenManager1.CloseWaitForm();
+                }
+                finally { splashScreenManager1.CloseWaitForm(); }
                 MyMessageBox.MyMboxInformation("İşlem Tamamlandı", "Başarılı");
 
             }

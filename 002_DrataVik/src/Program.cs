@@ -41,6 +41,7 @@ namespace DrataVik
                     // the test.
                     Sessions.ConnectionString = connectionString;
                     Application.Run(new FrmLogin());
+                    return;
                 }
                 else
                 {
@@ -63,6 +64,7 @@ namespace DrataVik
                             MyMessageBox.MyMboxInformation("Kullanıcı Adı:demo\n Şifre:demo\n ile giriş yapabilrsiniz", "Hoşgeldiniz");
                             Sessions.ConnectionString = connectionString;
                             Application.Run(new FrmLogin());
+                            return;
                         }
                     }
                     else
@@ -72,8 +74,8 @@ namespace DrataVik
                         return;
                     }
                 }
-                // This is reached when the demo connection fails. It is also reached after either
-                // login window closes, because Application.Run returns when its form closes.
+                // This is reached only when the demo connection fails; closing either login window
+                // ends the program above.
                 Application.Run(new FrmDatabaseSettings());
             }
 

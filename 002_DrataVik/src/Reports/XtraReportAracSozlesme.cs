@@ -100,7 +100,7 @@ MADDE - 4
 Araçlara ait periyodik muayenelerini yaptırmak zorunludur. Gerektiğinde "
 + firmaAdi + @" yetkililerine ibraz etmekle yükümlüdür.
 MADDE - 5
-       Taşeron araç servise çıkmadan önce sağlam, temiz, bakımlı ve her türlü parçaları faal durumda olacak kış aylarında kaloriferi, cam silecekleri vb. çalışır durumda olacak, yangın tüpü, emniyet kemeri, ilkyardım çantası bulundurulacaktır\n.
+       Taşeron araç servise çıkmadan önce sağlam, temiz, bakımlı ve her türlü parçaları faal durumda olacak kış aylarında kaloriferi, cam silecekleri vb. çalışır durumda olacak, yangın tüpü, emniyet kemeri, ilkyardım çantası bulundurulacaktır.
 MADDE - 6
        Bu sözleşmede "
 + firmaAdi + @" ………………….. belirtilen ücreti (servis işlemleri hizmetini) fatura karşılığı Banka aracılığı ile ödeyecektir.
@@ -108,9 +108,9 @@ MADDE - 7
        Araçların önlerinde "
 + firmaAdi + @" yazısı bulunacaktır.
 MADDE - 8
-       Taşeron aracında hostes(bayan eleman) bulundurmak zorundadır. (hastalık vb.sebeplerden ötürü harici) gelmeyenlerden günlük ............. TL.kesilecektir\n.
+       Taşeron aracında hostes(bayan eleman) bulundurmak zorundadır. (hastalık vb.sebeplerden ötürü harici) gelmeyenlerden günlük ............. TL.kesilecektir.
 MADDE - 9
-      Araç sahipleri işi bırakmadan 15 gün önce çalıştığı okul-fabrika ile sorumlu görevliye bilgi vermek zorundadır. Aksi takdirde 5000.00 TL.ceza kesilir\n.
+      Araç sahipleri işi bırakmadan 15 gün önce çalıştığı okul-fabrika ile sorumlu görevliye bilgi vermek zorundadır. Aksi takdirde 5000.00 TL.ceza kesilir.
 MADDE - 10
       Taşeron araç ile yaşanacak sıkıntılarda okul müdürünün de imzası ile tutanak altına alınarak yazılı olarak 3(üç) kez uyarılacaktır. Dördüncü seferde uyarmaya gerek kalmaksızın "
 + firmaAdi + @" sözleşmeyi fesh etme hakkına sahiptir.

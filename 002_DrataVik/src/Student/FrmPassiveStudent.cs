@@ -140,9 +140,8 @@ namespace DrataVik.Student
             brick.BorderColor = System.Drawing.Color.Transparent;
             brick.BackColor = System.Drawing.Color.Transparent;
             brick.HorzAlignment = DevExpress.Utils.HorzAlignment.Near;
-            // This counts every row of the bound table, including rows the active filter hides, so
-            // it can differ from the rows printed.
-            brick.Format = "Kayıt Sayısı: " + dt.Rows.Count;
+            // This counts the rows the grid shows, so rows the active filter hides are left out.
+            brick.Format = "Kayıt Sayısı: " + gridView1.DataRowCount;
             e.Graph.DrawBrick(brick);
         }
 

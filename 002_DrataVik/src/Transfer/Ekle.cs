@@ -146,7 +146,7 @@ namespace DrataVik.Transfer {
         }
         public int isSokak(string adi) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
-                string sql = "select Adi from tblSokak where Adi=@adi and FirmaID=@FirmaID";
+                string sql = "select SokakID from tblSokak where Adi=@adi and FirmaID=@FirmaID";
                 dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = (object)adi;
                 dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
                 DataTable dataTable = dbManager.GetDataTable(sql);
@@ -168,7 +168,7 @@ namespace DrataVik.Transfer {
         }
         public int isOkul(string adi) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
-                string sql = "select Adi from tblOkul where Adi=@adi and FirmaID=@FirmaID";
+                string sql = "select OkulID from tblOkul where Adi=@adi and FirmaID=@FirmaID";
                 dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = (object)adi;
                 dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
                 DataTable dataTable = dbManager.GetDataTable(sql);
@@ -195,7 +195,7 @@ namespace DrataVik.Transfer {
         }
         public int isSinif(string adi) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
-                string sql = "select Adi from tblOkulSinif where Adi=@adi and FirmaID=@FirmaID";
+                string sql = "select SinifID from tblOkulSinif where Adi=@adi and FirmaID=@FirmaID";
                 dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = (object)adi;
                 dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
                 DataTable dataTable = dbManager.GetDataTable(sql);
@@ -427,11 +427,10 @@ namespace DrataVik.Transfer {
                 // TaksitSayisi is sent as TinyInt, so it must fit 0 to 255.
                 dbManager.DataCommand.Parameters.Add("@TaksitSayisi", SqlDbType.TinyInt).Value = bankaPosIslemleri.TaksitSayisi;
                 dbManager.DataCommand.Parameters.Add("@IslemTar", SqlDbType.Date).Value = bankaPosIslemleri.IslemTar;
-                // Amounts pass through ToFormatMoney and then ToSingle before being stored in a
-                // Float column. Single precision holds about 7 significant digits, so larger
-                // amounts can lose cents.
-                dbManager.DataCommand.Parameters.Add("@ToplamTutar", SqlDbType.Float).Value = Utility.ToSingle(Utility.ToFormatMoney(bankaPosIslemleri.ToplamTutar));
-                dbManager.DataCommand.Parameters.Add("@Kesinti", SqlDbType.Float).Value = Utility.ToSingle(Utility.ToFormatMoney(bankaPosIslemleri.Kesinti));
+                // Amounts pass through ToFormatMoney and are read back as a double before being
+                // stored in a Float column, so the two formatted decimals are kept.
+                dbManager.DataCommand.Parameters.Add("@ToplamTutar", SqlDbType.Float).Value = Utility.ToDouble(Utility.ToFormatMoney(bankaPosIslemleri.ToplamTutar));
+                dbManager.DataCommand.Parameters.Add("@Kesinti", SqlDbType.Float).Value = Utility.ToDouble(Utility.ToFormatMoney(bankaPosIslemleri.Kesinti));
                 dbManager.DataCommand.Parameters.Add("@Aciklama", SqlDbType.VarChar).Value =  Utility.GetNullOrValue(bankaPosIslemleri.Aciklama);
                 // Branch and user come from the record itself, cast to SubeKullanici, not from the
                 // session as in the account inserts. The record must derive from SubeKullanici, or

@@ -104,6 +104,10 @@ namespace DrataVik.Transfer
             _models = Business.DataAccess.Get.GetListVehicleModel();
             
             List<Taksit> taksits = Business.DataAccess.Get.GetListTaksit();
+
+            // Switches the session to a fixed connection. Everything inserted from here on, the
+            // bank rows of the first student included, goes there.
+            Sessions.ConnectionString = System.Configuration.ConfigurationManager.AppSettings["TransferConnectionString"];
             foreach (var item in list)
             {
                 // A student with no instalments gets an empty list, and the loop below does
@@ -128,10 +132,13 @@ namespace DrataVik.Transfer
                             // Each insert needs the new ID of the one before it, and a reversed
                             // order would carry source IDs into the target.
                             int okulID = ekle.SetTblBankaHesap(tblBankaHesap);
-                            // This overwrites the cached object, so the same instance is already
-                            // remapped if another instalment finds it again.
+                            // The cached object gets the target ID for its insert and its source
+                            // ID back after it, so another instalment on the same POS account
+                            // still finds its bank account.
+                            var kaynakBankaHesapID = posHesap.BankaHesapID;
                             posHesap.BankaHesapID = okulID;
                             int hesapİD = ekle.SetTblBankaPosHesap(posHesap);
+                            posHesap.BankaHesapID = kaynakBankaHesapID;
                             posIslemleri.PosHesapID = hesapİD;
                             int posİsledID = ekle.SetTblBankaPosIslemleri(posIslemleri, item.OgrenciID, EnumOgrenciCari.Ogrenci, EnumOdemeTur.PosOdeme);
                             // The instalment now holds a target ID and is inserted with the
@@ -140,7 +147,7 @@ namespace DrataVik.Transfer
                         }
                         else if (taksit.HesapIslemID != null)
                         {
-                            var hesapIslemleri = _bankaHesapIslemleris.Where(l => l.BankaHesapID == taksit.HesapIslemID).FirstOrDefault();
+                            var hesapIslemleri = _bankaHesapIslemleris.Where(l => l.HesapIslemID == taksit.HesapIslemID).FirstOrDefault();
                             var tblBankaHesap = _bankaHesaps.Where(l => l.BankaHesapID == hesapIslemleri.BankaHesapID).FirstOrDefault();
 
                             int okulID = ekle.SetTblBankaHesap(tblBankaHesap);
@@ -151,9 +158,6 @@ namespace DrataVik.Transfer
                     }
                 }
 
-                // Switches the session to a fixed connection. Everything inserted after this
-                // point, within this and every later iteration, goes there.
-                Sessions.ConnectionString = System.Configuration.ConfigurationManager.AppSettings["TransferConnectionString"];
                 // The address is copied from city down to street. Each level gets its parent's new
                 // ID before insert, and the chain stops at the first level not found. From there
                 // down, the student's address keeps its source IDs.
