@@ -17,7 +17,7 @@ namespace Business
             /// </summary>
             public static bool AddTblIlce(Ilce ilce)
             {
-                if (Business.DataAccess.Get.IsThereDistrict(ilce.Adi.Trim(), ilce.IlID))
+                if (Business.DataAccess.Get.IsThereDistrict(ilce.Adi, ilce.IlID))
                 {
                     MyMessageBox.MyMboxWarning("Bu İlçe Zaten Var.", "");
                     return false;

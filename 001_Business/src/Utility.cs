@@ -315,9 +315,6 @@ namespace Business
                 YerelKomut("Create Table If Not Exists tblUpdate(UpdateID INTEGER PRIMARY KEY, FileName TEXT, FilePath TEXT, Address TEXT, VersionNo TEXT); Create Table If Not Exists tblVersion(VersionNo TEXT)");
                 List<Guncelleme> anaListe = DataAccess.Get.GetDataMainUpdate();
                 List<Guncelleme> yerelListe = DataAccess.Get.GetDataLocalUpdate();
-                // GetUpdateCurrentVersion boş tabloya eklerken okuyucuyu kapatmadığı için hata verir;
-                // ilk satır burada eklenir.
-                YerelKomut("Insert Into tblVersion(VersionNo) Select '1.0.0.0' Where Not Exists(Select 1 From tblVersion)");
                 Version mevcut = Surum(DataAccess.Get.GetUpdateCurrentVersion());
 
                 List<Guncelleme> yeniler = anaListe

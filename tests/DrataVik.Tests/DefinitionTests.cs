@@ -285,6 +285,17 @@ namespace DrataVik.Tests
             }
         }
 
+        /// <summary>Drops a row's link to its address, as rows saved without one have it, and returns the link it had.</summary>
+        private static int Unlink(string table, string key, int id)
+        {
+            using (var db = new DataManager.DbManager(Sessions.ConnectionString))
+            {
+                int adresID = Utility.ToInt32(db.GetExecuteScalar("Select AdresID From " + table + " Where " + key + "=" + id));
+                db.RunCommand("Update " + table + " Set AdresID=NULL Where " + key + "=" + id);
+                return adresID;
+            }
+        }
+
         [Fact]
         public void J81_BranchWithAddressIsAddedUpdatedDeletedAndRestored()
         {
@@ -300,6 +311,14 @@ namespace DrataVik.Tests
                 Set(form, "txtName", renamed);
                 Assert.Contains("Şube Güncellendi", Click(form));
                 Assert.Contains(renamed, Shown(form, "Adi"));
+                // A branch without an address gets the one its update inserts.
+                Unlink("tblSube", "SubeID", id);
+                Focus(form, "Adi", renamed, "SubeID");
+                Menu(form, "editToolStripMenuItem_Click");
+                Set(form, "lookUpCity", 1);
+                Set(form, "lookUpDistrict", 1);
+                Assert.Contains("Şube Güncellendi", Click(form));
+                Assert.Equal(1, DataAccess.Get.GetListBranch(true).Single(s => s.SubeID == id).Adres.IlceID);
 
                 Focus(form, "Adi", renamed, "SubeID");
                 Menu(form, "deleteToolStripMenuItem_Click");
@@ -335,6 +354,16 @@ namespace DrataVik.Tests
                 Set(form, "txtSurname", "Yılmaz");
                 Assert.Contains("Kullanıcı Güncellendi", Click(form));
                 Assert.Equal("Yılmaz", Row(DataAccess.Get.GetDataUser(), "KullaniciAdi", user)["Soyad"].ToString());
+                // A user without an address is updated and gets the address its update inserts.
+                int userID = Focus(form, "KullaniciAdi", user, "KullaniciID");
+                Unlink("tblKullanici", "KullaniciID", userID);
+                Menu(form, "editToolStripMenuItem_Click");
+                Set(form, "lookUpCity", 1);
+                Set(form, "lookUpDistrict", 1);
+                Set(form, "txtSurname", "Kaya");
+                Assert.Contains("Kullanıcı Güncellendi", Click(form));
+                Assert.Equal("Kaya", Row(DataAccess.Get.GetDataUser(), "KullaniciAdi", user)["Soyad"].ToString());
+                Assert.True(Unlink("tblKullanici", "KullaniciID", userID) > 0);
 
                 using (var branches = Open(() => new FrmBranch()))
                 {

@@ -43,9 +43,10 @@ namespace DrataVik.Tests
             var first = Ui.Run(() => main.Invoke(null, null), DialogResult.Yes, typeof(FrmLogin), typeof(FrmDatabaseSettings));
             Assert.Contains("Veritabanı Bilgileri Bulunamadı. Demo Veritabanını Kullanmak İster Misiniz?", first);
             Assert.Contains("[FrmLogin]", first);
+            Assert.DoesNotContain("[FrmDatabaseSettings]", first);
             Assert.Equal(TestDb.DemoDb, Utility.DbName);
             var second = Ui.Run(() => main.Invoke(null, null), DialogResult.Yes, typeof(FrmLogin), typeof(FrmDatabaseSettings));
-            Assert.Equal("[FrmLogin]", second[0]);
+            Assert.Equal(new[] { "[FrmLogin]" }, second);
         }
 
         [Fact]

@@ -217,10 +217,10 @@ namespace DrataVik.Tests
             {
                 Set(form, "lookUpDriver", surucuID);
                 Set(form, "lookUpTransactionType", (int)EnumVarlik.MaasGirisi);
-                Set(form, "txtAmount", "2500");
+                Set(form, "txtAmount", 2500.35.ToString());
                 Assert.Contains("Maaş İşlemi Kaydedildi", Click(form, "btnSave"));
                 DataRow row = Rows(form).Single(r => r["Personel"].ToString() == name + " Sürücü");
-                Assert.Equal(2500.0, Utility.ToDouble(row["Alacak"]));
+                Assert.Equal(2500.35, Utility.ToDouble(row["Alacak"]));
                 Assert.Equal(0.0, Utility.ToDouble(row["Borc"]));
 
                 Focus(form, "MaasIslemID", row["MaasIslemID"]);
