@@ -236,8 +236,9 @@ namespace Business
                         if (tblAkaryakitIslemleri.FirmaHareketleri != null)
                         {
                             // The supplier movement is tied to this instalment by RunCommand's
-                            // return value and carries that instalment's share of the debt.
-                            tblAkaryakitIslemleri.FirmaHareketleri.AkaryakitIslemID = BorcFiyatTaksit;
+                            // return value (an update returns a row count, so an edited row keeps
+                            // its own ID) and carries that instalment's share of the debt.
+                            tblAkaryakitIslemleri.FirmaHareketleri.AkaryakitIslemID = tblAkaryakitIslemleri.AkaryakitIslemID > 0 ? tblAkaryakitIslemleri.AkaryakitIslemID : BorcFiyatTaksit;
                             tblAkaryakitIslemleri.FirmaHareketleri.Borc = tblAkaryakitIslemleri.Borc;
                             // The description is overwritten per instalment, for example
                             // "2-Taksit", so any text set by the caller is lost.

@@ -403,6 +403,11 @@ namespace DrataVik.Tests
             Assert.Equal(3, rows.Count);
             Assert.All(rows, r => Assert.Equal(400.0, Utility.ToDouble(r["Borc"])));
             Assert.Equal(3, DataAccess.Get.GetDataCompanyMovements(firmaID).Rows.Count);
+            // An edited instalment keeps its firm movement.
+            int last = rows.Max(r => Utility.ToInt32(r["AkarYakitIslemID"]));
+            using (var form = Open(() => new FrmFuelOil(last)))
+                Assert.Contains("Akaryakıt Alımı Güncellendi", Click(form, "btnSave"));
+            Assert.Contains(DataAccess.Get.GetDataCompanyMovements(firmaID).Rows.Cast<DataRow>(), r => Utility.ToInt32(r["AkaryakitIslemID"]) == last);
         }
 
         [Fact]
