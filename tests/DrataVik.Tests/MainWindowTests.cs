@@ -96,6 +96,12 @@ namespace DrataVik.Tests
                     try { using (new TcpClient("127.0.0.1", url.Port)) break; }
                     catch (SocketException) { System.Threading.Thread.Sleep(100); }
                 }
+                // A form whose icon file is missing asks the update server once and opens without it.
+                string icon = Path.Combine(home, "Elmar.ico");
+                File.Move(icon, icon + ".bak");
+                try { using (new FrmGeneralSettings()) Assert.False(File.Exists(icon)); }
+                finally { File.Delete(icon); File.Move(icon + ".bak", icon); }
+
                 Utility.UpdateControlAndUpdate(false);
                 Assert.False(File.Exists(downloaded), "nothing new, nothing downloaded");
                 Assert.Equal("1.0.0.0", DataAccess.Get.GetUpdateCurrentVersion());
