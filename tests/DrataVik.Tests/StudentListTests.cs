@@ -289,9 +289,17 @@ namespace DrataVik.Tests
         public void J33_OverduePayments()
         {
             string name = Unique("Gecik");
-            int id = AddStudent(name, false, Installment(1, 250, DateTime.Today.AddDays(-5)));
+            int id = AddStudent(name, false, Installment(1, 250.5f, DateTime.Today.AddDays(-5)));
             using (var form = Open(() => new FrmStudentPaymentHistory("Ödemesi Geçenler")))
+            {
                 Assert.True(Lists(form, "OgrenciID", id, "gridControlPaymentHistory"));
+                // The printed footer counts and sums the rows the grid shows, cents included.
+                Ui.Field<GridView>(form, "gridViewPaymentHistory").ActiveFilterString = "[OgrenciID] = " + id;
+                var footer = new DevExpress.XtraPrinting.BrickGraphics();
+                Ui.Call(form, "link_CreateReportFooterArea", null, new DevExpress.XtraPrinting.CreateAreaEventArgs(footer));
+                var brick = (DevExpress.XtraPrinting.PageInfoBrick)Ui.Field<List<DevExpress.XtraPrinting.Brick>>(footer, "Bricks").Single();
+                Assert.EndsWith("Kayıt Sayısı: 1   Toplam Tutar= " + 250.5f, brick.Format);
+            }
         }
 
         [Fact]

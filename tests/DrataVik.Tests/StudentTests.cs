@@ -161,13 +161,19 @@ namespace DrataVik.Tests
         [Fact]
         public void J12_RegisterAndEditAStudent()
         {
-            string name = Unique("Kayit");
+            string name = Unique("Kayit"), street = Unique("Cadde"), nextStreet = Unique("Cadde");
+            // Two main streets in Caferağa (neighbourhood 1); the student's is added second, so its id is never the neighbourhood's.
+            DataAccess.Insert.AddTblCadde(new Cadde { MahalleID = 1, Adi = nextStreet });
+            DataAccess.Insert.AddTblCadde(new Cadde { MahalleID = 1, Adi = street });
+            var streets = DataAccess.Get.GetListMainStreet(false);
             using (var form = Open())
             {
                 F<TextEdit>(form, "txtName").Text = name;
                 F<TextEdit>(form, "txtSurname").Text = "Yılmaz";
                 F<LookUpEdit>(form, "lookUpCity").EditValue = 34;
                 F<LookUpEdit>(form, "lookUpDistrict").EditValue = 1;
+                F<LookUpEdit>(form, "lookUpNeighborhood").EditValue = 1;
+                F<LookUpEdit>(form, "lookUpMainStreet").EditValue = streets.Single(c => c.Adi == street).CaddeID;
                 F<TextEdit>(form, "txtRelatedTel").Text = "5321234567";
                 var shown = Run(() => Click(form, "btnSave"));
                 Assert.Contains("Öğrenci Tanımlandı.", shown);
@@ -185,6 +191,21 @@ namespace DrataVik.Tests
                 Assert.Contains("Öğrenci Güncellendi.", shown);
             }
             Assert.Equal("Demir", DataAccess.Get.GetStudent(id).Soyadi);
+
+            // A neighbour on the next street with an interview is shown; selecting the student then shows
+            // the student's main street and no interviews.
+            var neighbour = DataAccess.Get.GetStudent(AddStudent(Unique("Komsu")));
+            neighbour.Adres.MahalleID = 1;
+            neighbour.Adres.CaddeID = streets.Single(c => c.Adi == nextStreet).CaddeID;
+            Assert.True(DataAccess.Update.UpdateTblOgrenci(neighbour));
+            DataAccess.Insert.AddTblGorusme(new Gorusme { OgrenciID = neighbour.OgrenciID, GorusmeTurID = 23, GorusmeTar = DateTime.Today, Aciklama = "Servis", KullaniciID = Sessions.UserID, SubeID = Sessions.BranchID });
+            using (var form = Open(neighbour.OgrenciID))
+            {
+                Assert.Equal(1, F<GridView>(form, "gridViewInterview").RowCount);
+                F<LookUpEdit>(form, "lookUpStudent").EditValue = id;
+                Assert.Equal(street, F<LookUpEdit>(form, "lookUpMainStreet").Text);
+                Assert.Equal(0, F<GridView>(form, "gridViewInterview").RowCount);
+            }
         }
 
         [Fact]
@@ -274,6 +295,24 @@ namespace DrataVik.Tests
             using (var form = Open(id))
                 Run(() => Click(form, "btnPrintContract"), opened: opened);
             Assert.Single(opened);
+
+            // Contract info stored without a "/" (no enforcement office after the city) still prints.
+            void ContractInfo(string text)
+            {
+                using (var db = new DataManager.DbManager(Sessions.ConnectionString))
+                {
+                    db.DataCommand.Parameters.Add("@Bilgi", SqlDbType.NVarChar).Value = text;
+                    db.RunCommand("Update tblSube Set SozlesmeBilgileri=@Bilgi");
+                }
+            }
+            ContractInfo("İstanbul");
+            try
+            {
+                using (var form = Open(id))
+                    Run(() => Click(form, "btnPrintContract"), opened: opened);
+            }
+            finally { ContractInfo("İstanbul/İstanbul İcra Daireleri"); }
+            Assert.Equal(2, opened.Count);
 
             var report = new XtraReportStudentContract { StudentName = "Ali Veli", Sezon = "2024" };
             foreach (DataRow row in Installments(id))
@@ -368,35 +407,49 @@ namespace DrataVik.Tests
             var first = Installments(id)[0];
             Assert.Equal(500.0, Utility.ToDouble(first["Alacak"]), 2);
             Assert.NotEqual(DBNull.Value, first["OdemeTar"]);
+
+            // A second part payment on the same installment adds to the first.
+            Collect(id, 2, "300", 0);
+            Collect(id, 2, "100", 0);
+            Assert.Equal(400.0, Utility.ToDouble(Installments(id)[1]["Alacak"]), 2);
         }
 
         [Fact]
         public void J27_CollectByPos()
         {
-            string pos = Unique("Pos");
+            string pos = Unique("Pos"), dearer = Unique("Pos");
             DataAccess.Insert.AddTblBankaHesap(new BankaHesap { BankaID = 1, Adi = Unique("Hesap"), SubeID = Sessions.BranchID, KullaniciID = Sessions.UserID });
             int accountID = DataAccess.Get.GetListBankAccount().Last().BankaHesapID;
-            DataAccess.Insert.AddTblBankaPosHesap(new BankaPosHesap
-            {
-                Adi = pos, BankaHesapID = accountID, SubeID = Sessions.BranchID, KullaniciID = Sessions.UserID,
-                ListBankaPosTaksit = new List<BankaPosTaksit> { new BankaPosTaksit { TaksitNo = 1, AylikOran = 2 } }
-            });
+            foreach (string name in new[] { pos, dearer })
+                DataAccess.Insert.AddTblBankaPosHesap(new BankaPosHesap
+                {
+                    Adi = name, BankaHesapID = accountID, SubeID = Sessions.BranchID, KullaniciID = Sessions.UserID,
+                    ListBankaPosTaksit = new List<BankaPosTaksit> { new BankaPosTaksit { TaksitNo = 1, AylikOran = name == pos ? 2 : 5 } }
+                });
             int id = AddStudent(Unique("Kart"), Installment(1, 400));
             var shown = Collect(id, 1, "400", 1, d =>
             {
                 var accounts = F<GridView>(d, "gridViewPosAccounts");
-                for (int i = 0; i < accounts.RowCount; i++)
-                    if (accounts.GetRowCellValue(i, accounts.Columns["Adi"]).ToString() == pos)
-                        accounts.FocusedRowHandle = i;
-                Ui.Call(d, "gridViewPosAccounts_RowClick", null, null);
+                Action<string> choose = name =>
+                {
+                    for (int i = 0; i < accounts.RowCount; i++)
+                        if (accounts.GetRowCellValue(i, accounts.Columns["Adi"]).ToString() == name)
+                            accounts.FocusedRowHandle = i;
+                    Ui.Call(d, "gridViewPosAccounts_RowClick", null, null);
+                };
+                // The totals are worked out for the dearer account first; choosing the other account works them out again.
+                choose(dearer);
                 F<GridView>(d, "gridViewBankPosInstallments").FocusedRowHandle = 0;
                 Ui.Call(d, "gridViewBankPosInstallments_RowClick", null, null);
+                choose(pos);
                 Click(d, "btnSave");
             });
             Assert.Contains("Tahsilat Yapıldı.", shown);
             var first = Installments(id)[0];
             Assert.Equal(400.0, Utility.ToDouble(first["Alacak"]), 2);
             Assert.NotEqual(DBNull.Value, first["OdemeTar"]);
+            int posID = DataAccess.Get.GetListBankPosAccount().Single(p => p.Adi == pos).PosID;
+            Assert.Equal(8, DataAccess.Get.GetListBankPosIslemAccount().Single(t => t.PosHesapID == posID).Kesinti);
         }
 
         [Fact]
