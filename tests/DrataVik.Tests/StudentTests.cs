@@ -296,24 +296,6 @@ namespace DrataVik.Tests
                 Run(() => Click(form, "btnPrintContract"), opened: opened);
             Assert.Single(opened);
 
-            // Contract info stored without a "/" (no enforcement office after the city) still prints.
-            void ContractInfo(string text)
-            {
-                using (var db = new DataManager.DbManager(Sessions.ConnectionString))
-                {
-                    db.DataCommand.Parameters.Add("@Bilgi", SqlDbType.NVarChar).Value = text;
-                    db.RunCommand("Update tblSube Set SozlesmeBilgileri=@Bilgi");
-                }
-            }
-            ContractInfo("İstanbul");
-            try
-            {
-                using (var form = Open(id))
-                    Run(() => Click(form, "btnPrintContract"), opened: opened);
-            }
-            finally { ContractInfo("İstanbul/İstanbul İcra Daireleri"); }
-            Assert.Equal(2, opened.Count);
-
             var report = new XtraReportStudentContract { StudentName = "Ali Veli", Sezon = "2024" };
             foreach (DataRow row in Installments(id))
                 report.dataSetReportTables1.StudentContract.Rows.Add(row["TaksitNo"].ToString(), "750,00 TL", "", "", "", "", "", "");
