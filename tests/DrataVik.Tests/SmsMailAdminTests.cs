@@ -93,6 +93,11 @@ namespace DrataVik.Tests
 
         private static int AddStudent(string name, string relatedTel, params Taksit[] installments)
         {
+            return AddStudent(name, relatedTel, null, installments);
+        }
+
+        private static int AddStudent(string name, string relatedTel, Action<Ogrenci> set, params Taksit[] installments)
+        {
             var student = new Ogrenci
             {
                 Adi = name,
@@ -105,6 +110,7 @@ namespace DrataVik.Tests
                 KayitTar = DateTime.Today,
                 ListTaksit = installments.ToList()
             };
+            set?.Invoke(student);
             Assert.True(DataAccess.Insert.AddTblOgrenci(student));
             return DataAccess.Get.GetDataStudent().Rows.Cast<DataRow>().Single(r => r["Adi"].ToString() == name).Field<int>("OgrenciID");
         }
@@ -415,8 +421,39 @@ namespace DrataVik.Tests
         [Fact]
         public void J100_TransferFromTheAdminPanelCopiesStudentsIntoTheTargetDatabase()
         {
+            // Two students share a school, a class and a street.
+            string school = Unique("Okul"), schoolClass = Unique("Sinif"), mainStreet = Unique("Cad"), street = Unique("Sok");
+            Assert.True(DataAccess.Insert.AddTblOkul(new Okul { Adi = school }));
+            int schoolID = DataAccess.Get.GetListSchool().Single(o => o.Adi == school).OkulID;
+            Assert.True(DataAccess.Insert.AddTblOkulSinif(new OkulSinif { OkulID = schoolID, Adi = schoolClass }));
+            Assert.True(DataAccess.Insert.AddTblCadde(new Cadde { MahalleID = 1, Adi = mainStreet }));
+            int mainStreetID = DataAccess.Get.GetListMainStreet(false).Single(c => c.Adi == mainStreet).CaddeID;
+            Assert.True(DataAccess.Insert.AddTblSokak(new Sokak { CaddeID = mainStreetID, Adi = street }));
+            int classID = DataAccess.Get.GetListSchoolClass(schoolID).Single().SinifID, streetID = DataAccess.Get.GetListStreet().Single(k => k.Adi == street).SokakID;
+            Action<Ogrenci> schoolAndStreet = s =>
+            {
+                s.OkulID = schoolID;
+                s.SinifID = classID;
+                s.Adres.MahalleID = 1;
+                s.Adres.CaddeID = mainStreetID;
+                s.Adres.SokakID = streetID;
+            };
             string name = Unique("Aktar");
-            AddStudent(name, "5553334455", new Taksit { SezonID = Utility.SeasonID, TaksitNo = 1, Borc = 400, VadeTar = DateTime.Today.AddDays(20) });
+            AddStudent(name, "5553334455", schoolAndStreet, new Taksit { SezonID = Utility.SeasonID, TaksitNo = 1, Borc = 400, VadeTar = DateTime.Today.AddDays(20) });
+
+            // The student first in the list (by name) pays twice by card on one POS account and once
+            // by bank transfer to another account; the firm's third account is used by no payment.
+            string unused = Unique("Hesap"), posAccount = Unique("Hesap"), eftAccount = Unique("Hesap"), pos = Unique("Pos");
+            foreach (string adi in new[] { unused, posAccount, eftAccount })
+                Assert.True(DataAccess.Insert.AddTblBankaHesap(new BankaHesap { BankaID = 1, Adi = adi, SubeID = Sessions.BranchID, KullaniciID = Sessions.UserID }));
+            var accounts = DataAccess.Get.GetListBankAccount();
+            Assert.True(DataAccess.Insert.AddTblBankaPosHesap(new BankaPosHesap { Adi = pos, BankaHesapID = accounts.Single(a => a.Adi == posAccount).BankaHesapID, SubeID = Sessions.BranchID, KullaniciID = Sessions.UserID, ListBankaPosTaksit = new List<BankaPosTaksit>() }));
+            int posID = DataAccess.Get.GetListBankPosAccount().Single(p => p.Adi == pos).PosID;
+            string first = Unique("Abay");
+            int firstID = AddStudent(first, "5553334466", schoolAndStreet, Enumerable.Range(1, 3).Select(i => new Taksit { SezonID = Utility.SeasonID, TaksitNo = i, Borc = 100, VadeTar = DateTime.Today.AddMonths(i) }).ToArray());
+            for (int i = 0; i < 2; i++)
+                Assert.True(DataAccess.Insert.AddTblBankaPosIslemleri(new BankaPosIslemleri { PosHesapID = posID, TaksitSayisi = 1, IslemTar = DateTime.Today, ToplamTutar = 100, SubeID = Sessions.BranchID, KullaniciID = Sessions.UserID }, firstID, EnumOgrenciCari.Ogrenci, EnumOdemeTur.PosOdeme));
+            Assert.True(DataAccess.Insert.AddTblBankaHesapIslemleri(new BankaHesapIslemleri { BankaHesapID = accounts.Single(a => a.Adi == eftAccount).BankaHesapID, IslemTar = DateTime.Today, IslemTurID = (int)EnumVarlik.GelenEFT, Tutar = 100, SubeID = Sessions.BranchID, KullaniciID = Sessions.UserID }, firstID, EnumOgrenciCari.Ogrenci));
 
             using (var panel = OpenAdminPanel())
             {
@@ -443,6 +480,17 @@ namespace DrataVik.Tests
                 Assert.Equal("5553334455", copied["IlgiliKisiTel"]);
                 Assert.Equal("İstanbul", copied["Il"]);
                 Assert.Equal(400, Utility.ToInt32(db.GetExecuteScalar("Select Sum(Borc) From tblTaksit Where OgrenciID=" + copied["OgrenciID"])));
+
+                // The shared school, class and street are copied once each.
+                foreach (var (table, adi) in new[] { ("tblOkul", school), ("tblOkulSinif", schoolClass), ("tblSokak", street) })
+                    Assert.Equal(1, Utility.ToInt32(db.GetExecuteScalar("Select Count(*) From " + table + " Where Adi='" + adi + "'")));
+
+                // The first student's card payments are in the target on their POS account's bank
+                // account, the bank transfer brings its account along and the unused account stays behind.
+                var cards = db.GetDataTable("Select h.Adi From tblOgrenci o Inner Join tblTaksit t On t.OgrenciID=o.OgrenciID Inner Join tblBankaPosIslemleri i On i.PosIslemID=t.PosIslemID " +
+                    "Inner Join tblBankaPosHesap p On p.PosID=i.PosHesapID Inner Join tblBankaHesap h On h.BankaHesapID=p.BankaHesapID Where o.Adi='" + first + "'").Rows.Cast<DataRow>();
+                Assert.Equal(new[] { posAccount, posAccount }, cards.Select(r => r["Adi"].ToString()));
+                Assert.Equal(new[] { eftAccount }, db.GetDataTable("Select Adi From tblBankaHesap Where Adi In ('" + unused + "', '" + eftAccount + "')").Rows.Cast<DataRow>().Select(r => r["Adi"].ToString()));
             }
         }
     }
