@@ -302,8 +302,8 @@ namespace Business
                             var taksit = ogrenci.ListTaksit[i];
 
 
-                            commandText = "Insert Into tblTaksit(SezonID, TaksitNo, CariID, OgrenciID, PosIslemID, CekIslemID, Alacak, Borc, OdemeTurID, OdemeTar, VadeTar, FaturaNo, FisNo, Aciklama, SubeID, KullaniciID) \r\n" +
-                                          "                                Values(@SezonID, @TaksitNo, @CariID, @OgrenciID, @PosIslemID, @CekIslemID, @Alacak, @Borc, @OdemeTurID, @OdemeTar, @VadeTar, @FaturaNo, @FisNo, @Aciklama, @SubeID, @KullaniciID)";
+                            commandText = "Insert Into tblTaksit(SezonID, TaksitNo, CariID, OgrenciID, PosIslemID, HesapIslemID, CekIslemID, Alacak, Borc, OdemeTurID, OdemeTar, VadeTar, FaturaNo, FisNo, Aciklama, SubeID, KullaniciID) \r\n" +
+                                          "                                Values(@SezonID, @TaksitNo, @CariID, @OgrenciID, @PosIslemID, @HesapIslemID, @CekIslemID, @Alacak, @Borc, @OdemeTurID, @OdemeTar, @VadeTar, @FaturaNo, @FisNo, @Aciklama, @SubeID, @KullaniciID)";
 
 
                             // Parameters are cleared on every pass because the same command object
@@ -322,6 +322,7 @@ namespace Business
                             dbmanager.DataCommand.Parameters.Add("CariID", SqlDbType.Int).Value = taksit.CariID ?? (object)DBNull.Value;
                             dbmanager.DataCommand.Parameters.Add("OgrenciID", SqlDbType.Int).Value = ogrenciID;
                             dbmanager.DataCommand.Parameters.Add("PosIslemID", SqlDbType.Int).Value = taksit.PosIslemID ?? (object)DBNull.Value;
+                            dbmanager.DataCommand.Parameters.Add("HesapIslemID", SqlDbType.Int).Value = taksit.HesapIslemID ?? (object)DBNull.Value;
                             dbmanager.DataCommand.Parameters.Add("CekIslemID", SqlDbType.Int).Value = taksit.CekIslemID ?? (object)DBNull.Value;
                             // Amounts go through ToFormatMoney and are read back as a double before
                             // being sent as Float, so the stored value keeps the two formatted decimals.

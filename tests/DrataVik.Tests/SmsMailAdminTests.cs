@@ -486,11 +486,13 @@ namespace DrataVik.Tests
                     Assert.Equal(1, Utility.ToInt32(db.GetExecuteScalar("Select Count(*) From " + table + " Where Adi='" + adi + "'")));
 
                 // The first student's card payments are in the target on their POS account's bank
-                // account, the bank transfer brings its account along and the unused account stays behind.
+                // account, its bank transfer on its account and the unused account stays behind.
                 var cards = db.GetDataTable("Select h.Adi From tblOgrenci o Inner Join tblTaksit t On t.OgrenciID=o.OgrenciID Inner Join tblBankaPosIslemleri i On i.PosIslemID=t.PosIslemID " +
                     "Inner Join tblBankaPosHesap p On p.PosID=i.PosHesapID Inner Join tblBankaHesap h On h.BankaHesapID=p.BankaHesapID Where o.Adi='" + first + "'").Rows.Cast<DataRow>();
                 Assert.Equal(new[] { posAccount, posAccount }, cards.Select(r => r["Adi"].ToString()));
-                Assert.Equal(new[] { eftAccount }, db.GetDataTable("Select Adi From tblBankaHesap Where Adi In ('" + unused + "', '" + eftAccount + "')").Rows.Cast<DataRow>().Select(r => r["Adi"].ToString()));
+                Assert.Equal(eftAccount, db.GetExecuteScalar("Select h.Adi From tblOgrenci o Inner Join tblTaksit t On t.OgrenciID=o.OgrenciID Inner Join tblBankaHesapIslemleri i On i.HesapIslemID=t.HesapIslemID " +
+                    "Inner Join tblBankaHesap h On h.BankaHesapID=i.BankaHesapID Where o.Adi='" + first + "'"));
+                Assert.Equal(0, Utility.ToInt32(db.GetExecuteScalar("Select Count(*) From tblBankaHesap Where Adi='" + unused + "'")));
             }
         }
     }

@@ -467,7 +467,10 @@ namespace DrataVik.Transfer {
                 dbManager.DataCommand.Parameters.Add("@SubeID", SqlDbType.Int).Value = ((SubeKullanici)bankaHesapIslemleri).SubeID;
                 dbManager.DataCommand.Parameters.Add("@KullaniciID", SqlDbType.Int).Value = ((SubeKullanici)bankaHesapIslemleri).KullaniciID;
 
-                return dbManager.RunCommand(sql);
+                int hesapIslemID = dbManager.RunCommand(sql);
+                // Without the commit the row goes when the manager is disposed.
+                dbManager.CommitTransaction();
+                return hesapIslemID;
             }
         }
     }
