@@ -118,7 +118,6 @@ namespace DrataVik
         void link_CreateReportFooterArea(object sender, CreateAreaEventArgs e)
         {
             DevExpress.XtraPrinting.PageInfoBrick brick = new DevExpress.XtraPrinting.PageInfoBrick();
-            System.Data.DataTable dt = gridControl1.DataSource as System.Data.DataTable;
 
             // The format has no placeholders, so this brick prints fixed text.
             brick.PageInfo = DevExpress.XtraPrinting.PageInfo.NumberOfTotal;

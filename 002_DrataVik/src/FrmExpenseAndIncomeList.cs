@@ -161,7 +161,6 @@ namespace DrataVik
         private void link_CreateReportFooterArea(object sender, CreateAreaEventArgs e)
         {
             PageInfoBrick brick = new PageInfoBrick(){PageInfo = PageInfo.NumberOfTotal};
-            var source = gridControl1.DataSource as System.Data.DataTable;
             brick.Rect = new System.Drawing.RectangleF(0, 0, 250, 20);
             brick.BorderWidth = 0;
             brick.BorderColor = System.Drawing.Color.Transparent;

@@ -127,7 +127,6 @@ namespace DrataVik
         private void link_CreateReportFooterArea(object sender, CreateAreaEventArgs e)
         {
             var layout = new PageInfoBrick();
-            var dataTable = gridControl1.DataSource as DataTable;
             layout.PageInfo = PageInfo.NumberOfTotal;
             layout.Rect = new System.Drawing.RectangleF(0, 0, 250, 20);
             layout.BorderWidth = 0;

@@ -105,7 +105,6 @@ namespace DrataVik
             float cash = 0;
             float card = 0;
             PageInfoBrick brick = new PageInfoBrick();
-            DataTable dt = gridControlPaymentHistory.DataSource as DataTable;
             for (int i = 0; i < gridViewPaymentHistory.DataRowCount; i++)
                 cash += gridViewPaymentHistory.GetRowCellValue(i, colInstallmentTotal).ToSingle();
             brick.PageInfo = PageInfo.NumberOfTotal;

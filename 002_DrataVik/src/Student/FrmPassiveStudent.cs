@@ -133,7 +133,6 @@ namespace DrataVik.Student
         private void link_CreateReportFooterArea(object sender, CreateAreaEventArgs e)
         {
             PageInfoBrick brick = new PageInfoBrick();
-            var dt = gridControl1.DataSource as DataTable;
             brick.PageInfo = PageInfo.NumberOfTotal;
             brick.Rect = new System.Drawing.RectangleF(0f, 0f, 250f, 20f);
             brick.BorderWidth = 0;
