@@ -285,15 +285,11 @@ namespace DrataVik.Tests
             }
         }
 
-        /// <summary>Drops a row's link to its address, as rows saved without one have it, and returns the link it had.</summary>
-        private static int Unlink(string table, string key, int id)
+        /// <summary>Drops a row's link to its address, as rows saved without one have it.</summary>
+        private static void Unlink(string table, string key, int id)
         {
             using (var db = new DataManager.DbManager(Sessions.ConnectionString))
-            {
-                int adresID = Utility.ToInt32(db.GetExecuteScalar("Select AdresID From " + table + " Where " + key + "=" + id));
                 db.RunCommand("Update " + table + " Set AdresID=NULL Where " + key + "=" + id);
-                return adresID;
-            }
         }
 
         [Fact]
@@ -363,7 +359,9 @@ namespace DrataVik.Tests
                 Set(form, "txtSurname", "Kaya");
                 Assert.Contains("Kullanıcı Güncellendi", Click(form));
                 Assert.Equal("Kaya", Row(DataAccess.Get.GetDataUser(), "KullaniciAdi", user)["Soyad"].ToString());
-                Assert.True(Unlink("tblKullanici", "KullaniciID", userID) > 0);
+                Focus(form, "KullaniciAdi", user, "KullaniciID");
+                Menu(form, "editToolStripMenuItem_Click");
+                Assert.Equal(1, Utility.ToInt32(Ui.Field<LookUpEdit>(form, "lookUpDistrict").EditValue));
 
                 using (var branches = Open(() => new FrmBranch()))
                 {
