@@ -9,16 +9,16 @@ namespace DrataVik
     public partial class FrmAddInstallment : Form
     {
         private EnumOgrenciCari _EnumOgrenciCari;
-        private int _ID;
+        private int _ogrenciCariID;
         private List<Taksit> listInstallment = new List<Taksit>();
 
-        public FrmAddInstallment(EnumOgrenciCari ogrenciCari, int id, string adSoyad, float tutar)
+        public FrmAddInstallment(EnumOgrenciCari ogrenciCari, int ogrenciCariID, string adSoyad, float tutar)
         {
             InitializeComponent();
             MyControls.SetForm(this);
             MyControls.SetGridView(gridViewInstallment);
             _EnumOgrenciCari = ogrenciCari;
-            _ID = id;
+            _ogrenciCariID = ogrenciCariID;
             lblName.Text = adSoyad;
             txtTotal.Text = tutar.ToString();
             spinInstallmentCount.EditValue = 1;
@@ -67,9 +67,9 @@ namespace DrataVik
                     KullaniciID = Sessions.UserID
                 };
                 if (_EnumOgrenciCari == EnumOgrenciCari.Cari)
-                    taksit.CariID = _ID;
-                else if (_ID > 0)
-                    taksit.OgrenciID = _ID;
+                    taksit.CariID = _ogrenciCariID;
+                else if (_ogrenciCariID > 0)
+                    taksit.OgrenciID = _ogrenciCariID;
                 listInstallment.Add(taksit);
             }
             gridControlInstallment.DataSource = listInstallment;

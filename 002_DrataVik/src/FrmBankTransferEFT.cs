@@ -7,14 +7,14 @@ namespace DrataVik
 {
     public partial class FrmBankTransferEFT : Form
     {
-        private int _ID;
+        private int _ogrenciCariID;
         private EnumOgrenciCari _EnumOgrenciCari;
 
-        public FrmBankTransferEFT(int id, float tutar, EnumOgrenciCari ogrenciCari, DateTime islemTar)
+        public FrmBankTransferEFT(int ogrenciCariID, float tutar, EnumOgrenciCari ogrenciCari, DateTime islemTar)
         {
             InitializeComponent();
             MyControls.SetForm(this);
-            _ID = id;
+            _ogrenciCariID = ogrenciCariID;
             _EnumOgrenciCari = ogrenciCari;
             LookUpEdits.FillLookUpBankAccount(lookUpBankAccount);
             if (ogrenciCari == EnumOgrenciCari.Ogrenci)
@@ -22,7 +22,7 @@ namespace DrataVik
                 LookUpEdits.FillLookUpStudent(lookUpCustomer);
                 lblCustomerOrStudent.Text = "Öğrenci";
             }
-            lookUpCustomer.EditValue = id;
+            lookUpCustomer.EditValue = ogrenciCariID;
             txtPrice.Text = tutar.ToString();
             dateTransactionDate.EditValue = islemTar;
         }
@@ -55,7 +55,7 @@ namespace DrataVik
                 SubeID = Sessions.BranchID,
                 KullaniciID = Sessions.UserID
             };
-            if (DataAccess.Insert.AddTblBankaHesapIslemleri(bankaHesapIslemleri, _ID, _EnumOgrenciCari))
+            if (DataAccess.Insert.AddTblBankaHesapIslemleri(bankaHesapIslemleri, _ogrenciCariID, _EnumOgrenciCari))
             {
                 MyMessageBox.MyMboxInformation("Tahsilat Yapıldı.", "");
                 DialogResult = DialogResult.OK;
