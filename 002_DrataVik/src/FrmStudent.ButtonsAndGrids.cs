@@ -65,12 +65,12 @@ namespace DrataVik
         // mapped to ASCII. For example, "Ayşe" and "Öz" give "ayseoz.jpg". Students with the same
         // name and surname therefore get the same file name.
         string fileName = this.txtName.Text + this.txtSurname.Text;
-        string str1 = fileName.ToLower().Trim().Replace(" ", "");
-        string str2 = str1.Replace("ç", "c").Replace("ğ", "g").Replace("ı", "i").Replace("ö", "o").Replace("ş", "s").Replace("ü", "u");
+        string compactName = fileName.ToLower().Trim().Replace(" ", "");
+        string pictureName = compactName.Replace("ç", "c").Replace("ğ", "g").Replace("ı", "i").Replace("ö", "o").Replace("ş", "s").Replace("ü", "u");
         // The picture is saved locally first, because the upload reads it from this local path.
-        using (Stream stream = File.Create(Business.Sessions.StudentImagePath + str2 + ".jpg"))
+        using (Stream stream = File.Create(Business.Sessions.StudentImagePath + pictureName + ".jpg"))
           this.pictureStudent.Image.Save(stream, System.Drawing.Imaging.ImageFormat.Jpeg);
-        Business.Utility.UploadPictureToFTP(Business.Sessions.StudentImagePath + str2 + ".jpg", str2, Model.EnumResimTur.Ogrenci);
+        Business.Utility.UploadPictureToFTP(Business.Sessions.StudentImagePath + pictureName + ".jpg", pictureName, Model.EnumResimTur.Ogrenci);
       }
     }
 
@@ -90,19 +90,19 @@ namespace DrataVik
         DataTable dataTable = this.gridControlInstallmentPayment.DataSource as DataTable;
         if (dataTable == null)
           return;
-        string str1 = this.lookUpNeighborhood.Text;
-        string str2 = this.lookUpMainStreet.Text;
+        string addressToMainStreet = this.lookUpNeighborhood.Text;
+        string mainStreet = this.lookUpMainStreet.Text;
         // A main street of "." is left out of the address.
-        if (str2.Trim() != ".")
-          str1 = str1 + " " + str2;
-        string str3 = str1 + " " + this.lookUpStreet.Text;
-        string str4 = str3 + " " + this.txtApartment.Text + " Kapı No: " + this.txtDoorNumber.Text;
-        string str5 = str4 + " " + this.lookUpDistrict.Text + "/" + this.lookUpCity.Text;
+        if (mainStreet.Trim() != ".")
+          addressToMainStreet = addressToMainStreet + " " + mainStreet;
+        string addressToStreet = addressToMainStreet + " " + this.lookUpStreet.Text;
+        string addressToDoor = addressToStreet + " " + this.txtApartment.Text + " Kapı No: " + this.txtDoorNumber.Text;
+        string fullAddress = addressToDoor + " " + this.lookUpDistrict.Text + "/" + this.lookUpCity.Text;
         // For one company name only, the description text goes in front of the address.
-        string Address = Business.Sessions.CompanyName.Contains("SAMPLE SHUTTLE CO") ? this.txtDescription.Text + " " + str5 : str5;
-        XtraReportStudentInformationForm student = new XtraReportStudentInformationForm()
+        string address = Business.Sessions.CompanyName.Contains("SAMPLE SHUTTLE CO") ? this.txtDescription.Text + " " + fullAddress : fullAddress;
+        XtraReportStudentInformationForm report = new XtraReportStudentInformationForm()
         {
-          Address = Address,
+          Address = address,
           Class = this.lookUpClass.Text,
           FatherPhone = this.txtFatherTel.Text,
           MotherPhone = this.txtMotherTel.Text,
@@ -116,10 +116,10 @@ namespace DrataVik
           TotalReceivable = Regex.Split(this.lblReceivable.Text, ":")[1],
           TotalRemaining = Regex.Split(this.lblBalance.Text, ":")[1]
         };
-        foreach (DataRow row1 in dataTable.Rows)
+        foreach (DataRow row in dataTable.Rows)
         {
-          dataSetReportTables1.StudentContractDataTable studentContract = student.dataSetReportTables1.StudentContract;
-          DataRow row2 = studentContract.NewRow();
+          dataSetReportTables1.StudentContractDataTable studentContract = report.dataSetReportTables1.StudentContract;
+          DataRow reportRow = studentContract.NewRow();
           // Every report column other than Alacak and Borc must exist in the source table by the
           // same name. Otherwise column is null and reading its DataType throws.
           for (int index = 0; index < studentContract.Columns.Count; ++index)
@@ -129,19 +129,19 @@ namespace DrataVik
             // Alacak and Borc are checked before the type tests, so they get the " TL" suffix even
             // though they would also match a numeric type.
             if (columnName == "Alacak" || columnName == "Borc")
-              row2[columnName] = (object) (Business.Utility.ToFormatMoney(row1[columnName]) + " TL");
+              reportRow[columnName] = Business.Utility.ToFormatMoney(row[columnName]) + " TL";
             else if (column.DataType.FullName == "System.DateTime")
-              row2[columnName] = (object) Business.Utility.ToShortDate(row1[columnName]);
+              reportRow[columnName] = Business.Utility.ToShortDate(row[columnName]);
             else if (column.DataType.FullName == "System.Decimal")
-              row2[columnName] = (object) Business.Utility.ToFormatMoney(row1[columnName]);
+              reportRow[columnName] = Business.Utility.ToFormatMoney(row[columnName]);
             else if (column.DataType.FullName == "System.Double")
-              row2[columnName] = (object) Business.Utility.ToFormatMoney(row1[columnName]);
+              reportRow[columnName] = Business.Utility.ToFormatMoney(row[columnName]);
             else
-              row2[columnName] = (object) row1[columnName].ToString();
+              reportRow[columnName] = row[columnName].ToString();
           }
-          student.dataSetReportTables1.StudentContract.Rows.Add(row2);
+          report.dataSetReportTables1.StudentContract.Rows.Add(reportRow);
         }
-        student.ShowPreview();
+        report.ShowPreview();
       }
     }
 
