@@ -167,8 +167,8 @@ namespace DrataVik
       {
         if (this.gridViewInstallmentPayment.GetFocusedDataRow() == null)
           return;
-        string str = this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colInstallmentNumber).ToString();
-        if (Business.MyMessageBox.MyMboxQuestions("Seçili Taksiti Silmek İstiyor Musunuz? Taksit No: " + str, "") != DialogResult.Yes)
+        string installmentNo = this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colInstallmentNumber).ToString();
+        if (Business.MyMessageBox.MyMboxQuestions("Seçili Taksiti Silmek İstiyor Musunuz? Taksit No: " + installmentNo, "") != DialogResult.Yes)
           return;
         int id = Business.Utility.ToInt32(this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colInstallmentID));
         if (!Business.DataAccess.Delete.DeleteInstallment(id, true))
@@ -193,8 +193,8 @@ namespace DrataVik
       {
         if (this.gridViewInstallmentPayment.GetFocusedDataRow() == null)
           return;
-        string str = this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colInstallmentNumber).ToString();
-        if (Business.MyMessageBox.MyMboxQuestions("Seçili Taksitin Tahsilatını İptal Etmek İstiyor Musunuz? Taksit No: " + str, "") != DialogResult.Yes)
+        string installmentNo = this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colInstallmentNumber).ToString();
+        if (Business.MyMessageBox.MyMboxQuestions("Seçili Taksitin Tahsilatını İptal Etmek İstiyor Musunuz? Taksit No: " + installmentNo, "") != DialogResult.Yes)
           return;
         int id = Business.Utility.ToInt32(this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colInstallmentID));
         if (!Business.DataAccess.Update.UpdateTblTaksitCancelCollection(id))
@@ -216,25 +216,25 @@ namespace DrataVik
       else
       {
         // Every check runs before returning, so the user sees all missing inputs at once.
-        bool flag = false;
+        bool isError = false;
         if (Business.Utility.IsNullOrEmpty(this.txtDescriptionInterview.Text))
         {
           this.txtDescriptionInterview.ErrorText = "Açıklama Girin!";
-          flag = true;
+          isError = true;
         }
         if (Business.Utility.ToInt32(this.lookUpStudent.EditValue) < 1)
         {
           Business.MyMessageBox.MyMboxWarning("Öğrenci Seçin!", "");
-          flag = true;
+          isError = true;
         }
         if (Business.Utility.ToInt32(this.radioGroupInterview.EditValue) < 1)
         {
           Business.MyMessageBox.MyMboxWarning("Görüşme Türü Seçin!", "");
-          flag = true;
+          isError = true;
         }
-        if (flag)
+        if (isError)
           return;
-        Model.Gorusme information = new Model.Gorusme()
+        Model.Gorusme interview = new Model.Gorusme()
         {
           Aciklama = this.txtDescriptionInterview.Text,
           GorusmeTar = Business.Utility.ToDateTime(this.dateInterviewDate.EditValue),
@@ -243,7 +243,7 @@ namespace DrataVik
           OgrenciID = new int?(Business.Utility.ToInt32(this.lookUpStudent.EditValue)),
           SubeID = Business.Sessions.BranchID
         };
-        if (!Business.DataAccess.Insert.AddTblGorusme(information))
+        if (!Business.DataAccess.Insert.AddTblGorusme(interview))
           return;
         Business.MyMessageBox.MyMboxInformation("Görüşme Kaydedildi", "");
         this.txtDescriptionInterview.Text = "";
@@ -301,15 +301,15 @@ namespace DrataVik
       // horizontal position decides which button was hit. This makes one click on a button cell
       // fire that button without a second click after the editor opens.
       Point pt = new Point(gridView.GridControl.PointToClient(Control.MousePosition).X - btnEdit.Location.X, 1);
-      int count1 = viewInfo.LeftButtons.Count;
-      for (int index = 0; index < count1; ++index)
+      int leftCount = viewInfo.LeftButtons.Count;
+      for (int index = 0; index < leftCount; ++index)
       {
         DevExpress.XtraEditors.Drawing.EditorButtonObjectInfoArgs leftButton = viewInfo.LeftButtons[index];
         if (leftButton.Bounds.Contains(pt))
           btnEdit.PerformClick(leftButton.Button);
       }
-      int count2 = viewInfo.RightButtons.Count;
-      for (int index = 0; index < count2; ++index)
+      int rightCount = viewInfo.RightButtons.Count;
+      for (int index = 0; index < rightCount; ++index)
       {
         DevExpress.XtraEditors.Drawing.EditorButtonObjectInfoArgs rightButton = viewInfo.RightButtons[index];
         if (rightButton.Bounds.Contains(pt))
@@ -333,16 +333,16 @@ namespace DrataVik
         float borc = Business.Utility.ToSingle(this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colDebt));
         // For a DBNull cell, "as DateTime?" gives null, so an empty payment date is passed as
         // null. The voucher number below works the same way.
-        DateTime? nullable1 = this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colPaymentDate) as DateTime?;
+        DateTime? odemeTar = this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colPaymentDate) as DateTime?;
         DateTime taksitVade = Business.Utility.ToDateTime(this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colPromiseDate));
         // For a DBNull cell, ToString gives an empty string.
         string faturaNo = this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colBillNo).ToString();
-        int? nullable2 = this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colVoucherNumber) as int?;
+        int? fisNo = this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colVoucherNumber) as int?;
         string aciklama = this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colDescription).ToString();
         int id = Business.Utility.ToInt32(this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colInstallmentID));
         // The values come from the focused grid row, so what was edited in the grid is what gets
         // stored. The grid and totals are reloaded from the database afterwards.
-        Business.DataAccess.Update.UpdateTblTaksit(id, (int) taksitNo, alacak, borc, nullable1, taksitVade, faturaNo, nullable2, aciklama);
+        Business.DataAccess.Update.UpdateTblTaksit(id, (int) taksitNo, alacak, borc, odemeTar, taksitVade, faturaNo, fisNo, aciklama);
         DataTable studentInstallment = Business.DataAccess.Get.GetDataStudentInstallment(Business.Utility.ToInt32(this.lookUpStudent.EditValue));
         this.gridControlInstallmentPayment.DataSource = (object) studentInstallment;
         this.CalculatePayment(studentInstallment);
@@ -372,10 +372,10 @@ namespace DrataVik
       }
       else
       {
-        // telNo holds an e-mail address here. In all the SMS and mail handlers, the student's full
-        // name is passed as the first argument, whichever relative is contacted.
-        string telNo = this.txtEmail.Text;
-        new FrmSendMail(this.txtName.Text + " " + this.txtSurname.Text, telNo).ShowDialog();
+        // In all the SMS and mail handlers, the student's full name is passed as the first
+        // argument, whichever relative is contacted.
+        string ePosta = this.txtEmail.Text;
+        new FrmSendMail(this.txtName.Text + " " + this.txtSurname.Text, ePosta).ShowDialog();
       }
     }
 
@@ -400,8 +400,8 @@ namespace DrataVik
       }
       else
       {
-        string telNo = this.txtFatherMail.Text;
-        new FrmSendMail(this.txtName.Text + " " + this.txtSurname.Text, telNo).ShowDialog();
+        string ePosta = this.txtFatherMail.Text;
+        new FrmSendMail(this.txtName.Text + " " + this.txtSurname.Text, ePosta).ShowDialog();
       }
     }
 
@@ -426,8 +426,8 @@ namespace DrataVik
       }
       else
       {
-        string telNo = this.txtMotherMail.Text;
-        new FrmSendMail(this.txtName.Text + " " + this.txtSurname.Text, telNo).ShowDialog();
+        string ePosta = this.txtMotherMail.Text;
+        new FrmSendMail(this.txtName.Text + " " + this.txtSurname.Text, ePosta).ShowDialog();
       }
     }
 
@@ -452,8 +452,8 @@ namespace DrataVik
       }
       else
       {
-        string telNo = this.txtRelatedEMail.Text;
-        new FrmSendMail(this.txtName.Text + " " + this.txtSurname.Text, telNo).ShowDialog();
+        string ePosta = this.txtRelatedEMail.Text;
+        new FrmSendMail(this.txtName.Text + " " + this.txtSurname.Text, ePosta).ShowDialog();
       }
     }
 
@@ -477,8 +477,8 @@ namespace DrataVik
         Model.TasitSurucu tasitSurucu = Business.DataAccess.Get.GetListVehicleDriver(false).FirstOrDefault<Model.TasitSurucu>((Func<Model.TasitSurucu, bool>) (u =>
         {
           int? tasitId = u.TasitID;
-          int num = Business.Utility.ToInt32(this.lookUpVehicle.EditValue);
-          if (tasitId.GetValueOrDefault() == num)
+          int selectedTasitId = Business.Utility.ToInt32(this.lookUpVehicle.EditValue);
+          if (tasitId.GetValueOrDefault() == selectedTasitId)
             return tasitId.HasValue;
           return false;
         }));
