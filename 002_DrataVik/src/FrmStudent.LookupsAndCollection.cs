@@ -508,17 +508,17 @@ namespace DrataVik
         string collectedPrice;
         void sendOtoSMS()
         {
-            string robot_resource = "";
+            string numbersXml = "";
             // Prefixes a leading 0 and strips formatting characters from the contact phone. The
             // result is wrapped in the <no> element that SendSMS expects.
             string phone = "0" + txtRelatedTel.Text.ToString();
             phone = phone.Replace("(", "").Replace(")", "").Replace("-", "").Replace(" ", "");
-            robot_resource += "<no>" + phone + "</no>";
-            string Textresource = Properties.Settings.Default["OtoSMSMesaji"].ToString();
+            numbersXml += "<no>" + phone + "</no>";
+            string message = Properties.Settings.Default["OtoSMSMesaji"].ToString();
             // The message template from settings takes the entered amount as placeholder {0}. A
             // template with other placeholders will throw here.
-            Textresource = String.Format(Textresource, collectedPrice);
-            Utility.SendSMS(robot_resource, Textresource);
+            message = String.Format(message, collectedPrice);
+            Utility.SendSMS(numbersXml, message);
         }
         private void CutReceipt()
         {
@@ -535,13 +535,13 @@ namespace DrataVik
                 // because of the break after it.
                 for (int i = 0; i < gridViewInstallmentPayment.RowCount; i++)
                 {
-                    string paymentTypeCheckken = gridViewInstallmentPayment.GetRowCellValue(i, colPaymentType).ToString();
-                    if (paymentTypeCheckken != "")
+                    string paymentType = gridViewInstallmentPayment.GetRowCellValue(i, colPaymentType).ToString();
+                    if (paymentType != "")
                     {
                         if (gridViewInstallmentPayment.RowCount != i + 1)
                         {
-                            string paymentTypeCheckken2 = gridViewInstallmentPayment.GetRowCellValue(i + 1, colPaymentType).ToString();
-                            if (paymentTypeCheckken2 == "")
+                            string nextPaymentType = gridViewInstallmentPayment.GetRowCellValue(i + 1, colPaymentType).ToString();
+                            if (nextPaymentType == "")
                             {
                                 CutReceipt(i);
                                 break;
@@ -596,21 +596,21 @@ namespace DrataVik
             report.PaymentMonth = month;
             string pType = gridViewInstallmentPayment.GetFocusedRowCellValue(colPaymentType).ToString();
             report.PaymentType = pType;
-            float remainingM = 0;
+            float receivedTotal = 0;
             // The remaining balance is the total debt minus the receivable of every row up to and
             // including the focused one. For example, with a debt of 1000 and receivables of 200
             // and 300 on rows 0 and 1, printing row 1 gives a remaining balance of 500.
             for (int i = 0; i <= gridViewInstallmentPayment.FocusedRowHandle; i++)
-                remainingM += Utility.ToSingle(gridViewInstallmentPayment.GetRowCellValue(i, colReceivable));
+                receivedTotal += Utility.ToSingle(gridViewInstallmentPayment.GetRowCellValue(i, colReceivable));
 
             // lblDebt is built by CalculatePayment as "Toplam Borç: <amount> TL". Cutting the last
             // three characters removes " TL", and splitting on ":" then leaves the amount. If that
             // label format changes, this parse breaks.
-            string borc = lblDebt.Text.Substring(0, lblDebt.Text.Length - 3);
+            string debtText = lblDebt.Text.Substring(0, lblDebt.Text.Length - 3);
 
-            report.TotalBalance = Utility.ToSingle(Regex.Split(borc, ":")[1]);
+            report.TotalBalance = Utility.ToSingle(Regex.Split(debtText, ":")[1]);
             
-            report.RemainingBalance = report.TotalBalance - remainingM;
+            report.RemainingBalance = report.TotalBalance - receivedTotal;
             report.PaymentBalance = Utility.ToSingle(gridViewInstallmentPayment.GetFocusedRowCellValue(colReceivable));
             
             report.ShowPrintMarginsWarning = false;
