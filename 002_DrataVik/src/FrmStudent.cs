@@ -299,25 +299,25 @@ namespace DrataVik
 
             // All required-field checks run before returning, so every missing field shows its
             // error text at once.
-            bool validitate = false;
+            bool isError = false;
             if (Utility.IsNullOrEmpty(txtName.Text))
             {
                 txtName.ErrorText = "Öğrencinin Adını Giriniz!";
-                validitate = true;
+                isError = true;
             }
 
             if (Utility.ToInt32(lookUpCity.EditValue) < 1)
             {
                 lookUpCity.ErrorText = "İl Seçin!";
-                validitate = true;
+                isError = true;
             }
 
             if (Utility.ToInt32(lookUpDistrict.EditValue) < 1)
             {
                 lookUpDistrict.ErrorText = "İlçe Seçin!";
-                validitate = true;
+                isError = true;
             }
-            if (validitate)
+            if (isError)
                 return;
             Adres address = new Adres
             {
@@ -508,11 +508,11 @@ namespace DrataVik
                         return;
                     }
                 }
-                FrmAddSchoolClass frmAddSchool = new FrmAddSchoolClass
+                FrmAddSchoolClass frmAddSchoolClass = new FrmAddSchoolClass
                 {
                     MdiParent = main
                 };
-                frmAddSchool.Show();
+                frmAddSchoolClass.Show();
             }
         }
 
