@@ -12,11 +12,11 @@ namespace DrataVik
         /// </summary>
         /// <param name="u">Gelen Veri</param>
         /// <returns></returns>
-        private bool GetNotEqualList(Model.Tasit u)
+        private bool IsSelectedVehicle(Model.Tasit u)
         {
             return u.TasitID == Business.Utility.ToInt32(lookUpVehicle.EditValue);
         }
-        private bool GetNotEqualList(Model.TasitSurucu u)
+        private bool IsSelectedVehicleDriver(Model.TasitSurucu u)
         {
             return (u.TasitID == Business.Utility.ToInt32(lookUpVehicle.EditValue));
         }
