@@ -21,7 +21,7 @@ namespace DrataVik.Transfer {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
                 // This lookup runs on its own DbManager, separate from the insert's one, so the
                 // check and the insert are two separate round trips.
-                int i = this.isIl(tblIL.Adi);
+                int i = this.FindIlID(tblIL.Adi);
                 if (i > 0)
                     return i;
                 string commandText = "Insert Into tblIL(Adi, FirmaID) \r\n                                Values(@Adi, @FirmaID)";
@@ -36,7 +36,7 @@ namespace DrataVik.Transfer {
         /// Returns the identifier of the first row matching the name within the current firm, or 0
         /// when none exists. Callers treat any value above 0 as "already present".
         /// </summary>
-        public int isIl(string adi) {
+        public int FindIlID(string adi) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
                 string sql = "select IlID from tblIl where Adi=@adi and FirmaID=@FirmaID";
                 dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = (object)adi;
@@ -53,7 +53,7 @@ namespace DrataVik.Transfer {
         /// </summary>
         public int SetTblIlce(Ilce tblIlce) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
-                int i = this.isIlce(tblIlce.Adi);
+                int i = this.FindIlceID(tblIlce.Adi);
                 if (i > 0)
                     return i;
                 string commandText = "Insert Into tblIlce(Adi, IlID, FirmaID) \r\nValues(@Adi, @IlID, @FirmaID)";
@@ -65,7 +65,7 @@ namespace DrataVik.Transfer {
                 return dbManager.RunCommand(commandText);
             }
         }
-        public int isIlce(string adi) {
+        public int FindIlceID(string adi) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
                 string sql = "select IlceID from tblIlce where Adi=@adi and FirmaID=@FirmaID";
                 dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = (object)adi;
@@ -82,7 +82,7 @@ namespace DrataVik.Transfer {
         /// </summary>
         public int SetTblMahalle(Mahalle tblMahalle) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
-                int i = this.isMahalle(tblMahalle.Adi);
+                int i = this.FindMahalleID(tblMahalle.Adi);
                 if (i > 0)
                     return i;
                 string commandText = "Insert Into tblMahalle(IlceID, Adi, FirmaID) \r\nValues(@IlceID, @Adi, @FirmaID)";
@@ -92,7 +92,7 @@ namespace DrataVik.Transfer {
                 return dbManager.RunCommand(commandText);
             }
         }
-        public int isMahalle(string adi) {
+        public int FindMahalleID(string adi) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
                 string sql = "select MahalleID from tblMahalle where Adi=@adi and FirmaID=@FirmaID";
                 dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = (object)adi;
@@ -108,7 +108,7 @@ namespace DrataVik.Transfer {
         /// </summary>
         public int SetTblCadde(Model.Cadde tblCadde) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
-                int i = this.isCadde(tblCadde.Adi);
+                int i = this.FindCaddeID(tblCadde.Adi);
                 if (i > 0)
                     return i;
                 string commandText = "Insert Into tblCadde(FirmaID, MahalleID, Adi) \r\nValues(@FirmaID, @MahalleID, @Adi)";
@@ -118,7 +118,7 @@ namespace DrataVik.Transfer {
                 return dbManager.RunCommand(commandText);
             }
         }
-        public int isCadde(string adi) {
+        public int FindCaddeID(string adi) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
                 string sql = "select CaddeID from tblCadde where Adi=@adi and FirmaID=@FirmaID";
                 dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = (object)adi;
@@ -134,7 +134,7 @@ namespace DrataVik.Transfer {
         /// </summary>
         public int SetTblSokak(Sokak tblSokak) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
-                int i = this.isSokak(tblSokak.Adi);
+                int i = this.FindSokakID(tblSokak.Adi);
                 if (i > 0)
                     return i;
                 string commandText = "Insert Into tblSokak(CaddeID, Adi, FirmaID) \r\nValues(@CaddeID, @Adi, @FirmaID)";
@@ -144,7 +144,7 @@ namespace DrataVik.Transfer {
                 return dbManager.RunCommand(commandText);
             }
         }
-        public int isSokak(string adi) {
+        public int FindSokakID(string adi) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
                 string sql = "select SokakID from tblSokak where Adi=@adi and FirmaID=@FirmaID";
                 dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = (object)adi;
@@ -157,7 +157,7 @@ namespace DrataVik.Transfer {
         }
         public int SetTblOkul(Okul okul) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
-                int i = this.isOkul(okul.Adi);
+                int i = this.FindOkulID(okul.Adi);
                 if (i > 0)
                     return i;
                 string commandText = "Insert Into tblOkul(Adi,FirmaID) \r\nValues(@Adi, @FirmaID)";
@@ -166,7 +166,7 @@ namespace DrataVik.Transfer {
                 return dbManager.RunCommand(commandText);
             }
         }
-        public int isOkul(string adi) {
+        public int FindOkulID(string adi) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
                 string sql = "select OkulID from tblOkul where Adi=@adi and FirmaID=@FirmaID";
                 dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = (object)adi;
@@ -183,7 +183,7 @@ namespace DrataVik.Transfer {
         /// </summary>
         public int SetTblOkulSinif(OkulSinif okulSinif) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
-                int i = this.isSinif(okulSinif.Adi);
+                int i = this.FindSinifID(okulSinif.Adi);
                 if (i > 0)
                     return i;
                 string commandText = "Insert Into tblOkulSinif(OkulID, Adi,FirmaID) \r\nValues(@OkulID, @Adi, @FirmaID)";
@@ -193,7 +193,7 @@ namespace DrataVik.Transfer {
                 return dbManager.RunCommand(commandText);
             }
         }
-        public int isSinif(string adi) {
+        public int FindSinifID(string adi) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
                 string sql = "select SinifID from tblOkulSinif where Adi=@adi and FirmaID=@FirmaID";
                 dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = (object)adi;
@@ -210,7 +210,7 @@ namespace DrataVik.Transfer {
         /// anything reaches the database.
         /// </summary>
         public int AddTblServisGrup(ServisGrup servisGrup) {
-            int i = this.isServisGrup(servisGrup.Adi);
+            int i = this.FindServisGrupID(servisGrup.Adi);
             if (i > 0)
                 return i;
             using (var dbManager = new DbManager(Sessions.ConnectionString)) {
@@ -225,7 +225,7 @@ namespace DrataVik.Transfer {
         /// Selects all columns and returns column 0 of the first row. This relies on the identifier
         /// being the first column of tblServisGrup.
         /// </summary>
-        public int isServisGrup(string adi) {
+        public int FindServisGrupID(string adi) {
             using (DbManager dbManager = new DbManager(Sessions.ConnectionString)) {
                 string sql = "Select * From tblServisGrup where adi=@adi and FirmaID=@FirmaID";
                 dbManager.DataCommand.Parameters.Add("adi", SqlDbType.VarChar).Value = adi.Trim();
@@ -240,18 +240,18 @@ namespace DrataVik.Transfer {
         /// The same pattern as service groups: the name is trimmed, the lookup is by name and firm,
         /// and a null Adi throws before any insert.
         /// </summary>
-        public int AddTblMarka(TasitMarka servisGrup) {
-            int i = this.isMarka(servisGrup.Adi);
+        public int AddTblMarka(TasitMarka marka) {
+            int i = this.FindMarkaID(marka.Adi);
             if (i > 0)
                 return i;
             using (var dbManager = new DbManager(Sessions.ConnectionString)) {
                 var sql = "Insert Into tblTasitMarka(Adi,FirmaID) Values(@Adi,@FirmaID)";
                 dbManager.DataCommand.Parameters.Add("FirmaID", SqlDbType.Int).Value = Sessions.FirmaID;
-                dbManager.DataCommand.Parameters.Add("Adi", SqlDbType.VarChar).Value = servisGrup.Adi.Trim();
+                dbManager.DataCommand.Parameters.Add("Adi", SqlDbType.VarChar).Value = marka.Adi.Trim();
                 return dbManager.RunCommand(sql);
             }
         }
-        public int isMarka(string adi) {
+        public int FindMarkaID(string adi) {
             using (DbManager dbManager = new DbManager(Sessions.ConnectionString)) {
                 // Column 0 of tblTasitMarka is read as the identifier, so the table's column order
                 // matters here.
@@ -268,7 +268,7 @@ namespace DrataVik.Transfer {
         /// Matches a vehicle by plate (Plaka) within the firm and returns column 0 of the first
         /// row, or 0 if there is none. adi must not be null because it is trimmed.
         /// </summary>
-        public int isTasit(string adi) {
+        public int FindTasitID(string adi) {
             using (DbManager dbManager = new DbManager(Sessions.ConnectionString)) {
                 string sql = "Select * From tblTasit where Plaka=@adi and FirmaID=@FirmaID";
                 dbManager.DataCommand.Parameters.Add("adi", SqlDbType.VarChar).Value = adi.Trim();
@@ -283,19 +283,19 @@ namespace DrataVik.Transfer {
         /// Reuse is decided by model name and firm alone; MarkaID plays no part in the match, so
         /// two makes cannot each hold a model of the same name.
         /// </summary>
-        public int AddTblModel(TasitModel servisGrup) {
-            int i = this.isModel(servisGrup.Adi);
+        public int AddTblModel(TasitModel model) {
+            int i = this.FindModelID(model.Adi);
             if (i > 0)
                 return i;
             using (var dbManager = new DbManager(Sessions.ConnectionString)) {
                 var sql = "Insert Into tblTasitModel(MarkaID,Adi,FirmaID) Values(@MarkaID,@Adi,@FirmaID)";
                 dbManager.DataCommand.Parameters.Add("FirmaID", SqlDbType.Int).Value = Sessions.FirmaID;
-                dbManager.DataCommand.Parameters.Add("MarkaID", SqlDbType.Int).Value = servisGrup.MarkaID;
-                dbManager.DataCommand.Parameters.Add("Adi", SqlDbType.VarChar).Value = servisGrup.Adi.Trim();
+                dbManager.DataCommand.Parameters.Add("MarkaID", SqlDbType.Int).Value = model.MarkaID;
+                dbManager.DataCommand.Parameters.Add("Adi", SqlDbType.VarChar).Value = model.Adi.Trim();
                 return dbManager.RunCommand(sql);
             }
         }
-        public int isModel(string adi) {
+        public int FindModelID(string adi) {
             using (DbManager dbManager = new DbManager(Sessions.ConnectionString)) {
                 string sql = "Select * From tblTasitModel where adi=@adi and FirmaID=@FirmaID";
                 dbManager.DataCommand.Parameters.Add("adi", SqlDbType.VarChar).Value = adi.Trim();
@@ -311,7 +311,7 @@ namespace DrataVik.Transfer {
         /// Spacing differences are ignored when matching but kept when storing.
         /// </summary>
         public int SetTblBankaHesap(BankaHesap bankaHesap) {
-            int i = isBankaHesabi(bankaHesap.Adi);
+            int i = FindBankaHesapID(bankaHesap.Adi);
             if (i>0)
                 return i;
             using (var dbManager = new DbManager(Sessions.ConnectionString)) {
@@ -336,7 +336,7 @@ namespace DrataVik.Transfer {
         /// Column 0 of tblBankaHesap is read as the identifier. A null adi throws
         /// NullReferenceException at Trim.
         /// </summary>
-        public int isBankaHesabi(string adi) {
+        public int FindBankaHesapID(string adi) {
             using (DbManager dbManager = new DbManager(Sessions.ConnectionString)) {
                 string sql = "Select * From tblBankaHesap where adi=@adi and FirmaID=@FirmaID";
                 dbManager.DataCommand.Parameters.Add("adi", SqlDbType.VarChar).Value = adi.Trim();
@@ -352,7 +352,7 @@ namespace DrataVik.Transfer {
         /// none of the instalment rows in ListBankaPosTaksit are written.
         /// </summary>
         public int SetTblBankaPosHesap(BankaPosHesap bankaPosHesap) {
-            int i = isPosHesabi(bankaPosHesap.Adi);
+            int i = FindPosHesapID(bankaPosHesap.Adi);
             if (i > 0)
                 return i;
             using (var dbManager = new DbManager(Sessions.ConnectionString)) {
@@ -401,7 +401,7 @@ namespace DrataVik.Transfer {
         /// Column 0 of tblBankaPosHesap is read as the identifier, and the name is trimmed before
         /// matching.
         /// </summary>
-        public int isPosHesabi(string adi)
+        public int FindPosHesapID(string adi)
         {
             using (DbManager dbManager = new DbManager(Sessions.ConnectionString))
             {

@@ -301,8 +301,8 @@ namespace DrataVik.Transfer
                     // A nonzero result is used as the existing vehicle's ID, and zero means a new
                     // vehicle is inserted. Either way, the address, make and model rows above have
                     // already been inserted.
-                    int isTasit = ekle.isTasit(tasit.Plaka);
-                    if (isTasit == 0)
+                    int mevcutTasitID = ekle.FindTasitID(tasit.Plaka);
+                    if (mevcutTasitID == 0)
                     {
                         
                         // Both the regular and the study-session vehicle of the student point at
@@ -312,7 +312,7 @@ namespace DrataVik.Transfer
                     else
                     {
                         
-                        item.TasitID = item.EtutTasitID = isTasit;
+                        item.TasitID = item.EtutTasitID = mevcutTasitID;
                     }
                 }
                 // Any reference whose lookup missed is inserted with its source-database ID
