@@ -83,7 +83,7 @@ namespace DrataVik.Transfer
 
             // All lists are loaded up front, so every lookup below runs in memory against source
             // IDs.
-            List<Ogrenci> list = Business.DataAccess.Get.GetListStudent(true);
+            List<Ogrenci> ogrenciler = Business.DataAccess.Get.GetListStudent(true);
  
             listIl = Business.DataAccess.Get.GetListCity();
             ilces = Business.DataAccess.Get.GetListDistrict();
@@ -108,14 +108,14 @@ namespace DrataVik.Transfer
             // Switches the session to a fixed connection. Everything inserted from here on, the
             // bank rows of the first student included, goes there.
             Sessions.ConnectionString = System.Configuration.ConfigurationManager.AppSettings["TransferConnectionString"];
-            foreach (var item in list)
+            foreach (var item in ogrenciler)
             {
                 // A student with no instalments gets an empty list, and the loop below does
                 // nothing.
-                var tskst = taksits.Where(l => l.OgrenciID == item.OgrenciID).ToList();
-                if (tskst != null)
+                var ogrenciTaksitleri = taksits.Where(l => l.OgrenciID == item.OgrenciID).ToList();
+                if (ogrenciTaksitleri != null)
                 {
-                    item.ListTaksit = tskst;
+                    item.ListTaksit = ogrenciTaksitleri;
 
                     foreach (var taksit in item.ListTaksit)
                     {
@@ -131,29 +131,29 @@ namespace DrataVik.Transfer
                             // The order is bank account, then POS account, then POS transaction.
                             // Each insert needs the new ID of the one before it, and a reversed
                             // order would carry source IDs into the target.
-                            int okulID = ekle.SetTblBankaHesap(tblBankaHesap);
+                            int yeniBankaHesapID = ekle.SetTblBankaHesap(tblBankaHesap);
                             // The cached object gets the target ID for its insert and its source
                             // ID back after it, so another instalment on the same POS account
                             // still finds its bank account.
                             var kaynakBankaHesapID = posHesap.BankaHesapID;
-                            posHesap.BankaHesapID = okulID;
-                            int hesapİD = ekle.SetTblBankaPosHesap(posHesap);
+                            posHesap.BankaHesapID = yeniBankaHesapID;
+                            int yeniPosHesapID = ekle.SetTblBankaPosHesap(posHesap);
                             posHesap.BankaHesapID = kaynakBankaHesapID;
-                            posIslemleri.PosHesapID = hesapİD;
-                            int posİsledID = ekle.SetTblBankaPosIslemleri(posIslemleri, item.OgrenciID, EnumOgrenciCari.Ogrenci, EnumOdemeTur.PosOdeme);
+                            posIslemleri.PosHesapID = yeniPosHesapID;
+                            int yeniPosIslemID = ekle.SetTblBankaPosIslemleri(posIslemleri, item.OgrenciID, EnumOgrenciCari.Ogrenci, EnumOdemeTur.PosOdeme);
                             // The instalment now holds a target ID and is inserted with the
                             // student at the end.
-                            taksit.PosIslemID = posİsledID;
+                            taksit.PosIslemID = yeniPosIslemID;
                         }
                         else if (taksit.HesapIslemID != null)
                         {
                             var hesapIslemleri = _bankaHesapIslemleris.Where(l => l.HesapIslemID == taksit.HesapIslemID).FirstOrDefault();
                             var tblBankaHesap = _bankaHesaps.Where(l => l.BankaHesapID == hesapIslemleri.BankaHesapID).FirstOrDefault();
 
-                            int okulID = ekle.SetTblBankaHesap(tblBankaHesap);
-                            hesapIslemleri.BankaHesapID = okulID;
-                            int posİsledID = ekle.SetTblBankaHesapIslemleri(hesapIslemleri);
-                            taksit.HesapIslemID = posİsledID;
+                            int yeniBankaHesapID = ekle.SetTblBankaHesap(tblBankaHesap);
+                            hesapIslemleri.BankaHesapID = yeniBankaHesapID;
+                            int yeniHesapIslemID = ekle.SetTblBankaHesapIslemleri(hesapIslemleri);
+                            taksit.HesapIslemID = yeniHesapIslemID;
                         }
                     }
                 }
