@@ -234,7 +234,7 @@ namespace DrataVik.Tests
             {
                 Assert.True(Lists(form, "OgrenciID", id));
                 Focus(Ui.Field<GridView>(form, "gridView1"), "OgrenciID", id);
-                var shown = Ui.Run(() => Ui.Call(form, "pasifEtToolStripMenuItem_Click", null, EventArgs.Empty));
+                var shown = Ui.Run(() => Ui.Call(form, "aktifEtToolStripMenuItem_Click", null, EventArgs.Empty));
                 Assert.Contains("Öğrenci Aktif Edildi.", shown);
                 Assert.False(StudentRow(name).Field<bool>("PasifMi"));
                 Assert.False(Lists(form, "OgrenciID", id));

@@ -33,7 +33,7 @@ namespace DrataVik.Student
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pasifEtToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.aktifEtToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.colIsDeleted = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colMobilePassword = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repositoryItemTimeEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit();
@@ -72,12 +72,12 @@ namespace DrataVik.Student
             this.contextMenuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
-            // pasifEtToolStripMenuItem
+            // aktifEtToolStripMenuItem
             // 
-            this.pasifEtToolStripMenuItem.Name = "pasifEtToolStripMenuItem";
-            this.pasifEtToolStripMenuItem.Size = new System.Drawing.Size(185, 22);
-            this.pasifEtToolStripMenuItem.Text = "Aktif Et";
-            this.pasifEtToolStripMenuItem.Click += new System.EventHandler(this.pasifEtToolStripMenuItem_Click);
+            this.aktifEtToolStripMenuItem.Name = "aktifEtToolStripMenuItem";
+            this.aktifEtToolStripMenuItem.Size = new System.Drawing.Size(185, 22);
+            this.aktifEtToolStripMenuItem.Text = "Aktif Et";
+            this.aktifEtToolStripMenuItem.Click += new System.EventHandler(this.aktifEtToolStripMenuItem_Click);
             // 
             // colIsDeleted
             // 
@@ -327,7 +327,7 @@ namespace DrataVik.Student
             this.unDeleteSelectedRowToolStripMenuItem,
             this.reportToolStripMenuItem,
             this.exToolStripMenuItem,
-            this.pasifEtToolStripMenuItem});
+            this.aktifEtToolStripMenuItem});
             this.contextMenuStrip1.Name = "contextMenuStrip1";
             this.contextMenuStrip1.Size = new System.Drawing.Size(186, 136);
             // 
@@ -379,7 +379,7 @@ namespace DrataVik.Student
 
         #endregion
 
-        private System.Windows.Forms.ToolStripMenuItem pasifEtToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem aktifEtToolStripMenuItem;
         private DevExpress.XtraGrid.Columns.GridColumn colIsDeleted;
         private DevExpress.XtraGrid.Columns.GridColumn colMobilePassword;
         private DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit repositoryItemTimeEdit1;

@@ -181,7 +181,7 @@ namespace DrataVik.Student
         /// <summary>
         /// Seçili Öğrenciyi Aktif Etmeye Yarıyor.
         /// </summary>
-        private void pasifEtToolStripMenuItem_Click(object sender, EventArgs e)
+        private void aktifEtToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (gridView1.GetFocusedRow() == null) return;
             var ask = MyMessageBox.MyMboxQuestions("Seçili Öğrenciyi Aktif Etme İstediğinize Emin Misiniz?", "Uyarı");
