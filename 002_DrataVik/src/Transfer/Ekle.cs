@@ -21,9 +21,9 @@ namespace DrataVik.Transfer {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
                 // This lookup runs on its own DbManager, separate from the insert's one, so the
                 // check and the insert are two separate round trips.
-                int i = this.FindIlID(tblIL.Adi);
-                if (i > 0)
-                    return i;
+                int mevcutID = this.FindIlID(tblIL.Adi);
+                if (mevcutID > 0)
+                    return mevcutID;
                 string commandText = "Insert Into tblIL(Adi, FirmaID) \r\n                                Values(@Adi, @FirmaID)";
                 dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = (object)Utility.GetNullOrValue((object)tblIL.Adi);
                 dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
@@ -53,9 +53,9 @@ namespace DrataVik.Transfer {
         /// </summary>
         public int SetTblIlce(Ilce tblIlce) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
-                int i = this.FindIlceID(tblIlce.Adi);
-                if (i > 0)
-                    return i;
+                int mevcutID = this.FindIlceID(tblIlce.Adi);
+                if (mevcutID > 0)
+                    return mevcutID;
                 string commandText = "Insert Into tblIlce(Adi, IlID, FirmaID) \r\nValues(@Adi, @IlID, @FirmaID)";
                 dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = (object)Utility.GetNullOrValue((object)tblIlce.Adi);
                 // IlID is written as given, without checking that the province exists or belongs
@@ -82,9 +82,9 @@ namespace DrataVik.Transfer {
         /// </summary>
         public int SetTblMahalle(Mahalle tblMahalle) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
-                int i = this.FindMahalleID(tblMahalle.Adi);
-                if (i > 0)
-                    return i;
+                int mevcutID = this.FindMahalleID(tblMahalle.Adi);
+                if (mevcutID > 0)
+                    return mevcutID;
                 string commandText = "Insert Into tblMahalle(IlceID, Adi, FirmaID) \r\nValues(@IlceID, @Adi, @FirmaID)";
                 dbManager.DataCommand.Parameters.Add("@IlceID", SqlDbType.Int).Value = (object)tblMahalle.IlceID;
                 dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = (object)Utility.GetNullOrValue((object)tblMahalle.Adi);
@@ -108,9 +108,9 @@ namespace DrataVik.Transfer {
         /// </summary>
         public int SetTblCadde(Model.Cadde tblCadde) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
-                int i = this.FindCaddeID(tblCadde.Adi);
-                if (i > 0)
-                    return i;
+                int mevcutID = this.FindCaddeID(tblCadde.Adi);
+                if (mevcutID > 0)
+                    return mevcutID;
                 string commandText = "Insert Into tblCadde(FirmaID, MahalleID, Adi) \r\nValues(@FirmaID, @MahalleID, @Adi)";
                 dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
                 dbManager.DataCommand.Parameters.Add("@MahalleID", SqlDbType.Int).Value = (object)tblCadde.MahalleID;
@@ -134,9 +134,9 @@ namespace DrataVik.Transfer {
         /// </summary>
         public int SetTblSokak(Sokak tblSokak) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
-                int i = this.FindSokakID(tblSokak.Adi);
-                if (i > 0)
-                    return i;
+                int mevcutID = this.FindSokakID(tblSokak.Adi);
+                if (mevcutID > 0)
+                    return mevcutID;
                 string commandText = "Insert Into tblSokak(CaddeID, Adi, FirmaID) \r\nValues(@CaddeID, @Adi, @FirmaID)";
                 dbManager.DataCommand.Parameters.Add("@CaddeID", SqlDbType.Int).Value = (object)tblSokak.CaddeID;
                 dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = (object)Utility.GetNullOrValue((object)tblSokak.Adi);
@@ -157,9 +157,9 @@ namespace DrataVik.Transfer {
         }
         public int SetTblOkul(Okul okul) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
-                int i = this.FindOkulID(okul.Adi);
-                if (i > 0)
-                    return i;
+                int mevcutID = this.FindOkulID(okul.Adi);
+                if (mevcutID > 0)
+                    return mevcutID;
                 string commandText = "Insert Into tblOkul(Adi,FirmaID) \r\nValues(@Adi, @FirmaID)";
                 dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = (object)Utility.GetNullOrValue((object)okul.Adi);
                 dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
@@ -183,9 +183,9 @@ namespace DrataVik.Transfer {
         /// </summary>
         public int SetTblOkulSinif(OkulSinif okulSinif) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
-                int i = this.FindSinifID(okulSinif.Adi);
-                if (i > 0)
-                    return i;
+                int mevcutID = this.FindSinifID(okulSinif.Adi);
+                if (mevcutID > 0)
+                    return mevcutID;
                 string commandText = "Insert Into tblOkulSinif(OkulID, Adi,FirmaID) \r\nValues(@OkulID, @Adi, @FirmaID)";
                 dbManager.DataCommand.Parameters.Add("@OkulID", SqlDbType.Int).Value = (object)okulSinif.OkulID;
                 dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = (object)Utility.GetNullOrValue((object)okulSinif.Adi);
@@ -210,9 +210,9 @@ namespace DrataVik.Transfer {
         /// anything reaches the database.
         /// </summary>
         public int AddTblServisGrup(ServisGrup servisGrup) {
-            int i = this.FindServisGrupID(servisGrup.Adi);
-            if (i > 0)
-                return i;
+            int mevcutID = this.FindServisGrupID(servisGrup.Adi);
+            if (mevcutID > 0)
+                return mevcutID;
             using (var dbManager = new DbManager(Sessions.ConnectionString)) {
                 var sql = "Insert Into tblServisGrup(Adi,FirmaID) Values(@Adi,@FirmaID)";
                 dbManager.DataCommand.Parameters.Add("FirmaID", SqlDbType.Int).Value = Sessions.FirmaID;
@@ -241,9 +241,9 @@ namespace DrataVik.Transfer {
         /// and a null Adi throws before any insert.
         /// </summary>
         public int AddTblMarka(TasitMarka marka) {
-            int i = this.FindMarkaID(marka.Adi);
-            if (i > 0)
-                return i;
+            int mevcutID = this.FindMarkaID(marka.Adi);
+            if (mevcutID > 0)
+                return mevcutID;
             using (var dbManager = new DbManager(Sessions.ConnectionString)) {
                 var sql = "Insert Into tblTasitMarka(Adi,FirmaID) Values(@Adi,@FirmaID)";
                 dbManager.DataCommand.Parameters.Add("FirmaID", SqlDbType.Int).Value = Sessions.FirmaID;
@@ -284,9 +284,9 @@ namespace DrataVik.Transfer {
         /// two makes cannot each hold a model of the same name.
         /// </summary>
         public int AddTblModel(TasitModel model) {
-            int i = this.FindModelID(model.Adi);
-            if (i > 0)
-                return i;
+            int mevcutID = this.FindModelID(model.Adi);
+            if (mevcutID > 0)
+                return mevcutID;
             using (var dbManager = new DbManager(Sessions.ConnectionString)) {
                 var sql = "Insert Into tblTasitModel(MarkaID,Adi,FirmaID) Values(@MarkaID,@Adi,@FirmaID)";
                 dbManager.DataCommand.Parameters.Add("FirmaID", SqlDbType.Int).Value = Sessions.FirmaID;
@@ -311,9 +311,9 @@ namespace DrataVik.Transfer {
         /// Spacing differences are ignored when matching but kept when storing.
         /// </summary>
         public int SetTblBankaHesap(BankaHesap bankaHesap) {
-            int i = FindBankaHesapID(bankaHesap.Adi);
-            if (i>0)
-                return i;
+            int mevcutID = FindBankaHesapID(bankaHesap.Adi);
+            if (mevcutID>0)
+                return mevcutID;
             using (var dbManager = new DbManager(Sessions.ConnectionString)) {
                 var sql = @"Insert Into tblBankaHesap(BankaID, Adi, HesapNo, SubeNo, IBAN, Aciklama, SubeID, KullaniciID,FirmaID) 
                                    Values(@BankaID, @Adi, @HesapNo, @SubeNo, @IBAN, @Aciklama, @SubeID, @KullaniciID,@FirmaID)";
@@ -352,9 +352,9 @@ namespace DrataVik.Transfer {
         /// none of the instalment rows in ListBankaPosTaksit are written.
         /// </summary>
         public int SetTblBankaPosHesap(BankaPosHesap bankaPosHesap) {
-            int i = FindPosHesapID(bankaPosHesap.Adi);
-            if (i > 0)
-                return i;
+            int mevcutID = FindPosHesapID(bankaPosHesap.Adi);
+            if (mevcutID > 0)
+                return mevcutID;
             using (var dbManager = new DbManager(Sessions.ConnectionString)) {
                 var sql = @"Insert Into tblBankaPosHesap(Adi, BankaHesapID, HesapAdi, Aciklama, SubeID, KullaniciID,FirmaID) 
                                    Values(@Adi, @BankaHesapID, @HesapAdi, @Aciklama, @SubeID, @KullaniciID,@FirmaID)";
@@ -373,8 +373,8 @@ namespace DrataVik.Transfer {
 
                 // ListBankaPosTaksit must not be null. An empty list inserts the account with no
                 // instalment rows.
-                for (int i2 = 0; i2 < bankaPosHesap.ListBankaPosTaksit.Count; i2++) {
-                    Model.BankaPosTaksit posTaksit = bankaPosHesap.ListBankaPosTaksit[i2];
+                for (int index = 0; index < bankaPosHesap.ListBankaPosTaksit.Count; index++) {
+                    Model.BankaPosTaksit posTaksit = bankaPosHesap.ListBankaPosTaksit[index];
 
                     sql = @"Insert Into tblBankaPosTaksit(PosID, TaksitNo, AylikOran) 
                             Values(@PosID, @TaksitNo, @AylikOran)";
@@ -438,9 +438,7 @@ namespace DrataVik.Transfer {
                 dbManager.DataCommand.Parameters.Add("@SubeID", SqlDbType.Int).Value = ((SubeKullanici)bankaPosIslemleri).SubeID;
                 dbManager.DataCommand.Parameters.Add("@KullaniciID", SqlDbType.Int).Value = ((SubeKullanici)bankaPosIslemleri).KullaniciID;
 
-                int i = dbManager.RunCommand(sql);
-
-                return i;
+                return dbManager.RunCommand(sql);
             }
         }
         /// <summary>
