@@ -33,7 +33,7 @@ namespace DrataVik
       // its last value.
       if (this.gridViewInstallmentPayment.GetFocusedDataRow() == null)
         return;
-      this.txtPrice.Text = this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colDebt).ToString();
+      this.txtPrice.Text = this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colDebt).ToString();
     }
 
     private void btnAddPicture_Click(object sender, EventArgs e)
@@ -167,16 +167,16 @@ namespace DrataVik
       {
         if (this.gridViewInstallmentPayment.GetFocusedDataRow() == null)
           return;
-        string installmentNo = this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colInstallmentNumber).ToString();
+        string installmentNo = this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colInstallmentNumber).ToString();
         if (Business.MyMessageBox.MyMboxQuestions("Seçili Taksiti Silmek İstiyor Musunuz? Taksit No: " + installmentNo, "") != DialogResult.Yes)
           return;
-        int id = Business.Utility.ToInt32(this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colInstallmentID));
+        int id = Business.Utility.ToInt32(this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colInstallmentID));
         if (!Business.DataAccess.Delete.DeleteInstallment(id, true))
           return;
         Business.MyMessageBox.MyMboxInformation("Taksit Silindi!", "");
         // The list is reloaded from the database rather than the row being removed locally, so the
         // totals are recalculated from stored data.
-        this.gridControlInstallmentPayment.DataSource = (object) Business.DataAccess.Get.GetDataStudentInstallment(Business.Utility.ToInt32(this.lookUpStudent.EditValue));
+        this.gridControlInstallmentPayment.DataSource = Business.DataAccess.Get.GetDataStudentInstallment(Business.Utility.ToInt32(this.lookUpStudent.EditValue));
         if (!(this.gridControlInstallmentPayment.DataSource is DataTable))
           return;
         this.CalculatePayment(this.gridControlInstallmentPayment.DataSource as DataTable);
@@ -193,14 +193,14 @@ namespace DrataVik
       {
         if (this.gridViewInstallmentPayment.GetFocusedDataRow() == null)
           return;
-        string installmentNo = this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colInstallmentNumber).ToString();
+        string installmentNo = this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colInstallmentNumber).ToString();
         if (Business.MyMessageBox.MyMboxQuestions("Seçili Taksitin Tahsilatını İptal Etmek İstiyor Musunuz? Taksit No: " + installmentNo, "") != DialogResult.Yes)
           return;
-        int id = Business.Utility.ToInt32(this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colInstallmentID));
+        int id = Business.Utility.ToInt32(this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colInstallmentID));
         if (!Business.DataAccess.Update.UpdateTblTaksitCancelCollection(id))
           return;
         Business.MyMessageBox.MyMboxInformation("Tahsilat İptal Edildi!", "");
-        this.gridControlInstallmentPayment.DataSource = (object) Business.DataAccess.Get.GetDataStudentInstallment(Business.Utility.ToInt32(this.lookUpStudent.EditValue));
+        this.gridControlInstallmentPayment.DataSource = Business.DataAccess.Get.GetDataStudentInstallment(Business.Utility.ToInt32(this.lookUpStudent.EditValue));
         if (!(this.gridControlInstallmentPayment.DataSource is DataTable))
           return;
         this.CalculatePayment(this.gridControlInstallmentPayment.DataSource as DataTable);
@@ -248,16 +248,16 @@ namespace DrataVik
         Business.MyMessageBox.MyMboxInformation("Görüşme Kaydedildi", "");
         this.txtDescriptionInterview.Text = "";
         // The type is cleared so the next interview needs a fresh choice.
-        this.radioGroupInterview.EditValue = (object) null;
+        this.radioGroupInterview.EditValue = null;
         // Reloads with 0 as the first argument, while the filter button passes the selected
         // interview type there.
-        this.gridControlInterview.DataSource = (object) Business.DataAccess.Get.GetDataInterview(0, Business.Utility.ToInt32(this.lookUpStudent.EditValue), Model.EnumOgrenciCari.OgrenciVeliDetaylari);
+        this.gridControlInterview.DataSource = Business.DataAccess.Get.GetDataInterview(0, Business.Utility.ToInt32(this.lookUpStudent.EditValue), Model.EnumOgrenciCari.OgrenciVeliDetaylari);
       }
     }
 
     private void btnFilterInterview_Click(object sender, EventArgs e)
     {
-      this.gridControlInterview.DataSource = (object) Business.DataAccess.Get.GetDataInterview(Business.Utility.ToInt32(this.radioGroupInterview.EditValue), Business.Utility.ToInt32(this.lookUpStudent.EditValue), Model.EnumOgrenciCari.OgrenciVeliDetaylari);
+      this.gridControlInterview.DataSource = Business.DataAccess.Get.GetDataInterview(Business.Utility.ToInt32(this.radioGroupInterview.EditValue), Business.Utility.ToInt32(this.lookUpStudent.EditValue), Model.EnumOgrenciCari.OgrenciVeliDetaylari);
     }
 
     private void deleteFocusedInterviewToolStripMenuItem_Click(object sender, EventArgs e)
@@ -270,12 +270,12 @@ namespace DrataVik
       {
         if (this.gridViewInterview.GetFocusedDataRow() == null)
           return;
-        int id = Business.Utility.ToInt32(this.gridViewInterview.GetFocusedRowCellValue((object) this.colInterviewID));
+        int id = Business.Utility.ToInt32(this.gridViewInterview.GetFocusedRowCellValue(this.colInterviewID));
         // Because of short-circuit evaluation, the delete runs only after the user answers Yes.
         if (Business.MyMessageBox.MyMboxQuestions("Seçili Görüşmeyi Silmek İstiyor Musunuz?", "") != DialogResult.Yes || !Business.DataAccess.Delete.DeleteInterview(id, true))
           return;
         Business.MyMessageBox.MyMboxInformation("Görüşme Silindi", "");
-        this.gridControlInterview.DataSource = (object) Business.DataAccess.Get.GetDataInterview(0, Business.Utility.ToInt32(this.lookUpStudent.EditValue), Model.EnumOgrenciCari.OgrenciVeliDetaylari);
+        this.gridControlInterview.DataSource = Business.DataAccess.Get.GetDataInterview(0, Business.Utility.ToInt32(this.lookUpStudent.EditValue), Model.EnumOgrenciCari.OgrenciVeliDetaylari);
       }
     }
 
@@ -296,7 +296,7 @@ namespace DrataVik
       ButtonEdit btnEdit = gridView.ActiveEditor as ButtonEdit;
       if (btnEdit == null)
         return;
-      ButtonEditViewInfo viewInfo = ((DevExpress.XtraEditors.BaseControl) btnEdit).GetViewInfo() as ButtonEditViewInfo;
+      ButtonEditViewInfo viewInfo = btnEdit.GetViewInfo() as ButtonEditViewInfo;
       // The mouse position is made relative to the editor, and Y is fixed at 1, so only the
       // horizontal position decides which button was hit. This makes one click on a button cell
       // fire that button without a second click after the editor opens.
@@ -328,23 +328,23 @@ namespace DrataVik
         // Only an explicit No cancels; any other result from the confirm box goes ahead.
         if (this.gridViewInstallmentPayment.GetFocusedDataRow() == null || Business.MyMessageBox.MyMboxConfirm() == DialogResult.No)
           return;
-        byte taksitNo = Business.Utility.ToByte(this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colInstallmentNumber));
-        float alacak = Business.Utility.ToSingle(this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colReceivable));
-        float borc = Business.Utility.ToSingle(this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colDebt));
+        byte taksitNo = Business.Utility.ToByte(this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colInstallmentNumber));
+        float alacak = Business.Utility.ToSingle(this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colReceivable));
+        float borc = Business.Utility.ToSingle(this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colDebt));
         // For a DBNull cell, "as DateTime?" gives null, so an empty payment date is passed as
         // null. The voucher number below works the same way.
-        DateTime? odemeTar = this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colPaymentDate) as DateTime?;
-        DateTime taksitVade = Business.Utility.ToDateTime(this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colPromiseDate));
+        DateTime? odemeTar = this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colPaymentDate) as DateTime?;
+        DateTime taksitVade = Business.Utility.ToDateTime(this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colPromiseDate));
         // For a DBNull cell, ToString gives an empty string.
-        string faturaNo = this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colBillNo).ToString();
-        int? fisNo = this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colVoucherNumber) as int?;
-        string aciklama = this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colDescription).ToString();
-        int id = Business.Utility.ToInt32(this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colInstallmentID));
+        string faturaNo = this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colBillNo).ToString();
+        int? fisNo = this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colVoucherNumber) as int?;
+        string aciklama = this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colDescription).ToString();
+        int id = Business.Utility.ToInt32(this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colInstallmentID));
         // The values come from the focused grid row, so what was edited in the grid is what gets
         // stored. The grid and totals are reloaded from the database afterwards.
-        Business.DataAccess.Update.UpdateTblTaksit(id, (int) taksitNo, alacak, borc, odemeTar, taksitVade, faturaNo, fisNo, aciklama);
+        Business.DataAccess.Update.UpdateTblTaksit(id, taksitNo, alacak, borc, odemeTar, taksitVade, faturaNo, fisNo, aciklama);
         DataTable studentInstallment = Business.DataAccess.Get.GetDataStudentInstallment(Business.Utility.ToInt32(this.lookUpStudent.EditValue));
-        this.gridControlInstallmentPayment.DataSource = (object) studentInstallment;
+        this.gridControlInstallmentPayment.DataSource = studentInstallment;
         this.CalculatePayment(studentInstallment);
         // The price box is cleared because the reloaded grid may focus a different row.
         this.txtPrice.Text = "";
@@ -474,20 +474,20 @@ namespace DrataVik
         };
         // GetValueOrDefault turns a null TasitID into 0, so the HasValue check stops a driver with
         // no vehicle from matching when the vehicle lookup is empty and converts to 0.
-        Model.TasitSurucu tasitSurucu = Business.DataAccess.Get.GetListVehicleDriver(false).FirstOrDefault<Model.TasitSurucu>((Func<Model.TasitSurucu, bool>) (u =>
+        Model.TasitSurucu tasitSurucu = Business.DataAccess.Get.GetListVehicleDriver(false).FirstOrDefault<Model.TasitSurucu>(u =>
         {
           int? tasitId = u.TasitID;
           int selectedTasitId = Business.Utility.ToInt32(this.lookUpVehicle.EditValue);
           if (tasitId.GetValueOrDefault() == selectedTasitId)
             return tasitId.HasValue;
           return false;
-        }));
+        });
         // Driver stays unset when no driver is linked to the selected vehicle. Plate is handled
         // the same way below.
         if (tasitSurucu != null)
           reportAllowStudent.Driver = tasitSurucu.Adi + " " + tasitSurucu.Soyadi;
         // The vehicle lookup value is converted again for each element of the list.
-        Model.Tasit tasit = Business.DataAccess.Get.GetListVehicle().FirstOrDefault<Model.Tasit>((Func<Model.Tasit, bool>) (u => u.TasitID == Business.Utility.ToInt32(this.lookUpVehicle.EditValue)));
+        Model.Tasit tasit = Business.DataAccess.Get.GetListVehicle().FirstOrDefault<Model.Tasit>(u => u.TasitID == Business.Utility.ToInt32(this.lookUpVehicle.EditValue));
         if (tasit != null)
           reportAllowStudent.Plate = tasit.Plaka;
         reportAllowStudent.ShowPreview();
