@@ -25,8 +25,8 @@ namespace DrataVik.Transfer {
                 if (mevcutID > 0)
                     return mevcutID;
                 string commandText = "Insert Into tblIL(Adi, FirmaID) \r\n                                Values(@Adi, @FirmaID)";
-                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = (object)Utility.GetNullOrValue((object)tblIL.Adi);
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = Utility.GetNullOrValue((object)tblIL.Adi);
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
                 // The value of RunCommand is handed back as the record's identifier, the same way
                 // the found identifier is returned above.
                 return dbManager.RunCommand(commandText);
@@ -39,8 +39,8 @@ namespace DrataVik.Transfer {
         public int FindIlID(string adi) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
                 string sql = "select IlID from tblIl where Adi=@adi and FirmaID=@FirmaID";
-                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = (object)adi;
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = adi;
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
                 DataTable dataTable = dbManager.GetDataTable(sql);
                 if (dataTable.Rows.Count > 0)
                     return Utility.ToInt32(dataTable.Rows[0][0]);
@@ -57,19 +57,19 @@ namespace DrataVik.Transfer {
                 if (mevcutID > 0)
                     return mevcutID;
                 string commandText = "Insert Into tblIlce(Adi, IlID, FirmaID) \r\nValues(@Adi, @IlID, @FirmaID)";
-                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = (object)Utility.GetNullOrValue((object)tblIlce.Adi);
+                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = Utility.GetNullOrValue((object)tblIlce.Adi);
                 // IlID is written as given, without checking that the province exists or belongs
                 // to the current firm.
-                dbManager.DataCommand.Parameters.Add("@IlID", SqlDbType.Int).Value = (object)tblIlce.IlID;
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@IlID", SqlDbType.Int).Value = tblIlce.IlID;
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
                 return dbManager.RunCommand(commandText);
             }
         }
         public int FindIlceID(string adi) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
                 string sql = "select IlceID from tblIlce where Adi=@adi and FirmaID=@FirmaID";
-                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = (object)adi;
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = adi;
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
                 DataTable dataTable = dbManager.GetDataTable(sql);
                 if (dataTable.Rows.Count > 0)
                     return Utility.ToInt32(dataTable.Rows[0][0]);
@@ -86,17 +86,17 @@ namespace DrataVik.Transfer {
                 if (mevcutID > 0)
                     return mevcutID;
                 string commandText = "Insert Into tblMahalle(IlceID, Adi, FirmaID) \r\nValues(@IlceID, @Adi, @FirmaID)";
-                dbManager.DataCommand.Parameters.Add("@IlceID", SqlDbType.Int).Value = (object)tblMahalle.IlceID;
-                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = (object)Utility.GetNullOrValue((object)tblMahalle.Adi);
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@IlceID", SqlDbType.Int).Value = tblMahalle.IlceID;
+                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = Utility.GetNullOrValue((object)tblMahalle.Adi);
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
                 return dbManager.RunCommand(commandText);
             }
         }
         public int FindMahalleID(string adi) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
                 string sql = "select MahalleID from tblMahalle where Adi=@adi and FirmaID=@FirmaID";
-                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = (object)adi;
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = adi;
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
                 DataTable dataTable = dbManager.GetDataTable(sql);
                 if (dataTable.Rows.Count > 0)
                     return Utility.ToInt32(dataTable.Rows[0][0]);
@@ -112,17 +112,17 @@ namespace DrataVik.Transfer {
                 if (mevcutID > 0)
                     return mevcutID;
                 string commandText = "Insert Into tblCadde(FirmaID, MahalleID, Adi) \r\nValues(@FirmaID, @MahalleID, @Adi)";
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
-                dbManager.DataCommand.Parameters.Add("@MahalleID", SqlDbType.Int).Value = (object)tblCadde.MahalleID;
-                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = (object)Utility.GetNullOrValue((object)tblCadde.Adi);
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@MahalleID", SqlDbType.Int).Value = tblCadde.MahalleID;
+                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = Utility.GetNullOrValue((object)tblCadde.Adi);
                 return dbManager.RunCommand(commandText);
             }
         }
         public int FindCaddeID(string adi) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
                 string sql = "select CaddeID from tblCadde where Adi=@adi and FirmaID=@FirmaID";
-                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = (object)adi;
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = adi;
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
                 DataTable dataTable = dbManager.GetDataTable(sql);
                 if (dataTable.Rows.Count > 0)
                     return Utility.ToInt32(dataTable.Rows[0][0]);
@@ -138,17 +138,17 @@ namespace DrataVik.Transfer {
                 if (mevcutID > 0)
                     return mevcutID;
                 string commandText = "Insert Into tblSokak(CaddeID, Adi, FirmaID) \r\nValues(@CaddeID, @Adi, @FirmaID)";
-                dbManager.DataCommand.Parameters.Add("@CaddeID", SqlDbType.Int).Value = (object)tblSokak.CaddeID;
-                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = (object)Utility.GetNullOrValue((object)tblSokak.Adi);
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@CaddeID", SqlDbType.Int).Value = tblSokak.CaddeID;
+                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = Utility.GetNullOrValue((object)tblSokak.Adi);
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
                 return dbManager.RunCommand(commandText);
             }
         }
         public int FindSokakID(string adi) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
                 string sql = "select SokakID from tblSokak where Adi=@adi and FirmaID=@FirmaID";
-                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = (object)adi;
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = adi;
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
                 DataTable dataTable = dbManager.GetDataTable(sql);
                 if (dataTable.Rows.Count > 0)
                     return Utility.ToInt32(dataTable.Rows[0][0]);
@@ -161,16 +161,16 @@ namespace DrataVik.Transfer {
                 if (mevcutID > 0)
                     return mevcutID;
                 string commandText = "Insert Into tblOkul(Adi,FirmaID) \r\nValues(@Adi, @FirmaID)";
-                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = (object)Utility.GetNullOrValue((object)okul.Adi);
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = Utility.GetNullOrValue((object)okul.Adi);
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
                 return dbManager.RunCommand(commandText);
             }
         }
         public int FindOkulID(string adi) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
                 string sql = "select OkulID from tblOkul where Adi=@adi and FirmaID=@FirmaID";
-                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = (object)adi;
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = adi;
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
                 DataTable dataTable = dbManager.GetDataTable(sql);
                 if (dataTable.Rows.Count > 0)
                     return Utility.ToInt32(dataTable.Rows[0][0]);
@@ -187,17 +187,17 @@ namespace DrataVik.Transfer {
                 if (mevcutID > 0)
                     return mevcutID;
                 string commandText = "Insert Into tblOkulSinif(OkulID, Adi,FirmaID) \r\nValues(@OkulID, @Adi, @FirmaID)";
-                dbManager.DataCommand.Parameters.Add("@OkulID", SqlDbType.Int).Value = (object)okulSinif.OkulID;
-                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = (object)Utility.GetNullOrValue((object)okulSinif.Adi);
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@OkulID", SqlDbType.Int).Value = okulSinif.OkulID;
+                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = Utility.GetNullOrValue((object)okulSinif.Adi);
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
                 return dbManager.RunCommand(commandText);
             }
         }
         public int FindSinifID(string adi) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
                 string sql = "select SinifID from tblOkulSinif where Adi=@adi and FirmaID=@FirmaID";
-                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = (object)adi;
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = adi;
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
                 DataTable dataTable = dbManager.GetDataTable(sql);
                 if (dataTable.Rows.Count > 0)
                     return Utility.ToInt32(dataTable.Rows[0][0]);
