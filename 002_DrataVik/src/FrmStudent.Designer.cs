@@ -70,7 +70,7 @@ namespace DrataVik
             this.spinArmchairNumber = new DevExpress.XtraEditors.SpinEdit();
             this.label44 = new System.Windows.Forms.Label();
             this.spinOrderNo = new DevExpress.XtraEditors.SpinEdit();
-            this.spinOrderNo1 = new DevExpress.XtraEditors.SpinEdit();
+            this.spinDropOffOrderNo = new DevExpress.XtraEditors.SpinEdit();
             this.checkIsCollectionEnvelope = new DevExpress.XtraEditors.CheckEdit();
             this.checkIsParentInformation = new DevExpress.XtraEditors.CheckEdit();
             this.panel3 = new System.Windows.Forms.Panel();
@@ -216,7 +216,7 @@ namespace DrataVik
             ((System.ComponentModel.ISupportInitialize)(this.txtKey.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.spinArmchairNumber.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.spinOrderNo.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.spinOrderNo1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spinDropOffOrderNo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkIsCollectionEnvelope.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkIsParentInformation.Properties)).BeginInit();
             this.panel3.SuspendLayout();
@@ -332,7 +332,7 @@ namespace DrataVik
             this.groupControl1.Controls.Add(this.spinArmchairNumber);
             this.groupControl1.Controls.Add(this.label44);
             this.groupControl1.Controls.Add(this.spinOrderNo);
-            this.groupControl1.Controls.Add(this.spinOrderNo1);
+            this.groupControl1.Controls.Add(this.spinDropOffOrderNo);
             this.groupControl1.Controls.Add(this.checkIsCollectionEnvelope);
             this.groupControl1.Controls.Add(this.checkIsParentInformation);
             this.groupControl1.Controls.Add(this.panel3);
@@ -692,12 +692,12 @@ namespace DrataVik
             this.spinOrderNo.Size = new System.Drawing.Size(70, 20);
             this.spinOrderNo.TabIndex = 20;
             // 
-            // spinOrderNo1
+            // spinDropOffOrderNo
             // 
-            this.spinOrderNo1.Location = new System.Drawing.Point(180, 462);
-            this.spinOrderNo1.Name = "spinOrderNo1";
-            this.spinOrderNo1.Size = new System.Drawing.Size(70, 20);
-            this.spinOrderNo1.TabIndex = 21;
+            this.spinDropOffOrderNo.Location = new System.Drawing.Point(180, 462);
+            this.spinDropOffOrderNo.Name = "spinDropOffOrderNo";
+            this.spinDropOffOrderNo.Size = new System.Drawing.Size(70, 20);
+            this.spinDropOffOrderNo.TabIndex = 21;
             // 
             // checkIsCollectionEnvelope
             // 
@@ -1815,7 +1815,7 @@ namespace DrataVik
             ((System.ComponentModel.ISupportInitialize)(this.txtKey.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.spinArmchairNumber.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.spinOrderNo.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.spinOrderNo1.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spinDropOffOrderNo.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkIsCollectionEnvelope.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkIsParentInformation.Properties)).EndInit();
             this.panel3.ResumeLayout(false);

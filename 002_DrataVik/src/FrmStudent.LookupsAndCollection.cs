@@ -220,7 +220,7 @@ namespace DrataVik
             txtDoorNumber.Text = adr.KapiNo;
             txtDetail.Text = ogr.Aciklama;
             txtName.Text = ogr.Adi;
-            spinOrderNo1.EditValue = ogr.AlisSaati.ToString();
+            spinDropOffOrderNo.EditValue = ogr.AlisSaati.ToString();
             spinOrderNo.EditValue = ogr.AlisSirasi;
             txtMotherName.Text = ogr.AnneAdi;
             txtMotherMail.Text = ogr.AnneEPosta;

@@ -176,7 +176,7 @@ namespace DrataVik
         private LookUpEdit lookUpCity;
         private Label label46;
         public int okulid = 0, mahalleid = 0, caddeid = 0, sokakid = 0;
-        private SpinEdit spinOrderNo1;
+        private SpinEdit spinDropOffOrderNo;
         TextEdit txtVeliTc;
         private Label label48;
         private SimpleButton btnMap;
@@ -378,7 +378,7 @@ namespace DrataVik
                 TasitID = lookUpVehicle.EditValue as int?,
                 TCNo = txtTCNo.Text,
                 VeliBilgilendirilsinMi = checkIsParentInformation.Checked,
-                AlisSaati = Utility.ToByte(spinOrderNo1.EditValue)
+                AlisSaati = Utility.ToByte(spinDropOffOrderNo.EditValue)
             };
             // A selected student ID above zero means an update of that record; otherwise a new
             // record is inserted. The same test picks the permission checked at the top.
