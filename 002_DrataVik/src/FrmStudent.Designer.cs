@@ -20,7 +20,7 @@ namespace DrataVik
         {
             return (u.TasitID == Business.Utility.ToInt32(lookUpVehicle.EditValue));
         }
-        private bool GetTasit(Model.Tasit u)
+        private bool IsSelectedTasit(Model.Tasit u)
         {
             return u.TasitID == Business.Utility.ToInt32(lookUpVehicle.EditValue);
         }

@@ -163,7 +163,7 @@ namespace DrataVik
         /// Binds the vehicle lookup, filtered by school, neighborhood, main street and street. The
         /// column caption can only be set once the data source defines that column.
         /// </summary>
-        void GetlookUpVehicle(int okul, int mahalle, int cadde, int sokak){
+        void FillLookUpVehicle(int okul, int mahalle, int cadde, int sokak){
             lookUpVehicle.Properties.DataSource = DataAccess.Get.GetListVehicleOwnName1(okul, mahalle, cadde, sokak);
             lookUpVehicle.Properties.DisplayMember = "TasitSahibiAdi";
             lookUpVehicle.Properties.ValueMember = "TasitID";
