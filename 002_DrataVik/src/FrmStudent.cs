@@ -176,7 +176,7 @@ namespace DrataVik
         private LookUpEdit lookUpCity;
         private Label label46;
         public int okulid = 0, mahalleid = 0, caddeid = 0, sokakid = 0;
-        private SpinEdit spinOrderNo1;
+        private SpinEdit spinDropOffOrderNo;
         TextEdit txtVeliTc;
         private Label label48;
         private SimpleButton btnMap;
@@ -299,25 +299,25 @@ namespace DrataVik
 
             // All required-field checks run before returning, so every missing field shows its
             // error text at once.
-            bool validitate = false;
+            bool isError = false;
             if (Utility.IsNullOrEmpty(txtName.Text))
             {
                 txtName.ErrorText = "Öğrencinin Adını Giriniz!";
-                validitate = true;
+                isError = true;
             }
 
             if (Utility.ToInt32(lookUpCity.EditValue) < 1)
             {
                 lookUpCity.ErrorText = "İl Seçin!";
-                validitate = true;
+                isError = true;
             }
 
             if (Utility.ToInt32(lookUpDistrict.EditValue) < 1)
             {
                 lookUpDistrict.ErrorText = "İlçe Seçin!";
-                validitate = true;
+                isError = true;
             }
-            if (validitate)
+            if (isError)
                 return;
             Adres address = new Adres
             {
@@ -378,7 +378,7 @@ namespace DrataVik
                 TasitID = lookUpVehicle.EditValue as int?,
                 TCNo = txtTCNo.Text,
                 VeliBilgilendirilsinMi = checkIsParentInformation.Checked,
-                AlisSaati = Utility.ToByte(spinOrderNo1.EditValue)
+                AlisSaati = Utility.ToByte(spinDropOffOrderNo.EditValue)
             };
             // A selected student ID above zero means an update of that record; otherwise a new
             // record is inserted. The same test picks the permission checked at the top.
@@ -508,11 +508,11 @@ namespace DrataVik
                         return;
                     }
                 }
-                FrmAddSchoolClass frmAddSchool = new FrmAddSchoolClass
+                FrmAddSchoolClass frmAddSchoolClass = new FrmAddSchoolClass
                 {
                     MdiParent = main
                 };
-                frmAddSchool.Show();
+                frmAddSchoolClass.Show();
             }
         }
 

@@ -21,12 +21,12 @@ namespace DrataVik.Transfer {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
                 // This lookup runs on its own DbManager, separate from the insert's one, so the
                 // check and the insert are two separate round trips.
-                int i = this.isIl(tblIL.Adi);
-                if (i > 0)
-                    return i;
+                int mevcutID = this.FindIlID(tblIL.Adi);
+                if (mevcutID > 0)
+                    return mevcutID;
                 string commandText = "Insert Into tblIL(Adi, FirmaID) \r\n                                Values(@Adi, @FirmaID)";
-                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = (object)Utility.GetNullOrValue((object)tblIL.Adi);
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = Utility.GetNullOrValue((object)tblIL.Adi);
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
                 // The value of RunCommand is handed back as the record's identifier, the same way
                 // the found identifier is returned above.
                 return dbManager.RunCommand(commandText);
@@ -36,11 +36,11 @@ namespace DrataVik.Transfer {
         /// Returns the identifier of the first row matching the name within the current firm, or 0
         /// when none exists. Callers treat any value above 0 as "already present".
         /// </summary>
-        public int isIl(string adi) {
+        public int FindIlID(string adi) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
                 string sql = "select IlID from tblIl where Adi=@adi and FirmaID=@FirmaID";
-                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = (object)adi;
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = adi;
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
                 DataTable dataTable = dbManager.GetDataTable(sql);
                 if (dataTable.Rows.Count > 0)
                     return Utility.ToInt32(dataTable.Rows[0][0]);
@@ -53,23 +53,23 @@ namespace DrataVik.Transfer {
         /// </summary>
         public int SetTblIlce(Ilce tblIlce) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
-                int i = this.isIlce(tblIlce.Adi);
-                if (i > 0)
-                    return i;
+                int mevcutID = this.FindIlceID(tblIlce.Adi);
+                if (mevcutID > 0)
+                    return mevcutID;
                 string commandText = "Insert Into tblIlce(Adi, IlID, FirmaID) \r\nValues(@Adi, @IlID, @FirmaID)";
-                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = (object)Utility.GetNullOrValue((object)tblIlce.Adi);
+                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = Utility.GetNullOrValue((object)tblIlce.Adi);
                 // IlID is written as given, without checking that the province exists or belongs
                 // to the current firm.
-                dbManager.DataCommand.Parameters.Add("@IlID", SqlDbType.Int).Value = (object)tblIlce.IlID;
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@IlID", SqlDbType.Int).Value = tblIlce.IlID;
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
                 return dbManager.RunCommand(commandText);
             }
         }
-        public int isIlce(string adi) {
+        public int FindIlceID(string adi) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
                 string sql = "select IlceID from tblIlce where Adi=@adi and FirmaID=@FirmaID";
-                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = (object)adi;
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = adi;
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
                 DataTable dataTable = dbManager.GetDataTable(sql);
                 if (dataTable.Rows.Count > 0)
                     return Utility.ToInt32(dataTable.Rows[0][0]);
@@ -82,21 +82,21 @@ namespace DrataVik.Transfer {
         /// </summary>
         public int SetTblMahalle(Mahalle tblMahalle) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
-                int i = this.isMahalle(tblMahalle.Adi);
-                if (i > 0)
-                    return i;
+                int mevcutID = this.FindMahalleID(tblMahalle.Adi);
+                if (mevcutID > 0)
+                    return mevcutID;
                 string commandText = "Insert Into tblMahalle(IlceID, Adi, FirmaID) \r\nValues(@IlceID, @Adi, @FirmaID)";
-                dbManager.DataCommand.Parameters.Add("@IlceID", SqlDbType.Int).Value = (object)tblMahalle.IlceID;
-                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = (object)Utility.GetNullOrValue((object)tblMahalle.Adi);
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@IlceID", SqlDbType.Int).Value = tblMahalle.IlceID;
+                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = Utility.GetNullOrValue((object)tblMahalle.Adi);
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
                 return dbManager.RunCommand(commandText);
             }
         }
-        public int isMahalle(string adi) {
+        public int FindMahalleID(string adi) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
                 string sql = "select MahalleID from tblMahalle where Adi=@adi and FirmaID=@FirmaID";
-                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = (object)adi;
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = adi;
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
                 DataTable dataTable = dbManager.GetDataTable(sql);
                 if (dataTable.Rows.Count > 0)
                     return Utility.ToInt32(dataTable.Rows[0][0]);
@@ -108,21 +108,21 @@ namespace DrataVik.Transfer {
         /// </summary>
         public int SetTblCadde(Model.Cadde tblCadde) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
-                int i = this.isCadde(tblCadde.Adi);
-                if (i > 0)
-                    return i;
+                int mevcutID = this.FindCaddeID(tblCadde.Adi);
+                if (mevcutID > 0)
+                    return mevcutID;
                 string commandText = "Insert Into tblCadde(FirmaID, MahalleID, Adi) \r\nValues(@FirmaID, @MahalleID, @Adi)";
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
-                dbManager.DataCommand.Parameters.Add("@MahalleID", SqlDbType.Int).Value = (object)tblCadde.MahalleID;
-                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = (object)Utility.GetNullOrValue((object)tblCadde.Adi);
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@MahalleID", SqlDbType.Int).Value = tblCadde.MahalleID;
+                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = Utility.GetNullOrValue((object)tblCadde.Adi);
                 return dbManager.RunCommand(commandText);
             }
         }
-        public int isCadde(string adi) {
+        public int FindCaddeID(string adi) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
                 string sql = "select CaddeID from tblCadde where Adi=@adi and FirmaID=@FirmaID";
-                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = (object)adi;
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = adi;
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
                 DataTable dataTable = dbManager.GetDataTable(sql);
                 if (dataTable.Rows.Count > 0)
                     return Utility.ToInt32(dataTable.Rows[0][0]);
@@ -134,21 +134,21 @@ namespace DrataVik.Transfer {
         /// </summary>
         public int SetTblSokak(Sokak tblSokak) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
-                int i = this.isSokak(tblSokak.Adi);
-                if (i > 0)
-                    return i;
+                int mevcutID = this.FindSokakID(tblSokak.Adi);
+                if (mevcutID > 0)
+                    return mevcutID;
                 string commandText = "Insert Into tblSokak(CaddeID, Adi, FirmaID) \r\nValues(@CaddeID, @Adi, @FirmaID)";
-                dbManager.DataCommand.Parameters.Add("@CaddeID", SqlDbType.Int).Value = (object)tblSokak.CaddeID;
-                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = (object)Utility.GetNullOrValue((object)tblSokak.Adi);
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@CaddeID", SqlDbType.Int).Value = tblSokak.CaddeID;
+                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = Utility.GetNullOrValue((object)tblSokak.Adi);
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
                 return dbManager.RunCommand(commandText);
             }
         }
-        public int isSokak(string adi) {
+        public int FindSokakID(string adi) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
                 string sql = "select SokakID from tblSokak where Adi=@adi and FirmaID=@FirmaID";
-                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = (object)adi;
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = adi;
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
                 DataTable dataTable = dbManager.GetDataTable(sql);
                 if (dataTable.Rows.Count > 0)
                     return Utility.ToInt32(dataTable.Rows[0][0]);
@@ -157,20 +157,20 @@ namespace DrataVik.Transfer {
         }
         public int SetTblOkul(Okul okul) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
-                int i = this.isOkul(okul.Adi);
-                if (i > 0)
-                    return i;
+                int mevcutID = this.FindOkulID(okul.Adi);
+                if (mevcutID > 0)
+                    return mevcutID;
                 string commandText = "Insert Into tblOkul(Adi,FirmaID) \r\nValues(@Adi, @FirmaID)";
-                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = (object)Utility.GetNullOrValue((object)okul.Adi);
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = Utility.GetNullOrValue((object)okul.Adi);
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
                 return dbManager.RunCommand(commandText);
             }
         }
-        public int isOkul(string adi) {
+        public int FindOkulID(string adi) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
                 string sql = "select OkulID from tblOkul where Adi=@adi and FirmaID=@FirmaID";
-                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = (object)adi;
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = adi;
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
                 DataTable dataTable = dbManager.GetDataTable(sql);
                 if (dataTable.Rows.Count > 0)
                     return Utility.ToInt32(dataTable.Rows[0][0]);
@@ -183,21 +183,21 @@ namespace DrataVik.Transfer {
         /// </summary>
         public int SetTblOkulSinif(OkulSinif okulSinif) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
-                int i = this.isSinif(okulSinif.Adi);
-                if (i > 0)
-                    return i;
+                int mevcutID = this.FindSinifID(okulSinif.Adi);
+                if (mevcutID > 0)
+                    return mevcutID;
                 string commandText = "Insert Into tblOkulSinif(OkulID, Adi,FirmaID) \r\nValues(@OkulID, @Adi, @FirmaID)";
-                dbManager.DataCommand.Parameters.Add("@OkulID", SqlDbType.Int).Value = (object)okulSinif.OkulID;
-                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = (object)Utility.GetNullOrValue((object)okulSinif.Adi);
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@OkulID", SqlDbType.Int).Value = okulSinif.OkulID;
+                dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.NVarChar).Value = Utility.GetNullOrValue((object)okulSinif.Adi);
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
                 return dbManager.RunCommand(commandText);
             }
         }
-        public int isSinif(string adi) {
+        public int FindSinifID(string adi) {
             using (DbManager dbManager = new DbManager(Business.Sessions.ConnectionString)) {
                 string sql = "select SinifID from tblOkulSinif where Adi=@adi and FirmaID=@FirmaID";
-                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = (object)adi;
-                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = (object)Business.Sessions.FirmaID;
+                dbManager.DataCommand.Parameters.Add("@adi", SqlDbType.NVarChar).Value = adi;
+                dbManager.DataCommand.Parameters.Add("@FirmaID", SqlDbType.Int).Value = Business.Sessions.FirmaID;
                 DataTable dataTable = dbManager.GetDataTable(sql);
                 if (dataTable.Rows.Count > 0)
                     return Utility.ToInt32(dataTable.Rows[0][0]);
@@ -210,9 +210,9 @@ namespace DrataVik.Transfer {
         /// anything reaches the database.
         /// </summary>
         public int AddTblServisGrup(ServisGrup servisGrup) {
-            int i = this.isServisGrup(servisGrup.Adi);
-            if (i > 0)
-                return i;
+            int mevcutID = this.FindServisGrupID(servisGrup.Adi);
+            if (mevcutID > 0)
+                return mevcutID;
             using (var dbManager = new DbManager(Sessions.ConnectionString)) {
                 var sql = "Insert Into tblServisGrup(Adi,FirmaID) Values(@Adi,@FirmaID)";
                 dbManager.DataCommand.Parameters.Add("FirmaID", SqlDbType.Int).Value = Sessions.FirmaID;
@@ -225,7 +225,7 @@ namespace DrataVik.Transfer {
         /// Selects all columns and returns column 0 of the first row. This relies on the identifier
         /// being the first column of tblServisGrup.
         /// </summary>
-        public int isServisGrup(string adi) {
+        public int FindServisGrupID(string adi) {
             using (DbManager dbManager = new DbManager(Sessions.ConnectionString)) {
                 string sql = "Select * From tblServisGrup where adi=@adi and FirmaID=@FirmaID";
                 dbManager.DataCommand.Parameters.Add("adi", SqlDbType.VarChar).Value = adi.Trim();
@@ -240,18 +240,18 @@ namespace DrataVik.Transfer {
         /// The same pattern as service groups: the name is trimmed, the lookup is by name and firm,
         /// and a null Adi throws before any insert.
         /// </summary>
-        public int AddTblMarka(TasitMarka servisGrup) {
-            int i = this.isMarka(servisGrup.Adi);
-            if (i > 0)
-                return i;
+        public int AddTblMarka(TasitMarka marka) {
+            int mevcutID = this.FindMarkaID(marka.Adi);
+            if (mevcutID > 0)
+                return mevcutID;
             using (var dbManager = new DbManager(Sessions.ConnectionString)) {
                 var sql = "Insert Into tblTasitMarka(Adi,FirmaID) Values(@Adi,@FirmaID)";
                 dbManager.DataCommand.Parameters.Add("FirmaID", SqlDbType.Int).Value = Sessions.FirmaID;
-                dbManager.DataCommand.Parameters.Add("Adi", SqlDbType.VarChar).Value = servisGrup.Adi.Trim();
+                dbManager.DataCommand.Parameters.Add("Adi", SqlDbType.VarChar).Value = marka.Adi.Trim();
                 return dbManager.RunCommand(sql);
             }
         }
-        public int isMarka(string adi) {
+        public int FindMarkaID(string adi) {
             using (DbManager dbManager = new DbManager(Sessions.ConnectionString)) {
                 // Column 0 of tblTasitMarka is read as the identifier, so the table's column order
                 // matters here.
@@ -268,7 +268,7 @@ namespace DrataVik.Transfer {
         /// Matches a vehicle by plate (Plaka) within the firm and returns column 0 of the first
         /// row, or 0 if there is none. adi must not be null because it is trimmed.
         /// </summary>
-        public int isTasit(string adi) {
+        public int FindTasitID(string adi) {
             using (DbManager dbManager = new DbManager(Sessions.ConnectionString)) {
                 string sql = "Select * From tblTasit where Plaka=@adi and FirmaID=@FirmaID";
                 dbManager.DataCommand.Parameters.Add("adi", SqlDbType.VarChar).Value = adi.Trim();
@@ -283,19 +283,19 @@ namespace DrataVik.Transfer {
         /// Reuse is decided by model name and firm alone; MarkaID plays no part in the match, so
         /// two makes cannot each hold a model of the same name.
         /// </summary>
-        public int AddTblModel(TasitModel servisGrup) {
-            int i = this.isModel(servisGrup.Adi);
-            if (i > 0)
-                return i;
+        public int AddTblModel(TasitModel model) {
+            int mevcutID = this.FindModelID(model.Adi);
+            if (mevcutID > 0)
+                return mevcutID;
             using (var dbManager = new DbManager(Sessions.ConnectionString)) {
                 var sql = "Insert Into tblTasitModel(MarkaID,Adi,FirmaID) Values(@MarkaID,@Adi,@FirmaID)";
                 dbManager.DataCommand.Parameters.Add("FirmaID", SqlDbType.Int).Value = Sessions.FirmaID;
-                dbManager.DataCommand.Parameters.Add("MarkaID", SqlDbType.Int).Value = servisGrup.MarkaID;
-                dbManager.DataCommand.Parameters.Add("Adi", SqlDbType.VarChar).Value = servisGrup.Adi.Trim();
+                dbManager.DataCommand.Parameters.Add("MarkaID", SqlDbType.Int).Value = model.MarkaID;
+                dbManager.DataCommand.Parameters.Add("Adi", SqlDbType.VarChar).Value = model.Adi.Trim();
                 return dbManager.RunCommand(sql);
             }
         }
-        public int isModel(string adi) {
+        public int FindModelID(string adi) {
             using (DbManager dbManager = new DbManager(Sessions.ConnectionString)) {
                 string sql = "Select * From tblTasitModel where adi=@adi and FirmaID=@FirmaID";
                 dbManager.DataCommand.Parameters.Add("adi", SqlDbType.VarChar).Value = adi.Trim();
@@ -311,9 +311,9 @@ namespace DrataVik.Transfer {
         /// Spacing differences are ignored when matching but kept when storing.
         /// </summary>
         public int SetTblBankaHesap(BankaHesap bankaHesap) {
-            int i = isBankaHesabi(bankaHesap.Adi);
-            if (i>0)
-                return i;
+            int mevcutID = FindBankaHesapID(bankaHesap.Adi);
+            if (mevcutID>0)
+                return mevcutID;
             using (var dbManager = new DbManager(Sessions.ConnectionString)) {
                 var sql = @"Insert Into tblBankaHesap(BankaID, Adi, HesapNo, SubeNo, IBAN, Aciklama, SubeID, KullaniciID,FirmaID) 
                                    Values(@BankaID, @Adi, @HesapNo, @SubeNo, @IBAN, @Aciklama, @SubeID, @KullaniciID,@FirmaID)";
@@ -336,7 +336,7 @@ namespace DrataVik.Transfer {
         /// Column 0 of tblBankaHesap is read as the identifier. A null adi throws
         /// NullReferenceException at Trim.
         /// </summary>
-        public int isBankaHesabi(string adi) {
+        public int FindBankaHesapID(string adi) {
             using (DbManager dbManager = new DbManager(Sessions.ConnectionString)) {
                 string sql = "Select * From tblBankaHesap where adi=@adi and FirmaID=@FirmaID";
                 dbManager.DataCommand.Parameters.Add("adi", SqlDbType.VarChar).Value = adi.Trim();
@@ -352,9 +352,9 @@ namespace DrataVik.Transfer {
         /// none of the instalment rows in ListBankaPosTaksit are written.
         /// </summary>
         public int SetTblBankaPosHesap(BankaPosHesap bankaPosHesap) {
-            int i = isPosHesabi(bankaPosHesap.Adi);
-            if (i > 0)
-                return i;
+            int mevcutID = FindPosHesapID(bankaPosHesap.Adi);
+            if (mevcutID > 0)
+                return mevcutID;
             using (var dbManager = new DbManager(Sessions.ConnectionString)) {
                 var sql = @"Insert Into tblBankaPosHesap(Adi, BankaHesapID, HesapAdi, Aciklama, SubeID, KullaniciID,FirmaID) 
                                    Values(@Adi, @BankaHesapID, @HesapAdi, @Aciklama, @SubeID, @KullaniciID,@FirmaID)";
@@ -373,8 +373,8 @@ namespace DrataVik.Transfer {
 
                 // ListBankaPosTaksit must not be null. An empty list inserts the account with no
                 // instalment rows.
-                for (int i2 = 0; i2 < bankaPosHesap.ListBankaPosTaksit.Count; i2++) {
-                    Model.BankaPosTaksit posTaksit = bankaPosHesap.ListBankaPosTaksit[i2];
+                for (int index = 0; index < bankaPosHesap.ListBankaPosTaksit.Count; index++) {
+                    Model.BankaPosTaksit posTaksit = bankaPosHesap.ListBankaPosTaksit[index];
 
                     sql = @"Insert Into tblBankaPosTaksit(PosID, TaksitNo, AylikOran) 
                             Values(@PosID, @TaksitNo, @AylikOran)";
@@ -401,7 +401,7 @@ namespace DrataVik.Transfer {
         /// Column 0 of tblBankaPosHesap is read as the identifier, and the name is trimmed before
         /// matching.
         /// </summary>
-        public int isPosHesabi(string adi)
+        public int FindPosHesapID(string adi)
         {
             using (DbManager dbManager = new DbManager(Sessions.ConnectionString))
             {
@@ -438,9 +438,7 @@ namespace DrataVik.Transfer {
                 dbManager.DataCommand.Parameters.Add("@SubeID", SqlDbType.Int).Value = ((SubeKullanici)bankaPosIslemleri).SubeID;
                 dbManager.DataCommand.Parameters.Add("@KullaniciID", SqlDbType.Int).Value = ((SubeKullanici)bankaPosIslemleri).KullaniciID;
 
-                int i = dbManager.RunCommand(sql);
-
-                return i;
+                return dbManager.RunCommand(sql);
             }
         }
         /// <summary>

@@ -33,7 +33,7 @@ namespace DrataVik
       // its last value.
       if (this.gridViewInstallmentPayment.GetFocusedDataRow() == null)
         return;
-      this.txtPrice.Text = this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colDebt).ToString();
+      this.txtPrice.Text = this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colDebt).ToString();
     }
 
     private void btnAddPicture_Click(object sender, EventArgs e)
@@ -65,12 +65,12 @@ namespace DrataVik
         // mapped to ASCII. For example, "Ayşe" and "Öz" give "ayseoz.jpg". Students with the same
         // name and surname therefore get the same file name.
         string fileName = this.txtName.Text + this.txtSurname.Text;
-        string str1 = fileName.ToLower().Trim().Replace(" ", "");
-        string str2 = str1.Replace("ç", "c").Replace("ğ", "g").Replace("ı", "i").Replace("ö", "o").Replace("ş", "s").Replace("ü", "u");
+        string compactName = fileName.ToLower().Trim().Replace(" ", "");
+        string pictureName = compactName.Replace("ç", "c").Replace("ğ", "g").Replace("ı", "i").Replace("ö", "o").Replace("ş", "s").Replace("ü", "u");
         // The picture is saved locally first, because the upload reads it from this local path.
-        using (Stream stream = File.Create(Business.Sessions.StudentImagePath + str2 + ".jpg"))
+        using (Stream stream = File.Create(Business.Sessions.StudentImagePath + pictureName + ".jpg"))
           this.pictureStudent.Image.Save(stream, System.Drawing.Imaging.ImageFormat.Jpeg);
-        Business.Utility.UploadPictureToFTP(Business.Sessions.StudentImagePath + str2 + ".jpg", str2, Model.EnumResimTur.Ogrenci);
+        Business.Utility.UploadPictureToFTP(Business.Sessions.StudentImagePath + pictureName + ".jpg", pictureName, Model.EnumResimTur.Ogrenci);
       }
     }
 
@@ -90,19 +90,19 @@ namespace DrataVik
         DataTable dataTable = this.gridControlInstallmentPayment.DataSource as DataTable;
         if (dataTable == null)
           return;
-        string str1 = this.lookUpNeighborhood.Text;
-        string str2 = this.lookUpMainStreet.Text;
+        string addressToMainStreet = this.lookUpNeighborhood.Text;
+        string mainStreet = this.lookUpMainStreet.Text;
         // A main street of "." is left out of the address.
-        if (str2.Trim() != ".")
-          str1 = str1 + " " + str2;
-        string str3 = str1 + " " + this.lookUpStreet.Text;
-        string str4 = str3 + " " + this.txtApartment.Text + " Kapı No: " + this.txtDoorNumber.Text;
-        string str5 = str4 + " " + this.lookUpDistrict.Text + "/" + this.lookUpCity.Text;
+        if (mainStreet.Trim() != ".")
+          addressToMainStreet = addressToMainStreet + " " + mainStreet;
+        string addressToStreet = addressToMainStreet + " " + this.lookUpStreet.Text;
+        string addressToDoor = addressToStreet + " " + this.txtApartment.Text + " Kapı No: " + this.txtDoorNumber.Text;
+        string fullAddress = addressToDoor + " " + this.lookUpDistrict.Text + "/" + this.lookUpCity.Text;
         // For one company name only, the description text goes in front of the address.
-        string Address = Business.Sessions.CompanyName.Contains("SAMPLE SHUTTLE CO") ? this.txtDescription.Text + " " + str5 : str5;
-        XtraReportStudentInformationForm student = new XtraReportStudentInformationForm()
+        string address = Business.Sessions.CompanyName.Contains("SAMPLE SHUTTLE CO") ? this.txtDescription.Text + " " + fullAddress : fullAddress;
+        XtraReportStudentInformationForm report = new XtraReportStudentInformationForm()
         {
-          Address = Address,
+          Address = address,
           Class = this.lookUpClass.Text,
           FatherPhone = this.txtFatherTel.Text,
           MotherPhone = this.txtMotherTel.Text,
@@ -116,10 +116,10 @@ namespace DrataVik
           TotalReceivable = Regex.Split(this.lblReceivable.Text, ":")[1],
           TotalRemaining = Regex.Split(this.lblBalance.Text, ":")[1]
         };
-        foreach (DataRow row1 in dataTable.Rows)
+        foreach (DataRow row in dataTable.Rows)
         {
-          dataSetReportTables1.StudentContractDataTable studentContract = student.dataSetReportTables1.StudentContract;
-          DataRow row2 = studentContract.NewRow();
+          dataSetReportTables1.StudentContractDataTable studentContract = report.dataSetReportTables1.StudentContract;
+          DataRow reportRow = studentContract.NewRow();
           // Every report column other than Alacak and Borc must exist in the source table by the
           // same name. Otherwise column is null and reading its DataType throws.
           for (int index = 0; index < studentContract.Columns.Count; ++index)
@@ -129,19 +129,19 @@ namespace DrataVik
             // Alacak and Borc are checked before the type tests, so they get the " TL" suffix even
             // though they would also match a numeric type.
             if (columnName == "Alacak" || columnName == "Borc")
-              row2[columnName] = (object) (Business.Utility.ToFormatMoney(row1[columnName]) + " TL");
+              reportRow[columnName] = Business.Utility.ToFormatMoney(row[columnName]) + " TL";
             else if (column.DataType.FullName == "System.DateTime")
-              row2[columnName] = (object) Business.Utility.ToShortDate(row1[columnName]);
+              reportRow[columnName] = Business.Utility.ToShortDate(row[columnName]);
             else if (column.DataType.FullName == "System.Decimal")
-              row2[columnName] = (object) Business.Utility.ToFormatMoney(row1[columnName]);
+              reportRow[columnName] = Business.Utility.ToFormatMoney(row[columnName]);
             else if (column.DataType.FullName == "System.Double")
-              row2[columnName] = (object) Business.Utility.ToFormatMoney(row1[columnName]);
+              reportRow[columnName] = Business.Utility.ToFormatMoney(row[columnName]);
             else
-              row2[columnName] = (object) row1[columnName].ToString();
+              reportRow[columnName] = row[columnName].ToString();
           }
-          student.dataSetReportTables1.StudentContract.Rows.Add(row2);
+          report.dataSetReportTables1.StudentContract.Rows.Add(reportRow);
         }
-        student.ShowPreview();
+        report.ShowPreview();
       }
     }
 
@@ -167,16 +167,16 @@ namespace DrataVik
       {
         if (this.gridViewInstallmentPayment.GetFocusedDataRow() == null)
           return;
-        string str = this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colInstallmentNumber).ToString();
-        if (Business.MyMessageBox.MyMboxQuestions("Seçili Taksiti Silmek İstiyor Musunuz? Taksit No: " + str, "") != DialogResult.Yes)
+        string installmentNo = this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colInstallmentNumber).ToString();
+        if (Business.MyMessageBox.MyMboxQuestions("Seçili Taksiti Silmek İstiyor Musunuz? Taksit No: " + installmentNo, "") != DialogResult.Yes)
           return;
-        int id = Business.Utility.ToInt32(this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colInstallmentID));
+        int id = Business.Utility.ToInt32(this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colInstallmentID));
         if (!Business.DataAccess.Delete.DeleteInstallment(id, true))
           return;
         Business.MyMessageBox.MyMboxInformation("Taksit Silindi!", "");
         // The list is reloaded from the database rather than the row being removed locally, so the
         // totals are recalculated from stored data.
-        this.gridControlInstallmentPayment.DataSource = (object) Business.DataAccess.Get.GetDataStudentInstallment(Business.Utility.ToInt32(this.lookUpStudent.EditValue));
+        this.gridControlInstallmentPayment.DataSource = Business.DataAccess.Get.GetDataStudentInstallment(Business.Utility.ToInt32(this.lookUpStudent.EditValue));
         if (!(this.gridControlInstallmentPayment.DataSource is DataTable))
           return;
         this.CalculatePayment(this.gridControlInstallmentPayment.DataSource as DataTable);
@@ -193,14 +193,14 @@ namespace DrataVik
       {
         if (this.gridViewInstallmentPayment.GetFocusedDataRow() == null)
           return;
-        string str = this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colInstallmentNumber).ToString();
-        if (Business.MyMessageBox.MyMboxQuestions("Seçili Taksitin Tahsilatını İptal Etmek İstiyor Musunuz? Taksit No: " + str, "") != DialogResult.Yes)
+        string installmentNo = this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colInstallmentNumber).ToString();
+        if (Business.MyMessageBox.MyMboxQuestions("Seçili Taksitin Tahsilatını İptal Etmek İstiyor Musunuz? Taksit No: " + installmentNo, "") != DialogResult.Yes)
           return;
-        int id = Business.Utility.ToInt32(this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colInstallmentID));
+        int id = Business.Utility.ToInt32(this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colInstallmentID));
         if (!Business.DataAccess.Update.UpdateTblTaksitCancelCollection(id))
           return;
         Business.MyMessageBox.MyMboxInformation("Tahsilat İptal Edildi!", "");
-        this.gridControlInstallmentPayment.DataSource = (object) Business.DataAccess.Get.GetDataStudentInstallment(Business.Utility.ToInt32(this.lookUpStudent.EditValue));
+        this.gridControlInstallmentPayment.DataSource = Business.DataAccess.Get.GetDataStudentInstallment(Business.Utility.ToInt32(this.lookUpStudent.EditValue));
         if (!(this.gridControlInstallmentPayment.DataSource is DataTable))
           return;
         this.CalculatePayment(this.gridControlInstallmentPayment.DataSource as DataTable);
@@ -216,25 +216,25 @@ namespace DrataVik
       else
       {
         // Every check runs before returning, so the user sees all missing inputs at once.
-        bool flag = false;
+        bool isError = false;
         if (Business.Utility.IsNullOrEmpty(this.txtDescriptionInterview.Text))
         {
           this.txtDescriptionInterview.ErrorText = "Açıklama Girin!";
-          flag = true;
+          isError = true;
         }
         if (Business.Utility.ToInt32(this.lookUpStudent.EditValue) < 1)
         {
           Business.MyMessageBox.MyMboxWarning("Öğrenci Seçin!", "");
-          flag = true;
+          isError = true;
         }
         if (Business.Utility.ToInt32(this.radioGroupInterview.EditValue) < 1)
         {
           Business.MyMessageBox.MyMboxWarning("Görüşme Türü Seçin!", "");
-          flag = true;
+          isError = true;
         }
-        if (flag)
+        if (isError)
           return;
-        Model.Gorusme information = new Model.Gorusme()
+        Model.Gorusme interview = new Model.Gorusme()
         {
           Aciklama = this.txtDescriptionInterview.Text,
           GorusmeTar = Business.Utility.ToDateTime(this.dateInterviewDate.EditValue),
@@ -243,21 +243,21 @@ namespace DrataVik
           OgrenciID = new int?(Business.Utility.ToInt32(this.lookUpStudent.EditValue)),
           SubeID = Business.Sessions.BranchID
         };
-        if (!Business.DataAccess.Insert.AddTblGorusme(information))
+        if (!Business.DataAccess.Insert.AddTblGorusme(interview))
           return;
         Business.MyMessageBox.MyMboxInformation("Görüşme Kaydedildi", "");
         this.txtDescriptionInterview.Text = "";
         // The type is cleared so the next interview needs a fresh choice.
-        this.radioGroupInterview.EditValue = (object) null;
+        this.radioGroupInterview.EditValue = null;
         // Reloads with 0 as the first argument, while the filter button passes the selected
         // interview type there.
-        this.gridControlInterview.DataSource = (object) Business.DataAccess.Get.GetDataInterview(0, Business.Utility.ToInt32(this.lookUpStudent.EditValue), Model.EnumOgrenciCari.OgrenciVeliDetaylari);
+        this.gridControlInterview.DataSource = Business.DataAccess.Get.GetDataInterview(0, Business.Utility.ToInt32(this.lookUpStudent.EditValue), Model.EnumOgrenciCari.OgrenciVeliDetaylari);
       }
     }
 
     private void btnFilterInterview_Click(object sender, EventArgs e)
     {
-      this.gridControlInterview.DataSource = (object) Business.DataAccess.Get.GetDataInterview(Business.Utility.ToInt32(this.radioGroupInterview.EditValue), Business.Utility.ToInt32(this.lookUpStudent.EditValue), Model.EnumOgrenciCari.OgrenciVeliDetaylari);
+      this.gridControlInterview.DataSource = Business.DataAccess.Get.GetDataInterview(Business.Utility.ToInt32(this.radioGroupInterview.EditValue), Business.Utility.ToInt32(this.lookUpStudent.EditValue), Model.EnumOgrenciCari.OgrenciVeliDetaylari);
     }
 
     private void deleteFocusedInterviewToolStripMenuItem_Click(object sender, EventArgs e)
@@ -270,12 +270,12 @@ namespace DrataVik
       {
         if (this.gridViewInterview.GetFocusedDataRow() == null)
           return;
-        int id = Business.Utility.ToInt32(this.gridViewInterview.GetFocusedRowCellValue((object) this.colInterviewID));
+        int id = Business.Utility.ToInt32(this.gridViewInterview.GetFocusedRowCellValue(this.colInterviewID));
         // Because of short-circuit evaluation, the delete runs only after the user answers Yes.
         if (Business.MyMessageBox.MyMboxQuestions("Seçili Görüşmeyi Silmek İstiyor Musunuz?", "") != DialogResult.Yes || !Business.DataAccess.Delete.DeleteInterview(id, true))
           return;
         Business.MyMessageBox.MyMboxInformation("Görüşme Silindi", "");
-        this.gridControlInterview.DataSource = (object) Business.DataAccess.Get.GetDataInterview(0, Business.Utility.ToInt32(this.lookUpStudent.EditValue), Model.EnumOgrenciCari.OgrenciVeliDetaylari);
+        this.gridControlInterview.DataSource = Business.DataAccess.Get.GetDataInterview(0, Business.Utility.ToInt32(this.lookUpStudent.EditValue), Model.EnumOgrenciCari.OgrenciVeliDetaylari);
       }
     }
 
@@ -296,20 +296,20 @@ namespace DrataVik
       ButtonEdit btnEdit = gridView.ActiveEditor as ButtonEdit;
       if (btnEdit == null)
         return;
-      ButtonEditViewInfo viewInfo = ((DevExpress.XtraEditors.BaseControl) btnEdit).GetViewInfo() as ButtonEditViewInfo;
+      ButtonEditViewInfo viewInfo = btnEdit.GetViewInfo() as ButtonEditViewInfo;
       // The mouse position is made relative to the editor, and Y is fixed at 1, so only the
       // horizontal position decides which button was hit. This makes one click on a button cell
       // fire that button without a second click after the editor opens.
       Point pt = new Point(gridView.GridControl.PointToClient(Control.MousePosition).X - btnEdit.Location.X, 1);
-      int count1 = viewInfo.LeftButtons.Count;
-      for (int index = 0; index < count1; ++index)
+      int leftCount = viewInfo.LeftButtons.Count;
+      for (int index = 0; index < leftCount; ++index)
       {
         DevExpress.XtraEditors.Drawing.EditorButtonObjectInfoArgs leftButton = viewInfo.LeftButtons[index];
         if (leftButton.Bounds.Contains(pt))
           btnEdit.PerformClick(leftButton.Button);
       }
-      int count2 = viewInfo.RightButtons.Count;
-      for (int index = 0; index < count2; ++index)
+      int rightCount = viewInfo.RightButtons.Count;
+      for (int index = 0; index < rightCount; ++index)
       {
         DevExpress.XtraEditors.Drawing.EditorButtonObjectInfoArgs rightButton = viewInfo.RightButtons[index];
         if (rightButton.Bounds.Contains(pt))
@@ -328,23 +328,23 @@ namespace DrataVik
         // Only an explicit No cancels; any other result from the confirm box goes ahead.
         if (this.gridViewInstallmentPayment.GetFocusedDataRow() == null || Business.MyMessageBox.MyMboxConfirm() == DialogResult.No)
           return;
-        byte taksitNo = Business.Utility.ToByte(this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colInstallmentNumber));
-        float alacak = Business.Utility.ToSingle(this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colReceivable));
-        float borc = Business.Utility.ToSingle(this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colDebt));
+        byte taksitNo = Business.Utility.ToByte(this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colInstallmentNumber));
+        float alacak = Business.Utility.ToSingle(this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colReceivable));
+        float borc = Business.Utility.ToSingle(this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colDebt));
         // For a DBNull cell, "as DateTime?" gives null, so an empty payment date is passed as
         // null. The voucher number below works the same way.
-        DateTime? nullable1 = this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colPaymentDate) as DateTime?;
-        DateTime taksitVade = Business.Utility.ToDateTime(this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colPromiseDate));
+        DateTime? odemeTar = this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colPaymentDate) as DateTime?;
+        DateTime taksitVade = Business.Utility.ToDateTime(this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colPromiseDate));
         // For a DBNull cell, ToString gives an empty string.
-        string faturaNo = this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colBillNo).ToString();
-        int? nullable2 = this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colVoucherNumber) as int?;
-        string aciklama = this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colDescription).ToString();
-        int id = Business.Utility.ToInt32(this.gridViewInstallmentPayment.GetFocusedRowCellValue((object) this.colInstallmentID));
+        string faturaNo = this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colBillNo).ToString();
+        int? fisNo = this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colVoucherNumber) as int?;
+        string aciklama = this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colDescription).ToString();
+        int id = Business.Utility.ToInt32(this.gridViewInstallmentPayment.GetFocusedRowCellValue(this.colInstallmentID));
         // The values come from the focused grid row, so what was edited in the grid is what gets
         // stored. The grid and totals are reloaded from the database afterwards.
-        Business.DataAccess.Update.UpdateTblTaksit(id, (int) taksitNo, alacak, borc, nullable1, taksitVade, faturaNo, nullable2, aciklama);
+        Business.DataAccess.Update.UpdateTblTaksit(id, taksitNo, alacak, borc, odemeTar, taksitVade, faturaNo, fisNo, aciklama);
         DataTable studentInstallment = Business.DataAccess.Get.GetDataStudentInstallment(Business.Utility.ToInt32(this.lookUpStudent.EditValue));
-        this.gridControlInstallmentPayment.DataSource = (object) studentInstallment;
+        this.gridControlInstallmentPayment.DataSource = studentInstallment;
         this.CalculatePayment(studentInstallment);
         // The price box is cleared because the reloaded grid may focus a different row.
         this.txtPrice.Text = "";
@@ -372,10 +372,10 @@ namespace DrataVik
       }
       else
       {
-        // telNo holds an e-mail address here. In all the SMS and mail handlers, the student's full
-        // name is passed as the first argument, whichever relative is contacted.
-        string telNo = this.txtEmail.Text;
-        new FrmSendMail(this.txtName.Text + " " + this.txtSurname.Text, telNo).ShowDialog();
+        // In all the SMS and mail handlers, the student's full name is passed as the first
+        // argument, whichever relative is contacted.
+        string ePosta = this.txtEmail.Text;
+        new FrmSendMail(this.txtName.Text + " " + this.txtSurname.Text, ePosta).ShowDialog();
       }
     }
 
@@ -400,8 +400,8 @@ namespace DrataVik
       }
       else
       {
-        string telNo = this.txtFatherMail.Text;
-        new FrmSendMail(this.txtName.Text + " " + this.txtSurname.Text, telNo).ShowDialog();
+        string ePosta = this.txtFatherMail.Text;
+        new FrmSendMail(this.txtName.Text + " " + this.txtSurname.Text, ePosta).ShowDialog();
       }
     }
 
@@ -426,8 +426,8 @@ namespace DrataVik
       }
       else
       {
-        string telNo = this.txtMotherMail.Text;
-        new FrmSendMail(this.txtName.Text + " " + this.txtSurname.Text, telNo).ShowDialog();
+        string ePosta = this.txtMotherMail.Text;
+        new FrmSendMail(this.txtName.Text + " " + this.txtSurname.Text, ePosta).ShowDialog();
       }
     }
 
@@ -452,8 +452,8 @@ namespace DrataVik
       }
       else
       {
-        string telNo = this.txtRelatedEMail.Text;
-        new FrmSendMail(this.txtName.Text + " " + this.txtSurname.Text, telNo).ShowDialog();
+        string ePosta = this.txtRelatedEMail.Text;
+        new FrmSendMail(this.txtName.Text + " " + this.txtSurname.Text, ePosta).ShowDialog();
       }
     }
 
@@ -474,20 +474,20 @@ namespace DrataVik
         };
         // GetValueOrDefault turns a null TasitID into 0, so the HasValue check stops a driver with
         // no vehicle from matching when the vehicle lookup is empty and converts to 0.
-        Model.TasitSurucu tasitSurucu = Business.DataAccess.Get.GetListVehicleDriver(false).FirstOrDefault<Model.TasitSurucu>((Func<Model.TasitSurucu, bool>) (u =>
+        Model.TasitSurucu tasitSurucu = Business.DataAccess.Get.GetListVehicleDriver(false).FirstOrDefault<Model.TasitSurucu>(u =>
         {
           int? tasitId = u.TasitID;
-          int num = Business.Utility.ToInt32(this.lookUpVehicle.EditValue);
-          if (tasitId.GetValueOrDefault() == num)
+          int selectedTasitId = Business.Utility.ToInt32(this.lookUpVehicle.EditValue);
+          if (tasitId.GetValueOrDefault() == selectedTasitId)
             return tasitId.HasValue;
           return false;
-        }));
+        });
         // Driver stays unset when no driver is linked to the selected vehicle. Plate is handled
         // the same way below.
         if (tasitSurucu != null)
           reportAllowStudent.Driver = tasitSurucu.Adi + " " + tasitSurucu.Soyadi;
         // The vehicle lookup value is converted again for each element of the list.
-        Model.Tasit tasit = Business.DataAccess.Get.GetListVehicle().FirstOrDefault<Model.Tasit>((Func<Model.Tasit, bool>) (u => u.TasitID == Business.Utility.ToInt32(this.lookUpVehicle.EditValue)));
+        Model.Tasit tasit = Business.DataAccess.Get.GetListVehicle().FirstOrDefault<Model.Tasit>(u => u.TasitID == Business.Utility.ToInt32(this.lookUpVehicle.EditValue));
         if (tasit != null)
           reportAllowStudent.Plate = tasit.Plaka;
         reportAllowStudent.ShowPreview();
