@@ -62,14 +62,14 @@ namespace DrataVik
                 splashScreenManager1.ShowWaitForm();
                 try
                 {
-                    foreach (int OgrenciID in SecilenOgrenci)
+                    foreach (int rowHandle in SecilenOgrenci)
                     {
                         // GetSelectedRows returns grid row handles, not student IDs, so each handle is
                         // mapped to an ID through the OgrenciID column.
-                        int OgrenciIDInt = Utility.ToInt32(gridViewSourceSeason.GetRowCellValue(OgrenciID, gridViewSourceSeason.Columns["OgrenciID"]));
+                        int OgrenciID = Utility.ToInt32(gridViewSourceSeason.GetRowCellValue(rowHandle, gridViewSourceSeason.Columns["OgrenciID"]));
                         // Each student is reloaded by ID and inserted into the target season one at a
                         // time.
-                        Model.Ogrenci OgrenciModel = DataAccess.Get.GetStudent(OgrenciIDInt);
+                        Model.Ogrenci OgrenciModel = DataAccess.Get.GetStudent(OgrenciID);
                         DataAccess.Insert.AddTblOgrenciSeasonTransfer(OgrenciModel, Utility.ToInt32(lookUpEditTransferSeason.EditValue));
                     }
                 }
