@@ -73,11 +73,11 @@ namespace DrataVik
 
             var posID = Business.Utility.ToInt32(gridViewPosAccounts.GetFocusedRowCellValue(colPosID));
 
-            var value = Business.DataAccess.Get.GetListBankPosAccount().FirstOrDefault(u => u.PosID == posID);
+            var posAccount = Business.DataAccess.Get.GetListBankPosAccount().FirstOrDefault(u => u.PosID == posID);
 
-            if (value == null) return;
+            if (posAccount == null) return;
 
-            gridControlBankPosInstallments.DataSource = value.ListBankaPosTaksit;
+            gridControlBankPosInstallments.DataSource = posAccount.ListBankaPosTaksit;
             CalculateTotals();
         }
 
@@ -95,28 +95,26 @@ namespace DrataVik
             else
             {
 
-                var komKapti = radioGroupCommissionKind.SelectedIndex == 0;
+                var komisyonDahil = radioGroupCommissionKind.SelectedIndex == 0;
 
                 var tutar = Business.Utility.ToSingle(txtTakenTotal.Text);
-                var bKom = Business.Utility.ToSingle(gridViewBankPosInstallments.GetFocusedRowCellValue(colPosMonthlyRate));
+                var komisyonOrani = Business.Utility.ToSingle(gridViewBankPosInstallments.GetFocusedRowCellValue(colPosMonthlyRate));
 
-                lblBankCommission.Text = "% " + bKom;
+                lblBankCommission.Text = "% " + komisyonOrani;
 
-                var kart = 0f;
+                var komisyon = tutar * komisyonOrani / 100;
                 var hesap = 0f;
 
-                kart = tutar * bKom / 100;
-
-                if (komKapti)
-                    hesap = tutar - kart;
+                if (komisyonDahil)
+                    hesap = tutar - komisyon;
                 else
                 {
                     hesap = tutar;
-                    tutar = hesap + kart;
+                    tutar = hesap + komisyon;
                 
                 }
 
-                lblBankCommissionTotal.Text = Business.Utility.ToFormatMoney(kart) + " ₺";
+                lblBankCommissionTotal.Text = Business.Utility.ToFormatMoney(komisyon) + " ₺";
                 lblCardTotal.Text = Business.Utility.ToFormatMoney(tutar) + " ₺";
                 lblAccountTotal.Text = Business.Utility.ToFormatMoney(hesap) + " ₺";
             }
