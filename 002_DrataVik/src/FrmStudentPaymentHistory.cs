@@ -24,21 +24,21 @@ namespace DrataVik
         /// Order matters: SetForm must run before GetDataInformations, because it sets
         /// isYaklasanlar and fills the date editors that the first query reads.
         /// </summary>
-        public FrmStudentPaymentHistory(string gelen)
+        public FrmStudentPaymentHistory(string baslik)
         {
             InitializeComponent();
-            this.gelen = gelen;
+            this.baslik = baslik;
             SetForm();
             GetDataInformations();
         }
-        string gelen = "";
+        string baslik = "";
         /// <summary>
         /// Loads either all overdue students or those coming due between dtEdit and dtEdit1, and
         /// binds the result to the grid.
         /// </summary>
         private void GetDataInformations()
         {
-            DataTable dt = new DataTable();
+            DataTable dt;
             if (!isYaklasanlar)
                 dt = Get.GetDataStudentPaymentHistory();
             else
@@ -54,9 +54,9 @@ namespace DrataVik
             // The message button column needs an editable view to open its editor. The data
             // columns each turn editing off themselves.
             gridViewPaymentHistory.OptionsBehavior.Editable = true;
-            // Any gelen containing this text switches the screen to the coming-due mode, with the
+            // Any baslik containing this text switches the screen to the coming-due mode, with the
             // date panel shown.
-            if (gelen.Contains("Yaklaşanlar"))
+            if (baslik.Contains("Yaklaşanlar"))
             {
                 this.Text = "Ödemesi Yaklaşan Öğrenciler";
                 pnlSorgula.Visible = true;
@@ -102,18 +102,17 @@ namespace DrataVik
         /// </summary>
         void link_CreateReportFooterArea(object sender, CreateAreaEventArgs e)
         {
-            float cash = 0;
-            float card = 0;
+            float total = 0;
             PageInfoBrick brick = new PageInfoBrick();
             for (int i = 0; i < gridViewPaymentHistory.DataRowCount; i++)
-                cash += gridViewPaymentHistory.GetRowCellValue(i, colInstallmentTotal).ToSingle();
+                total += gridViewPaymentHistory.GetRowCellValue(i, colInstallmentTotal).ToSingle();
             brick.PageInfo = PageInfo.NumberOfTotal;
             brick.Rect = new System.Drawing.RectangleF(0, 0, 250, 20);
             brick.BorderWidth = 0;
             brick.BorderColor = Color.Transparent;
             brick.BackColor = Color.Transparent;
             brick.HorzAlignment = DevExpress.Utils.HorzAlignment.Near;
-            brick.Format = "    Kayıt Sayısı: " + gridViewPaymentHistory.DataRowCount.ToString() + "   Toplam Tutar= " + cash;
+            brick.Format = "    Kayıt Sayısı: " + gridViewPaymentHistory.DataRowCount.ToString() + "   Toplam Tutar= " + total;
             e.Graph.DrawBrick(brick);
 
         }
