@@ -37,12 +37,10 @@ namespace DrataVik
                 return;
             int _id = Utility.ToInt32(gridView1.GetFocusedRowCellValue(colEmployeeID));
 
-            FrmEmployee fe;
             // If FrmMain is not open, the lookup gives null and the form opens as a separate
             // window.
             FrmEmployee form = new FrmEmployee(_id) { MdiParent = Application.OpenForms["FrmMain"] as FrmMain };
-            fe = form;
-            fe.Show();
+            form.Show();
         }
 
         private void deletedSelectedRowToolStripMenuItem_Click(object sender, EventArgs e)
