@@ -82,20 +82,20 @@ namespace DrataVik
 
         private void reportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DevExpress.XtraPrinting.PrintableComponentLink link1 = new DevExpress.XtraPrinting.PrintableComponentLink(new DevExpress.XtraPrinting.PrintingSystem());
+            DevExpress.XtraPrinting.PrintableComponentLink link = new DevExpress.XtraPrinting.PrintableComponentLink(new DevExpress.XtraPrinting.PrintingSystem());
 
-            link1.CreateMarginalHeaderArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(link_CreateMarginalHeaderArea);
-            link1.CreateMarginalFooterArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(link_CreateMarginalFooterArea);
-            link1.CreateReportFooterArea += new CreateAreaEventHandler(link_CreateReportFooterArea);
+            link.CreateMarginalHeaderArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(link_CreateMarginalHeaderArea);
+            link.CreateMarginalFooterArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(link_CreateMarginalFooterArea);
+            link.CreateReportFooterArea += new CreateAreaEventHandler(link_CreateReportFooterArea);
 
             // The grid's on-screen footer is left out of the printout; the record count is drawn
             // in the report footer instead.
             gridView1.OptionsPrint.PrintFooter = false;
 
-            link1.Component = gridControl1;
-            link1.Landscape = true;
+            link.Component = gridControl1;
+            link.Landscape = true;
 
-            link1.ShowPreview();
+            link.ShowPreview();
         }
 
         void link_CreateMarginalHeaderArea(object sender, CreateAreaEventArgs e)
