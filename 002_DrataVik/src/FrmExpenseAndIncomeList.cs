@@ -43,19 +43,19 @@ namespace DrataVik
             int expenseAndIncomeTransactionId = Utility.ToInt32(gridView1.GetFocusedRowCellValue(colExpenseAndIncomeTransactionID));
             // The enum cast accepts any integer. A card type other than Gelir or Gider passes both
             // permission checks and opens the edit form.
-            EnumKartTuru cardTurId = (EnumKartTuru)Utility.ToInt32(gridView1.GetFocusedRowCellValue(colCardTypeID));
+            EnumKartTuru cardType = (EnumKartTuru)Utility.ToInt32(gridView1.GetFocusedRowCellValue(colCardTypeID));
 
-            if (!Yetkiler.GelirTanimla && cardTurId == EnumKartTuru.Gelir)
+            if (!Yetkiler.GelirTanimla && cardType == EnumKartTuru.Gelir)
             {
                 MyMessageBox.MyMboxNotEnterAuthority();
             }
-            else if (!Yetkiler.GiderTanimla && cardTurId == EnumKartTuru.Gider)
+            else if (!Yetkiler.GiderTanimla && cardType == EnumKartTuru.Gider)
             {
                 MyMessageBox.MyMboxNotEnterAuthority();
             }
             else
             {
-                FrmAddExpenseAndIncome frm = new FrmAddExpenseAndIncome(expenseAndIncomeTransactionId, cardTurId);
+                FrmAddExpenseAndIncome frm = new FrmAddExpenseAndIncome(expenseAndIncomeTransactionId, cardType);
                 // If no open form is named FrmMain, the cast yields null and the edit form opens
                 // as a separate top-level window.
                 frm.MdiParent = Application.OpenForms["FrmMain"] as FrmMain;
