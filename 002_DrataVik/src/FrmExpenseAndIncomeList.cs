@@ -108,9 +108,9 @@ namespace DrataVik
 
                 // This is the same call as delete, with false as the flag. It clears the
                 // soft-delete mark rather than inserting a row.
-                bool isDeleted = DataAccess.Delete.DeleteExpenseAndIncomeTransaction(expenseAndIncomeTransactionId, false);
+                bool isRestored = DataAccess.Delete.DeleteExpenseAndIncomeTransaction(expenseAndIncomeTransactionId, false);
 
-                if (isDeleted)
+                if (isRestored)
                 {
                     MyMessageBox.MyMboxInformation("Silme İşlemi Geri Alındı.","");
                     GetDataInformations();
