@@ -163,14 +163,14 @@ namespace DrataVik
             for (var i = 0; i < info.LeftButtons.Count; i++)
             {
                 var args = info.LeftButtons[i];
-                var reqRect = info.LeftButtons[i].Bounds.Contains(buttonPoint);
-                if (reqRect) edit.PerformClick(args.Button);
+                var isUnderMouse = info.LeftButtons[i].Bounds.Contains(buttonPoint);
+                if (isUnderMouse) edit.PerformClick(args.Button);
             }
             for (var i = 0; i < info.RightButtons.Count; i++)
             {
                 var args = info.RightButtons[i];
-                var reqRect = info.RightButtons[i].Bounds.Contains(buttonPoint);
-                if (reqRect) edit.PerformClick(args.Button);
+                var isUnderMouse = info.RightButtons[i].Bounds.Contains(buttonPoint);
+                if (isUnderMouse) edit.PerformClick(args.Button);
             }
         }
         private void exceleAktarToolStripMenuItem_Click(object sender, EventArgs e)
