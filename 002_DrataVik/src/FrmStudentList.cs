@@ -111,45 +111,45 @@ namespace DrataVik
 
         private void link_CreateMarginalHeaderArea(object sender, CreateAreaEventArgs e)
         {
-            var layout = new PageInfoBrick();
-            layout.Rect = new System.Drawing.RectangleF(0, 0, 800, 30);
-            layout.BorderWidth = 0;
-            layout.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 13, System.Drawing.FontStyle.Bold);
-            layout.BackColor = System.Drawing.Color.Transparent;
-            layout.BorderColor = System.Drawing.Color.Transparent;
-            layout.ForeColor = System.Drawing.Color.DarkRed;
-            layout.Alignment = BrickAlignment.Center;
-            layout.HorzAlignment = DevExpress.Utils.HorzAlignment.Center;
-            layout.Format = Sessions.CompanyName + " - ÖĞRENCİ LİSTESİ";
-            e.Graph.DrawBrick(layout);
+            var brick = new PageInfoBrick();
+            brick.Rect = new System.Drawing.RectangleF(0, 0, 800, 30);
+            brick.BorderWidth = 0;
+            brick.Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 13, System.Drawing.FontStyle.Bold);
+            brick.BackColor = System.Drawing.Color.Transparent;
+            brick.BorderColor = System.Drawing.Color.Transparent;
+            brick.ForeColor = System.Drawing.Color.DarkRed;
+            brick.Alignment = BrickAlignment.Center;
+            brick.HorzAlignment = DevExpress.Utils.HorzAlignment.Center;
+            brick.Format = Sessions.CompanyName + " - ÖĞRENCİ LİSTESİ";
+            e.Graph.DrawBrick(brick);
         }
 
         private void link_CreateReportFooterArea(object sender, CreateAreaEventArgs e)
         {
-            var layout = new PageInfoBrick();
-            layout.PageInfo = PageInfo.NumberOfTotal;
-            layout.Rect = new System.Drawing.RectangleF(0, 0, 250, 20);
-            layout.BorderWidth = 0;
-            layout.BorderColor = System.Drawing.Color.Transparent;
-            layout.BackColor = System.Drawing.Color.Transparent;
-            layout.HorzAlignment = DevExpress.Utils.HorzAlignment.Near;
+            var brick = new PageInfoBrick();
+            brick.PageInfo = PageInfo.NumberOfTotal;
+            brick.Rect = new System.Drawing.RectangleF(0, 0, 250, 20);
+            brick.BorderWidth = 0;
+            brick.BorderColor = System.Drawing.Color.Transparent;
+            brick.BackColor = System.Drawing.Color.Transparent;
+            brick.HorzAlignment = DevExpress.Utils.HorzAlignment.Near;
             // This counts the rows the grid shows, as the grid's own "Öğrenci Sayısı" summary does.
-            layout.Format = "Kayıt Sayısı: " + gridView1.DataRowCount.ToString();
-            e.Graph.DrawBrick(layout);
+            brick.Format = "Kayıt Sayısı: " + gridView1.DataRowCount.ToString();
+            e.Graph.DrawBrick(brick);
         }
 
         private void link_CreateMarginalFooterArea(object sender, CreateAreaEventArgs e)
         {
-            var layout = new PageInfoBrick();
-            layout.PageInfo = PageInfo.NumberOfTotal;
-            layout.Rect = new System.Drawing.RectangleF(0, 0, 300, 20);
-            layout.BorderWidth = 0;
-            layout.BackColor = System.Drawing.Color.Transparent;
-            layout.BorderColor = System.Drawing.Color.Transparent;
+            var brick = new PageInfoBrick();
+            brick.PageInfo = PageInfo.NumberOfTotal;
+            brick.Rect = new System.Drawing.RectangleF(0, 0, 300, 20);
+            brick.BorderWidth = 0;
+            brick.BackColor = System.Drawing.Color.Transparent;
+            brick.BorderColor = System.Drawing.Color.Transparent;
             // NumberOfTotal fills {0} with the current page and {1} with the page count, for
             // example "Sayfa 2 - 5".
-            layout.Format = "Sayfa {0} - {1}";
-            e.Graph.DrawBrick(layout);
+            brick.Format = "Sayfa {0} - {1}";
+            e.Graph.DrawBrick(brick);
         }
 
         private void refreshToolStripMenuItem_Click(object sender, EventArgs e)
