@@ -31,10 +31,10 @@ namespace DrataVik
         /// Stays false until a user's permissions are loaded, so ticks made earlier, and the values
         /// set while loading, are never saved.
         /// </summary>
-        bool setUserAuthority = false;
+        bool userAuthorityLoaded = false;
         private void checkEdit_CheckedChanged(object sender, EventArgs e)
         {
-            if (!setUserAuthority)
+            if (!userAuthorityLoaded)
                 return;
 
             // With no user chosen (ID below 1), nothing is saved.
@@ -56,7 +56,7 @@ namespace DrataVik
 
         private void lookUpUser_EditValueChanged(object sender, EventArgs e)
         {
-            setUserAuthority = false;
+            userAuthorityLoaded = false;
             List<KullaniciYetkileri> userAuthorized = DataAccess.Get.GetListUserAuthority(Utility.ToInt32(lookUpUser.EditValue));
             // Only direct children of the form are scanned; a box moved into panel1 would not be
             // loaded.
@@ -75,7 +75,7 @@ namespace DrataVik
 
                 }
             }
-            setUserAuthority = true;
+            userAuthorityLoaded = true;
         }
     }
 }
