@@ -64,13 +64,13 @@ namespace DrataVik
             {
                 if (item is DevExpress.XtraEditors.CheckEdit)
                 {
-                    DevExpress.XtraEditors.CheckEdit csender = item as DevExpress.XtraEditors.CheckEdit;
-                    KullaniciYetkileri ky = userAuthorized.FirstOrDefault(u => u.OrtamID == Utility.ToInt32(csender.Tag));
+                    DevExpress.XtraEditors.CheckEdit checkEdit = item as DevExpress.XtraEditors.CheckEdit;
+                    KullaniciYetkileri ky = userAuthorized.FirstOrDefault(u => u.OrtamID == Utility.ToInt32(checkEdit.Tag));
                     // A permission with no stored row shows unchecked.
                     if (ky != null)
-                        csender.Checked = Utility.ToBoolean(ky.Degeri);
+                        checkEdit.Checked = Utility.ToBoolean(ky.Degeri);
                     else
-                        csender.Checked = false;
+                        checkEdit.Checked = false;
 
 
                 }
