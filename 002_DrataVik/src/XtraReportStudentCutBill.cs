@@ -57,22 +57,22 @@ namespace DrataVik
 
             decimal tempPrice = Utility.ToDecimal(Price);
             tempPrice = Math.Round(tempPrice, 2);
-            decimal tempKdv = 8;
+            decimal kdvRate = 8;
 
             // The gross total must be written here, before tempPrice is overwritten with the net,
             // because the VAT and the amount in words below read it back from lblTotal.
             lblTotal.Text = lblKDVTotal.Text = tempPrice.ToString();
             // Net is gross / 1.08, rounded to 2 places; for example, 100.00 gives 92.59.
-            tempPrice = tempPrice / (1 + (tempKdv / 100));
+            tempPrice = tempPrice / (1 + (kdvRate / 100));
             tempPrice = Math.Round(tempPrice, 2);
 
             lblUnitTotal.Text = lblPrice2.Text = lblPrice.Text = tempPrice.ToString();
 
             // VAT is gross minus the rounded net, not net × 8%, so net plus VAT always equals the
             // printed total; for 100.00 the VAT is 7.41.
-            decimal result = Utility.ToDecimal(lblTotal.Text) - Utility.ToDecimal(lblPrice.Text);
+            decimal kdvTotal = Utility.ToDecimal(lblTotal.Text) - Utility.ToDecimal(lblPrice.Text);
 
-            lblKDVTotal.Text =  result.ToString();
+            lblKDVTotal.Text =  kdvTotal.ToString();
             lblLetterPrice .Text= Utility.ConvertLetter(Utility.ToDecimal(lblTotal.Text));
         }
 
