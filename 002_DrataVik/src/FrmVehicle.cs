@@ -174,7 +174,7 @@ namespace DrataVik
                 modeli = lookUpModel.Text,
                 bolge = lookUpDistrict.Text + " / " + lookUpCity.Text,
                 telefon = txtPhone.Text,
-                tarih = DateTime.Now.Year.ToString(),
+                yil = DateTime.Now.Year.ToString(),
                 ibanNo = ""
             };
             report.ShowPreview();

@@ -47,7 +47,7 @@ namespace DrataVik.Reports
         public string marka { get; set; }
         public string bolge { get; set; }
         public string telefon { get; set; }
-        public string tarih { get; set; }
+        public string yil { get; set; }
 
         public string ibanNo { get; set; }
 
@@ -83,7 +83,7 @@ namespace DrataVik.Reports
             lblModel.Text = ":" + modeli;
             lblMarka.Text = ":" + marka;
 
-            // The tarih value is used as a four-digit start year, and the end year is that value
+            // The yil value is used as a four-digit start year, and the end year is that value
             // plus one. For example, "2023" gives "09.09.2023" as the start and "19.06.2024" as
             // the end. The firm name and court are spliced into several clauses, so a change to
             // one property alters more than one clause.
@@ -91,8 +91,8 @@ namespace DrataVik.Reports
       Sözleşmenin konusu aşağıda belirtilen şartlarda çeşitli güzergahlardan; şirket olarak getirilecek fabrika ve okulların personelinin(öğrencinin) taşeron aracı yahut araçları ile nakledilmesi.
 MADDE - 2
       Sözleşmenin süresi 1(Bir) yıl olup 09.09."
-+ tarih + @" tarihinde başlar, 19.06."
-+ (Utility.ToInt32(tarih)+1) + @" tarihinde biter.
++ yil + @" tarihinde başlar, 19.06."
++ (Utility.ToInt32(yil)+1) + @" tarihinde biter.
 MADDE - 3
       Taşeronun şirketle ilgili çalıştıracağı sürücüler ve diğer personelin İş Kanunu, Trafik Kanunu, Vergi Usul Kanunu, Sosyal Güvenlik Kanunu ile ilgili yükümlülükler taşerona aittir.
 MADDE - 4
