@@ -579,11 +579,11 @@ namespace DrataVik
             gridViewInstallmentPayment.FocusedRowHandle = focusedRowHandle;
             XtraReportReceipt report = new XtraReportReceipt();
             report.FirmaAdi = Sessions.CompanyName;
-            report._Arac = plaka + " - " + lookUpVehicle.Text;
+            report.Vehicle = plaka + " - " + lookUpVehicle.Text;
             // For this company name, the receipt shows the vehicle group instead of the plate and
             // vehicle owner.
             if (report.FirmaAdi.Contains("HEKİMOĞLU"))
-                report._Arac = lookUpVehicleGroup.Text;
+                report.Vehicle = lookUpVehicleGroup.Text;
             
             report.Name = txtName.Text;
             report.Surname = txtSurname.Text;

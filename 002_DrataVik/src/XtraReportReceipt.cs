@@ -8,7 +8,7 @@ namespace DrataVik
     public partial class XtraReportReceipt : XtraReport
     {
         public string FirmaAdi { get; set; }
-        public string _Arac { get; set; }
+        public string Vehicle { get; set; }
         public new string Name { get; set; }
         public string Surname { get; set; }
         public string School { get; set; }
@@ -33,7 +33,7 @@ namespace DrataVik
             lblVoucherNo.Text = VoucherNo.ToString();
             lblStudent.Text = Name + " " + Surname;
             lblSchool.Text = School;
-            lblVehicle.Text = _Arac;
+            lblVehicle.Text = Vehicle;
             lblPaymentMonth.Text = PaymentMonth;
             lblPaymentType.Text = PaymentType;
             lblDescription.Text = Description;
