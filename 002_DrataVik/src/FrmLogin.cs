@@ -174,9 +174,9 @@ namespace DrataVik
                                     // Opened in append mode, so earlier entries are kept. The new
                                     // entry is not added to the combo or membersPass now. It
                                     // appears only after the form loads the file again.
-                                    StreamWriter srMembers = new StreamWriter(membersFilePath, true, Encoding.GetEncoding(1254));
-                                    srMembers.WriteLine(cmbUserName.Text + ";" + ProtectPassword(userPass));
-                                    srMembers.Close();
+                                    StreamWriter swMembers = new StreamWriter(membersFilePath, true, Encoding.GetEncoding(1254));
+                                    swMembers.WriteLine(cmbUserName.Text + ";" + ProtectPassword(userPass));
+                                    swMembers.Close();
                                 }
                             }
 
