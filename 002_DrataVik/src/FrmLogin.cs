@@ -482,8 +482,8 @@ namespace DrataVik
             MyMessageBox.InputBox("Şifre Gir:", "", ref input);
             if (input != "ADMIN_PANEL_PASSWORD") return;
 
-            FrmMainAdminPanel frmMain = new FrmMainAdminPanel();
-            frmMain.Show();
+            FrmMainAdminPanel frmAdminPanel = new FrmMainAdminPanel();
+            frmAdminPanel.Show();
             // The login form is hidden here as well, so the admin panel replaces it without ending
             // the application.
             Hide();
