@@ -26,14 +26,10 @@ namespace DrataVik
             else
             {
                 Utility.UpdateControlAndUpdate(false);
-                var Server = "";
-                var Database = "";
-                var User = "";
-                var Pword = "";
-                Server = Utility.Server;
-                Database = Utility.DbName;
-                User = Utility.UserID;
-                Pword = Utility.Password;
+                var Server = Utility.Server;
+                var Database = Utility.DbName;
+                var User = Utility.UserID;
+                var Pword = Utility.Password;
                 var connectionString = "Data Source=" + Server + "; Initial Catalog=" + Database + "; User Id=" + User + "; Password=" + Pword + ";";
                 if (Get.TestConnection(connectionString))
                 {
