@@ -57,11 +57,10 @@ namespace DrataVik
                 MyMessageBox.MyMboxWarning("Lütfen Tüm Alanları Doldurun!", "");
                 return false;
             }
-            string Server = "", Initial_Catalog = "", User_ID = "", Password = "";
-            Server = txtServer.Text;
-            Initial_Catalog = txtDbName.Text;
-            User_ID = txtUserID.Text;
-            Password = txtPass.Text;
+            string Server = txtServer.Text;
+            string Initial_Catalog = txtDbName.Text;
+            string User_ID = txtUserID.Text;
+            string Password = txtPass.Text;
             // Fields are joined as typed. With server "srv", database "Okul", user "u1" and
             // password "p1", this gives "Data Source=srv; Initial Catalog=Okul; User Id=u1;
             // Password=p1;".
