@@ -158,8 +158,8 @@ namespace DrataVik
             string filePath = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), fileName + " - " + DateTime.Now.ToString("dd.MM.yyyy") + ".xlsx");
             gridView1.ExportToXlsx(filePath);
 
-            DialogResult dr2 = MyMessageBox.MyMboxQuestions("Aktarılan Dosyayı Açılsın Mı?", "");
-            if (dr2 != DialogResult.Yes)
+            DialogResult dr = MyMessageBox.MyMboxQuestions("Aktarılan Dosyayı Açılsın Mı?", "");
+            if (dr != DialogResult.Yes)
                 return;
             // Opens the file with whatever program is registered for .xlsx.
             System.Diagnostics.Process.Start(filePath);
