@@ -192,13 +192,13 @@ namespace DrataVik
 
         private void exceleAktarToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string defaultFileName = "Gelir Gider Listesi";
-            DialogResult result = MyMessageBox.InputBox("Dosya Adı:", "Excel'e Aktar", ref defaultFileName);
+            string fileName = "Gelir Gider Listesi";
+            DialogResult result = MyMessageBox.InputBox("Dosya Adı:", "Excel'e Aktar", ref fileName);
             if (result != DialogResult.OK) return;
             // This gives "<name> - dd.MM.yyyy.xlsx" on the desktop; a culture's short date may
             // hold '/', which a file name cannot.
             string filePath = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop),
-            defaultFileName + " - " + DateTime.Now.ToString("dd.MM.yyyy") + ".xlsx");
+            fileName + " - " + DateTime.Now.ToString("dd.MM.yyyy") + ".xlsx");
             gridView1.ExportToXlsx(filePath);
             DialogResult result2 =MyMessageBox.MyMboxQuestions("Aktarılan Dosyayı Açılsın Mı?","");
             if (result2 != DialogResult.Yes) return;
