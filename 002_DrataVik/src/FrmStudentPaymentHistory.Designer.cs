@@ -41,18 +41,18 @@ namespace DrataVik
             this.label2 = new System.Windows.Forms.Label();
             this.btnSorgula = new DevExpress.XtraEditors.SimpleButton();
             this.label1 = new System.Windows.Forms.Label();
-            this.dtEdit = new DevExpress.XtraEditors.DateEdit();
-            this.dtEdit1 = new DevExpress.XtraEditors.DateEdit();
+            this.dateStart = new DevExpress.XtraEditors.DateEdit();
+            this.dateFinish = new DevExpress.XtraEditors.DateEdit();
             this.panel2 = new System.Windows.Forms.Panel();
             ((System.ComponentModel.ISupportInitialize)(this.gridControlPaymentHistory)).BeginInit();
             this.contextMenuStrip1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridViewPaymentHistory)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemBtnSendMessage)).BeginInit();
             this.pnlSorgula.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dtEdit.Properties.CalendarTimeProperties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtEdit.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtEdit1.Properties.CalendarTimeProperties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtEdit1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateStart.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateStart.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateFinish.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateFinish.Properties)).BeginInit();
             this.panel2.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -243,8 +243,8 @@ namespace DrataVik
             this.pnlSorgula.Controls.Add(this.label2);
             this.pnlSorgula.Controls.Add(this.btnSorgula);
             this.pnlSorgula.Controls.Add(this.label1);
-            this.pnlSorgula.Controls.Add(this.dtEdit);
-            this.pnlSorgula.Controls.Add(this.dtEdit1);
+            this.pnlSorgula.Controls.Add(this.dateStart);
+            this.pnlSorgula.Controls.Add(this.dateFinish);
             this.pnlSorgula.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlSorgula.Location = new System.Drawing.Point(0, 0);
             this.pnlSorgula.Name = "pnlSorgula";
@@ -280,29 +280,29 @@ namespace DrataVik
             this.label1.TabIndex = 2;
             this.label1.Text = "Tarih";
             // 
-            // dtEdit
+            // dateStart
             // 
-            this.dtEdit.EditValue = null;
-            this.dtEdit.Location = new System.Drawing.Point(62, 3);
-            this.dtEdit.Name = "dtEdit";
-            this.dtEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.dateStart.EditValue = null;
+            this.dateStart.Location = new System.Drawing.Point(62, 3);
+            this.dateStart.Name = "dateStart";
+            this.dateStart.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.dtEdit.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.dateStart.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.dtEdit.Size = new System.Drawing.Size(199, 20);
-            this.dtEdit.TabIndex = 1;
+            this.dateStart.Size = new System.Drawing.Size(199, 20);
+            this.dateStart.TabIndex = 1;
             // 
-            // dtEdit1
+            // dateFinish
             // 
-            this.dtEdit1.EditValue = null;
-            this.dtEdit1.Location = new System.Drawing.Point(62, 26);
-            this.dtEdit1.Name = "dtEdit1";
-            this.dtEdit1.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.dateFinish.EditValue = null;
+            this.dateFinish.Location = new System.Drawing.Point(62, 26);
+            this.dateFinish.Name = "dateFinish";
+            this.dateFinish.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.dtEdit1.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.dateFinish.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.dtEdit1.Size = new System.Drawing.Size(199, 20);
-            this.dtEdit1.TabIndex = 0;
+            this.dateFinish.Size = new System.Drawing.Size(199, 20);
+            this.dateFinish.TabIndex = 0;
             // 
             // panel2
             // 
@@ -328,10 +328,10 @@ namespace DrataVik
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemBtnSendMessage)).EndInit();
             this.pnlSorgula.ResumeLayout(false);
             this.pnlSorgula.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dtEdit.Properties.CalendarTimeProperties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtEdit.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtEdit1.Properties.CalendarTimeProperties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtEdit1.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateStart.Properties.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateStart.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateFinish.Properties.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateFinish.Properties)).EndInit();
             this.panel2.ResumeLayout(false);
             this.ResumeLayout(false);
 
@@ -360,8 +360,8 @@ namespace DrataVik
         private System.Windows.Forms.Label label2;
         private DevExpress.XtraEditors.SimpleButton btnSorgula;
         private System.Windows.Forms.Label label1;
-        private DevExpress.XtraEditors.DateEdit dtEdit;
-        private DevExpress.XtraEditors.DateEdit dtEdit1;
+        private DevExpress.XtraEditors.DateEdit dateStart;
+        private DevExpress.XtraEditors.DateEdit dateFinish;
         private System.Windows.Forms.Panel panel2;
     }
 }

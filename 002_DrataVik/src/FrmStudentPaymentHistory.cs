@@ -33,7 +33,7 @@ namespace DrataVik
         }
         string baslik = "";
         /// <summary>
-        /// Loads either all overdue students or those coming due between dtEdit and dtEdit1, and
+        /// Loads either all overdue students or those coming due between dateStart and dateFinish, and
         /// binds the result to the grid.
         /// </summary>
         private void GetDataInformations()
@@ -42,7 +42,7 @@ namespace DrataVik
             if (!isYaklasanlar)
                 dt = Get.GetDataStudentPaymentHistory();
             else
-                dt = Get.GetDataStudentPaymentApproaching(dtEdit.EditValue.ToDateTime(), dtEdit1.EditValue.ToDateTime());
+                dt = Get.GetDataStudentPaymentApproaching(dateStart.EditValue.ToDateTime(), dateFinish.EditValue.ToDateTime());
             gridControlPaymentHistory.DataSource = dt;
         }
         private bool isYaklasanlar = false;
@@ -63,8 +63,8 @@ namespace DrataVik
                 isYaklasanlar = true;
                 // The default range runs from tomorrow to four days ahead. For example, opened on
                 // the 10th, it queries the 11th to the 14th, both at the current time of day.
-                dtEdit.EditValue = DateTime.Now.AddDays(1);
-                dtEdit1.EditValue = DateTime.Now.AddDays(4);
+                dateStart.EditValue = DateTime.Now.AddDays(1);
+                dateFinish.EditValue = DateTime.Now.AddDays(4);
             }
 
         }

@@ -310,7 +310,7 @@ namespace DrataVik.Tests
             using (var form = Open(() => new FrmStudentPaymentHistory("Ödemesi Yaklaşanlar")))
             {
                 Assert.True(Lists(form, "OgrenciID", id, "gridControlPaymentHistory"));
-                Ui.Field<DevExpress.XtraEditors.DateEdit>(form, "dtEdit").EditValue = DateTime.Today.AddDays(5);
+                Ui.Field<DevExpress.XtraEditors.DateEdit>(form, "dateStart").EditValue = DateTime.Today.AddDays(5);
                 Ui.Run(() => Ui.Call(form, "btnSorgula_Click", null, EventArgs.Empty));
                 Assert.False(Lists(form, "OgrenciID", id, "gridControlPaymentHistory"));
             }
