@@ -57,7 +57,7 @@ namespace DrataVik
         private void lookUpUser_EditValueChanged(object sender, EventArgs e)
         {
             userAuthorityLoaded = false;
-            List<KullaniciYetkileri> userAuthorized = DataAccess.Get.GetListUserAuthority(Utility.ToInt32(lookUpUser.EditValue));
+            List<KullaniciYetkileri> userAuthorities = DataAccess.Get.GetListUserAuthority(Utility.ToInt32(lookUpUser.EditValue));
             // Only direct children of the form are scanned; a box moved into panel1 would not be
             // loaded.
             foreach (var item in this.Controls)
@@ -65,7 +65,7 @@ namespace DrataVik
                 if (item is DevExpress.XtraEditors.CheckEdit)
                 {
                     DevExpress.XtraEditors.CheckEdit checkEdit = item as DevExpress.XtraEditors.CheckEdit;
-                    KullaniciYetkileri ky = userAuthorized.FirstOrDefault(u => u.OrtamID == Utility.ToInt32(checkEdit.Tag));
+                    KullaniciYetkileri ky = userAuthorities.FirstOrDefault(u => u.OrtamID == Utility.ToInt32(checkEdit.Tag));
                     // A permission with no stored row shows unchecked.
                     if (ky != null)
                         checkEdit.Checked = Utility.ToBoolean(ky.Degeri);
