@@ -37,12 +37,10 @@ namespace DrataVik
                 return;
             int _id = Utility.ToInt32(gridView1.GetFocusedRowCellValue(colEmployeeID));
 
-            FrmEmployee fe;
             // If FrmMain is not open, the lookup gives null and the form opens as a separate
             // window.
             FrmEmployee form = new FrmEmployee(_id) { MdiParent = Application.OpenForms["FrmMain"] as FrmMain };
-            fe = form;
-            fe.Show();
+            form.Show();
         }
 
         private void deletedSelectedRowToolStripMenuItem_Click(object sender, EventArgs e)
@@ -84,20 +82,20 @@ namespace DrataVik
 
         private void reportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DevExpress.XtraPrinting.PrintableComponentLink link1 = new DevExpress.XtraPrinting.PrintableComponentLink(new DevExpress.XtraPrinting.PrintingSystem());
+            DevExpress.XtraPrinting.PrintableComponentLink link = new DevExpress.XtraPrinting.PrintableComponentLink(new DevExpress.XtraPrinting.PrintingSystem());
 
-            link1.CreateMarginalHeaderArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(link_CreateMarginalHeaderArea);
-            link1.CreateMarginalFooterArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(link_CreateMarginalFooterArea);
-            link1.CreateReportFooterArea += new CreateAreaEventHandler(link_CreateReportFooterArea);
+            link.CreateMarginalHeaderArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(link_CreateMarginalHeaderArea);
+            link.CreateMarginalFooterArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(link_CreateMarginalFooterArea);
+            link.CreateReportFooterArea += new CreateAreaEventHandler(link_CreateReportFooterArea);
 
             // The grid's on-screen footer is left out of the printout; the record count is drawn
             // in the report footer instead.
             gridView1.OptionsPrint.PrintFooter = false;
 
-            link1.Component = gridControl1;
-            link1.Landscape = true;
+            link.Component = gridControl1;
+            link.Landscape = true;
 
-            link1.ShowPreview();
+            link.ShowPreview();
         }
 
         void link_CreateMarginalHeaderArea(object sender, CreateAreaEventArgs e)
@@ -160,8 +158,8 @@ namespace DrataVik
             string filePath = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), fileName + " - " + DateTime.Now.ToString("dd.MM.yyyy") + ".xlsx");
             gridView1.ExportToXlsx(filePath);
 
-            DialogResult dr2 = MyMessageBox.MyMboxQuestions("Aktarılan Dosyayı Açılsın Mı?", "");
-            if (dr2 != DialogResult.Yes)
+            DialogResult dr = MyMessageBox.MyMboxQuestions("Aktarılan Dosyayı Açılsın Mı?", "");
+            if (dr != DialogResult.Yes)
                 return;
             // Opens the file with whatever program is registered for .xlsx.
             System.Diagnostics.Process.Start(filePath);

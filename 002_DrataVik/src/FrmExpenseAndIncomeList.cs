@@ -43,19 +43,19 @@ namespace DrataVik
             int expenseAndIncomeTransactionId = Utility.ToInt32(gridView1.GetFocusedRowCellValue(colExpenseAndIncomeTransactionID));
             // The enum cast accepts any integer. A card type other than Gelir or Gider passes both
             // permission checks and opens the edit form.
-            EnumKartTuru cardTurId = (EnumKartTuru)Utility.ToInt32(gridView1.GetFocusedRowCellValue(colCardTypeID));
+            EnumKartTuru cardType = (EnumKartTuru)Utility.ToInt32(gridView1.GetFocusedRowCellValue(colCardTypeID));
 
-            if (!Yetkiler.GelirTanimla && cardTurId == EnumKartTuru.Gelir)
+            if (!Yetkiler.GelirTanimla && cardType == EnumKartTuru.Gelir)
             {
                 MyMessageBox.MyMboxNotEnterAuthority();
             }
-            else if (!Yetkiler.GiderTanimla && cardTurId == EnumKartTuru.Gider)
+            else if (!Yetkiler.GiderTanimla && cardType == EnumKartTuru.Gider)
             {
                 MyMessageBox.MyMboxNotEnterAuthority();
             }
             else
             {
-                FrmAddExpenseAndIncome frm = new FrmAddExpenseAndIncome(expenseAndIncomeTransactionId, cardTurId);
+                FrmAddExpenseAndIncome frm = new FrmAddExpenseAndIncome(expenseAndIncomeTransactionId, cardType);
                 // If no open form is named FrmMain, the cast yields null and the edit form opens
                 // as a separate top-level window.
                 frm.MdiParent = Application.OpenForms["FrmMain"] as FrmMain;
@@ -108,9 +108,9 @@ namespace DrataVik
 
                 // This is the same call as delete, with false as the flag. It clears the
                 // soft-delete mark rather than inserting a row.
-                bool isDeleted = DataAccess.Delete.DeleteExpenseAndIncomeTransaction(expenseAndIncomeTransactionId, false);
+                bool isRestored = DataAccess.Delete.DeleteExpenseAndIncomeTransaction(expenseAndIncomeTransactionId, false);
 
-                if (isDeleted)
+                if (isRestored)
                 {
                     MyMessageBox.MyMboxInformation("Silme İşlemi Geri Alındı.","");
                     GetDataInformations();
@@ -192,13 +192,13 @@ namespace DrataVik
 
         private void exceleAktarToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string defaultFileName = "Gelir Gider Listesi";
-            DialogResult result = MyMessageBox.InputBox("Dosya Adı:", "Excel'e Aktar", ref defaultFileName);
+            string fileName = "Gelir Gider Listesi";
+            DialogResult result = MyMessageBox.InputBox("Dosya Adı:", "Excel'e Aktar", ref fileName);
             if (result != DialogResult.OK) return;
             // This gives "<name> - dd.MM.yyyy.xlsx" on the desktop; a culture's short date may
             // hold '/', which a file name cannot.
             string filePath = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop),
-            defaultFileName + " - " + DateTime.Now.ToString("dd.MM.yyyy") + ".xlsx");
+            fileName + " - " + DateTime.Now.ToString("dd.MM.yyyy") + ".xlsx");
             gridView1.ExportToXlsx(filePath);
             DialogResult result2 =MyMessageBox.MyMboxQuestions("Aktarılan Dosyayı Açılsın Mı?","");
             if (result2 != DialogResult.Yes) return;

@@ -174,9 +174,9 @@ namespace DrataVik
                                     // Opened in append mode, so earlier entries are kept. The new
                                     // entry is not added to the combo or membersPass now. It
                                     // appears only after the form loads the file again.
-                                    StreamWriter srMembers = new StreamWriter(membersFilePath, true, Encoding.GetEncoding(1254));
-                                    srMembers.WriteLine(cmbUserName.Text + ";" + ProtectPassword(userPass));
-                                    srMembers.Close();
+                                    StreamWriter swMembers = new StreamWriter(membersFilePath, true, Encoding.GetEncoding(1254));
+                                    swMembers.WriteLine(cmbUserName.Text + ";" + ProtectPassword(userPass));
+                                    swMembers.Close();
                                 }
                             }
 
@@ -482,8 +482,8 @@ namespace DrataVik
             MyMessageBox.InputBox("Şifre Gir:", "", ref input);
             if (input != "ADMIN_PANEL_PASSWORD") return;
 
-            FrmMainAdminPanel frmMain = new FrmMainAdminPanel();
-            frmMain.Show();
+            FrmMainAdminPanel frmAdminPanel = new FrmMainAdminPanel();
+            frmAdminPanel.Show();
             // The login form is hidden here as well, so the admin panel replaces it without ending
             // the application.
             Hide();

@@ -31,10 +31,10 @@ namespace DrataVik
         /// Stays false until a user's permissions are loaded, so ticks made earlier, and the values
         /// set while loading, are never saved.
         /// </summary>
-        bool setUserAuthority = false;
+        bool userAuthorityLoaded = false;
         private void checkEdit_CheckedChanged(object sender, EventArgs e)
         {
-            if (!setUserAuthority)
+            if (!userAuthorityLoaded)
                 return;
 
             // With no user chosen (ID below 1), nothing is saved.
@@ -56,26 +56,26 @@ namespace DrataVik
 
         private void lookUpUser_EditValueChanged(object sender, EventArgs e)
         {
-            setUserAuthority = false;
-            List<KullaniciYetkileri> userAuthorized = DataAccess.Get.GetListUserAuthority(Utility.ToInt32(lookUpUser.EditValue));
+            userAuthorityLoaded = false;
+            List<KullaniciYetkileri> userAuthorities = DataAccess.Get.GetListUserAuthority(Utility.ToInt32(lookUpUser.EditValue));
             // Only direct children of the form are scanned; a box moved into panel1 would not be
             // loaded.
             foreach (var item in this.Controls)
             {
                 if (item is DevExpress.XtraEditors.CheckEdit)
                 {
-                    DevExpress.XtraEditors.CheckEdit csender = item as DevExpress.XtraEditors.CheckEdit;
-                    KullaniciYetkileri ky = userAuthorized.FirstOrDefault(u => u.OrtamID == Utility.ToInt32(csender.Tag));
+                    DevExpress.XtraEditors.CheckEdit checkEdit = item as DevExpress.XtraEditors.CheckEdit;
+                    KullaniciYetkileri ky = userAuthorities.FirstOrDefault(u => u.OrtamID == Utility.ToInt32(checkEdit.Tag));
                     // A permission with no stored row shows unchecked.
                     if (ky != null)
-                        csender.Checked = Utility.ToBoolean(ky.Degeri);
+                        checkEdit.Checked = Utility.ToBoolean(ky.Degeri);
                     else
-                        csender.Checked = false;
+                        checkEdit.Checked = false;
 
 
                 }
             }
-            setUserAuthority = true;
+            userAuthorityLoaded = true;
         }
     }
 }
