@@ -178,16 +178,16 @@ namespace Business
                 }
             }
 
-            public static bool AddTblPersonelGrup(PersonelDepartman departman)
+            public static bool AddTblPersonelDepartman(PersonelDepartman departman)
             {
                 using (DbManager dbManager = new DbManager(Sessions.ConnectionString))
                 {
-                    string insertTblPersonelGrup = @"Insert Into tblPersonelDepartman(Adi) 
+                    string insertTblPersonelDepartman = @"Insert Into tblPersonelDepartman(Adi) 
                                    Values(@Adi)";
 
                     dbManager.BeginTransaction();
                     dbManager.DataCommand.Parameters.Add("@Adi", SqlDbType.VarChar).Value = departman.Adi.GetNullOrValue();
-                    dbManager.RunCommand(insertTblPersonelGrup);
+                    dbManager.RunCommand(insertTblPersonelDepartman);
                     return dbManager.CommitTransaction();
                 }
             }

@@ -32,7 +32,7 @@ namespace DrataVik
                 txtName.ErrorText = "Departman Adını Giriniz!";
                 return;
             }
-            if (DataAccess.Insert.AddTblPersonelGrup(new PersonelDepartman { Adi = txtName.Text }))
+            if (DataAccess.Insert.AddTblPersonelDepartman(new PersonelDepartman { Adi = txtName.Text }))
             {
                 MyMessageBox.MyMboxInformation("Departman Kaydedildi", "");
                 txtName.Text = "";
