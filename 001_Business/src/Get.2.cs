@@ -12,7 +12,7 @@ namespace Business
         public static partial class Get
         {
             #region Arac-sürücü (TasitSurucu)
-            public static TasitSurucu GetListVehicleDriver(int surucuID)
+            public static TasitSurucu GetVehicleDriver(int surucuID)
             {
                 TasitSurucu tasitSurucu = new TasitSurucu();
 

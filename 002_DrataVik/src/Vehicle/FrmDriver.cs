@@ -98,7 +98,7 @@ namespace DrataVik.Vehicle
         private void editToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (gridView1.GetFocusedRow() == null) return;
-            TasitSurucu surucu = DataAccess.Get.GetListVehicleDriver(Utility.ToInt32(gridView1.GetFocusedRowCellValue(colID)));
+            TasitSurucu surucu = DataAccess.Get.GetVehicleDriver(Utility.ToInt32(gridView1.GetFocusedRowCellValue(colID)));
             if (surucu == null) return;
             surucuID = surucu.SurucuID;
             txtName.Text = surucu.Adi;
