@@ -136,7 +136,7 @@ namespace Business
                         s.Adi = reader["Adi"].ToString();
 
                         if (isAddress)
-                            s.Adres = GetListAddress(Utility.ToInt32(reader["AdresID"]));
+                            s.Adres = GetAddress(Utility.ToInt32(reader["AdresID"]));
 
                         s.SubeID = Utility.ToInt32(reader["SubeID"]);
 
@@ -173,7 +173,7 @@ namespace Business
                         Kullanici k = new Kullanici();
                         k.Ad = reader["Ad"].ToString();
                         if (isAddress)
-                            k.Adres = GetListAddress(Utility.ToInt32(reader["AdresID"]));
+                            k.Adres = GetAddress(Utility.ToInt32(reader["AdresID"]));
                         k.GirisIzni = Utility.ToBoolean(reader["GirisIzni"]);
                         k.Gorev = reader["Gorev"].ToString();
                         k.KayitTar = Utility.ToDateTime(reader["KayitTar"]);
@@ -288,7 +288,7 @@ namespace Business
                         a.Aciklama = reader["Aciklama"].ToString();
                         a.Adi = reader["Adi"].ToString();
                         if (isAddress)
-                            a.Adres = Business.DataAccess.Get.GetListAddress(Utility.ToInt32(reader["AdresID"]));
+                            a.Adres = Business.DataAccess.Get.GetAddress(Utility.ToInt32(reader["AdresID"]));
                         a.AkaryakitID = Utility.ToInt32(reader["AkaryakitID"]);
                         // HatirlatmaGunu is read as a byte, so stored values must fit in 0 to 255.
                         a.HatirlatmaGunu = Utility.ToByte(reader["HatirlatmaGunu"]);
@@ -322,7 +322,7 @@ namespace Business
                         Akaryakit a = new Akaryakit();
                         a.Aciklama = reader["Aciklama"].ToString();
                         a.Adi = reader["Adi"].ToString();
-                        a.Adres = Business.DataAccess.Get.GetListAddress(Utility.ToInt32(reader["AdresID"]));
+                        a.Adres = Business.DataAccess.Get.GetAddress(Utility.ToInt32(reader["AdresID"]));
                         a.AkaryakitID = Utility.ToInt32(reader["AkaryakitID"]);
                         a.HatirlatmaGunu = Utility.ToByte(reader["HatirlatmaGunu"]);
                         a.Kodu = reader["Kodu"].ToString();

@@ -249,7 +249,7 @@ namespace Business
                         ogrenci.Adi = sqlDataReader["Adi"].ToString();
                         // With isAddress set, a separate address query runs for every student, so
                         // cost grows with the number of rows.
-                        if (isAddress) ogrenci.Adres = GetListAddress(Utility.ToInt32(sqlDataReader["AdresID"]));
+                        if (isAddress) ogrenci.Adres = GetAddress(Utility.ToInt32(sqlDataReader["AdresID"]));
                         ogrenci.AlisSaati = Utility.ToByte(sqlDataReader["BirakisSirasi"]);
                         ogrenci.AlisSirasi = Utility.ToByte(sqlDataReader["AlisSirasi"]);
                         ogrenci.AnneAdi = sqlDataReader["AnneAdi"].ToString();
@@ -312,7 +312,7 @@ namespace Business
                         ogrenci.Aciklama = sqlDataReader["Aciklama"].ToString();
                         ogrenci.Adi = sqlDataReader["Adi"].ToString();
                         // The address is always loaded here, one extra query for this student.
-                        ogrenci.Adres = GetListAddress(Utility.ToInt32(sqlDataReader["AdresID"]));
+                        ogrenci.Adres = GetAddress(Utility.ToInt32(sqlDataReader["AdresID"]));
                         ogrenci.AlisSaati = Utility.ToByte(sqlDataReader["BirakisSirasi"]);
                         ogrenci.AlisSirasi = Utility.ToByte(sqlDataReader["AlisSirasi"]);
                         ogrenci.AnneAdi = sqlDataReader["AnneAdi"].ToString();
@@ -804,7 +804,7 @@ namespace Business
                         Tasit tasit = new Tasit();
                         // A separate address query runs for every vehicle while this reader is
                         // still open.
-                        tasit.Adres = GetListAddress(Utility.ToInt32(sqlDataReader["AdresID"]));
+                        tasit.Adres = GetAddress(Utility.ToInt32(sqlDataReader["AdresID"]));
                         tasit.AracNo = Utility.ToInt32(sqlDataReader["AracNo"]);
                         tasit.BagkurNo = sqlDataReader["BagkurNo"].ToString();
                         tasit.KayitTar = Utility.ToDateTime(sqlDataReader["KayitTar"]);
@@ -896,7 +896,7 @@ namespace Business
                         TasitSurucu tasitSurucu = new TasitSurucu();
                         tasitSurucu.Adi = sqlDataReader["Adi"].ToString();
                         // The address is loaded only when asked, one extra query per driver.
-                        if (isAddress) tasitSurucu.Adres = GetListAddress(Utility.ToInt32(sqlDataReader["AdresID"]));
+                        if (isAddress) tasitSurucu.Adres = GetAddress(Utility.ToInt32(sqlDataReader["AdresID"]));
                         tasitSurucu.CinsiyetID = sqlDataReader["CinsiyetID"] as Nullable<int>;
                         tasitSurucu.DogumTar = Utility.ToDateTime(sqlDataReader["DogumTar"]);
                         tasitSurucu.KanGrupID = sqlDataReader["KanGrupID"] as Nullable<int>;

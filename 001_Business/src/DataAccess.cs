@@ -226,7 +226,7 @@ namespace Business
                         modelCompany.FirmaID = Utility.ToInt32(dataReader["FirmaID"]);
 						modelCompany.AdresID = Utility.ToInt32(dataReader["AdresID"]);
 						if (isAddress)
-                            modelCompany.Adress = GetListAddress(Utility.ToInt32(dataReader["AdresID"]));
+                            modelCompany.Adress = GetAddress(Utility.ToInt32(dataReader["AdresID"]));
 
 						modelCompany.Unvani = dataReader["Unvani"].ToString();
 						modelCompany.Limit = Utility.ToDouble(dataReader["Limit"]);
@@ -275,7 +275,7 @@ namespace Business
 
                         modelUser.Ad = dataReader["Ad"].ToString();
 
-                        modelUser.Adres = GetListAddress(Utility.ToInt32(dataReader["AdresID"]));
+                        modelUser.Adres = GetAddress(Utility.ToInt32(dataReader["AdresID"]));
 
                         modelUser.GirisIzni = Utility.ToBoolean(dataReader["GirisIzni"]);
 
@@ -354,7 +354,7 @@ namespace Business
 
 
 
-            private static Model.Adres GetListAddress(int adresID)
+            private static Model.Adres GetAddress(int adresID)
             {
                 using (DataManager.DbManager dbManager = new DataManager.DbManager(Sessions.ConnectionString))
                 {

@@ -32,7 +32,7 @@ namespace Business
                         tasitSurucu.Adi = drm["Adi"].ToString();
                         // The address is loaded by a separate call. A null AdresID reaches it as
                         // whatever Utility.ToInt32 makes of DBNull.
-                        tasitSurucu.Adres = GetListAddress(Utility.ToInt32(drm["AdresID"]));
+                        tasitSurucu.Adres = GetAddress(Utility.ToInt32(drm["AdresID"]));
                         // "as int?" gives null both for DBNull and for any column whose boxed type
                         // is not Int32, so CinsiyetID must stay an int column.
                         tasitSurucu.CinsiyetID = drm["CinsiyetID"] as int?;
@@ -672,7 +672,7 @@ namespace Business
                         personel.Adi = drm["Adi"].ToString();
 
                         if (isAddress)
-                            personel.Adres = GetListAddress(Utility.ToInt32(drm["AdresID"]));
+                            personel.Adres = GetAddress(Utility.ToInt32(drm["AdresID"]));
 
                         personel.AnneAdi = drm["AnneAdi"].ToString();
                         personel.AylikUcret = Utility.ToSingle(drm["AylikUcret"]);
@@ -725,7 +725,7 @@ namespace Business
                     {
                         personel.Aciklama = drm["Aciklama"].ToString();
                         personel.Adi = drm["Adi"].ToString();
-                        personel.Adres = GetListAddress(Utility.ToInt32(drm["AdresID"]));
+                        personel.Adres = GetAddress(Utility.ToInt32(drm["AdresID"]));
                         personel.AnneAdi = drm["AnneAdi"].ToString();
                         personel.AylikUcret = Utility.ToSingle(drm["AylikUcret"]);
                         personel.BabaAdi = drm["BabaAdi"].ToString();
