@@ -125,7 +125,7 @@ namespace Business
                 }
             }
 
-            public static int AddTblTasit1(Tasit tasit)
+            public static int AddTblTasitReturnID(Tasit tasit)
             {
                 using (DbManager dbManager = new DbManager(Sessions.ConnectionString))
                 {

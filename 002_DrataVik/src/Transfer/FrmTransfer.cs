@@ -307,7 +307,7 @@ namespace DrataVik.Transfer
                         
                         // Both the regular and the study-session vehicle of the student point at
                         // the same vehicle.
-                        item.TasitID = item.EtutTasitID = Business.DataAccess.Insert.AddTblTasit1(tasit);
+                        item.TasitID = item.EtutTasitID = Business.DataAccess.Insert.AddTblTasitReturnID(tasit);
                     }
                     else
                     {
