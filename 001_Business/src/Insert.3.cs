@@ -347,7 +347,7 @@ namespace Business
             /// Single-row variant of the fuel purchase: no instalment split, no FisNo column, and
             /// user and branch taken from the session.
             /// </summary>
-            public static bool AddTblAkaryakitIslemleri1(AkaryakitIslemleri tblAkaryakitIslemleri)
+            public static bool AddTblAkaryakitIslemleriTaksitsiz(AkaryakitIslemleri tblAkaryakitIslemleri)
             {
                 using (DbManager dbManager = new DbManager(Sessions.ConnectionString))
                 {

@@ -119,7 +119,7 @@ namespace DrataVik
                 akaryakitIslem.FirmaHareketleri.FirmaID = Utility.ToInt32(lookUpCompany.EditValue);
                 akaryakitIslem.FirmaHareketleri.Aciklama = txtDescription.Text;
             }
-            bool sonuc = islem != null || taksit > 1 ? DataAccess.Insert.AddTblAkaryakitIslemleri(akaryakitIslem) : DataAccess.Insert.AddTblAkaryakitIslemleri1(akaryakitIslem);
+            bool sonuc = islem != null || taksit > 1 ? DataAccess.Insert.AddTblAkaryakitIslemleri(akaryakitIslem) : DataAccess.Insert.AddTblAkaryakitIslemleriTaksitsiz(akaryakitIslem);
             if (sonuc)
             {
                 MyMessageBox.MyMboxInformation(islem != null ? "Akaryakıt Alımı Güncellendi" : "Akaryakıt Alımı Kaydedildi", "");

@@ -340,7 +340,7 @@ namespace DrataVik.Tests
                 AkaryakitID = stationID, YakitTurID = 44, TasitID = tasitID, Litre = 10, LitreFiyati = 40, Borc = 400, FisNo = 1,
                 Alacak = 400, OdemeTarihi = DateTime.Today, IslemTarihi = DateTime.Now, Aciklama = "Yakıt"
             };
-            Assert.True(DataAccess.Insert.AddTblAkaryakitIslemleri1(islem));
+            Assert.True(DataAccess.Insert.AddTblAkaryakitIslemleriTaksitsiz(islem));
             using (var form = Open(() => new FrmVehicleAccounts()))
             {
                 Set(form, "lookUpVehicle", tasitID);
@@ -415,7 +415,7 @@ namespace DrataVik.Tests
         {
             int stationID = AddStation(Unique("Ist"));
             string aciklama = Unique("Liste");
-            Assert.True(DataAccess.Insert.AddTblAkaryakitIslemleri1(new AkaryakitIslemleri
+            Assert.True(DataAccess.Insert.AddTblAkaryakitIslemleriTaksitsiz(new AkaryakitIslemleri
             {
                 AkaryakitID = stationID, YakitTurID = 43, Litre = 20, LitreFiyati = 40, Borc = 800, IslemTarihi = DateTime.Now, Aciklama = aciklama
             }));
