@@ -180,7 +180,7 @@ namespace Business
                 {
                     // Receives what RunCommand returns for each instalment, which is then handed
                     // on as the movement's AkaryakitIslemID.
-                    int BorcFiyatTaksit = 0;
+                    int akaryakitIslemID = 0;
                     // The debt is split evenly before the loop, and the field on the passed object
                     // is overwritten. Example: Borc 900 with FisNo 3 stores 300 per row, and the
                     // caller's object then holds 300. With FisNo 0 the division gives Infinity or
@@ -231,14 +231,14 @@ namespace Business
                         dbManager.DataCommand.Parameters.Add("@SubeID", System.Data.SqlDbType.Int).Value = tblAkaryakitIslemleri.SubeID;
                         dbManager.DataCommand.Parameters.Add("@KayitTarihi", System.Data.SqlDbType.DateTime).Value = tblAkaryakitIslemleri.IslemTarihi;
                         dbManager.DataCommand.Parameters.Add("@AkaryakitIslemID", System.Data.SqlDbType.Int).Value = tblAkaryakitIslemleri.AkaryakitIslemID;
-                        BorcFiyatTaksit = dbManager.RunCommand(sql);
+                        akaryakitIslemID = dbManager.RunCommand(sql);
 
                         if (tblAkaryakitIslemleri.FirmaHareketleri != null)
                         {
                             // The supplier movement is tied to this instalment by RunCommand's
                             // return value (an update returns a row count, so an edited row keeps
                             // its own ID) and carries that instalment's share of the debt.
-                            tblAkaryakitIslemleri.FirmaHareketleri.AkaryakitIslemID = tblAkaryakitIslemleri.AkaryakitIslemID > 0 ? tblAkaryakitIslemleri.AkaryakitIslemID : BorcFiyatTaksit;
+                            tblAkaryakitIslemleri.FirmaHareketleri.AkaryakitIslemID = tblAkaryakitIslemleri.AkaryakitIslemID > 0 ? tblAkaryakitIslemleri.AkaryakitIslemID : akaryakitIslemID;
                             tblAkaryakitIslemleri.FirmaHareketleri.Borc = tblAkaryakitIslemleri.Borc;
                             // The description is overwritten per instalment, for example
                             // "2-Taksit", so any text set by the caller is lost.
