@@ -709,7 +709,7 @@ namespace Business
             /// <summary>
             /// It brings the vehicleOwnName list.
             /// </summary>
-            public static List<Tasit> GetListVehicleOwnName1(int okulid, int mahalleid, int caddeid, int sokakid)
+            public static List<Tasit> GetListVehicleOwnNameByRoute(int okulid, int mahalleid, int caddeid, int sokakid)
             {
                 List<Tasit> resultList = new List<Tasit>();
 

@@ -164,7 +164,7 @@ namespace DrataVik
         /// column caption can only be set once the data source defines that column.
         /// </summary>
         void GetlookUpVehicle(int okul, int mahalle, int cadde, int sokak){
-            lookUpVehicle.Properties.DataSource = DataAccess.Get.GetListVehicleOwnName1(okul, mahalle, cadde, sokak);
+            lookUpVehicle.Properties.DataSource = DataAccess.Get.GetListVehicleOwnNameByRoute(okul, mahalle, cadde, sokak);
             lookUpVehicle.Properties.DisplayMember = "TasitSahibiAdi";
             lookUpVehicle.Properties.ValueMember = "TasitID";
             lookUpVehicle.Properties.Columns["TasitSahibiAdi"].Caption = "Taşıt Sahibi";
