@@ -569,12 +569,12 @@ namespace Business
             /// Always sets the flag to 1, so this method cannot restore. It runs without a
             /// transaction and returns nothing to the caller.
             /// </summary>
-            public static void DeleteAkarYakit(int v)
+            public static void DeleteFuelTransaction(int akaryakitIslemID)
             {
                 using (DbManager dbManager = new DbManager(Sessions.ConnectionString))
                 {
                     string query = "update tblAkarYakitIslemleri set Silindimi=1 where AkarYakitIslemID=@id";
-                    dbManager.DataCommand.Parameters.Add("@id", SqlDbType.Int).Value = v;
+                    dbManager.DataCommand.Parameters.Add("@id", SqlDbType.Int).Value = akaryakitIslemID;
                     dbManager.RunCommand(query);
                 }
             }

@@ -68,7 +68,7 @@ namespace DrataVik
         {
             if (gridView1.GetFocusedRow() == null) return;
             if (MyMessageBox.MyMboxQuestions("Seçili Kaydı Silmek İstiyor Musunuz?", "") != DialogResult.Yes) return;
-            DataAccess.Delete.DeleteAkarYakit(Utility.ToInt32(gridView1.GetFocusedRowCellValue(colID)));
+            DataAccess.Delete.DeleteFuelTransaction(Utility.ToInt32(gridView1.GetFocusedRowCellValue(colID)));
             MyMessageBox.MyMboxInformation("Akaryakıt Kaydı Silindi", "");
             GetDataInformations();
         }
