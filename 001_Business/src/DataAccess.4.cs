@@ -782,12 +782,12 @@ namespace Business
             /// identifies a single movement row. It runs without a transaction and returns nothing
             /// to the caller.
             /// </summary>
-            public static void DeleteCompanyMovements(int firmaid)
+            public static void DeleteCompanyMovement(int firmaHareketID)
             {
                 using (DbManager dbManager = new DbManager(Sessions.ConnectionString))
                 {
                     string query = "update tblFirmaHareketleri set Silindimi=1 where FirmaHareketID=@id";
-                    dbManager.DataCommand.Parameters.Add("@id", SqlDbType.Int).Value = firmaid;
+                    dbManager.DataCommand.Parameters.Add("@id", SqlDbType.Int).Value = firmaHareketID;
                     dbManager.RunCommand(query);
                 }
             }

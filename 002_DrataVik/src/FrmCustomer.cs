@@ -157,7 +157,7 @@ namespace DrataVik
         {
             if (gridViewMovements.GetFocusedRow() == null) return;
             if (MyMessageBox.MyMboxQuestions("Seçili Hareketi Silmek İstiyor Musunuz?", "") != DialogResult.Yes) return;
-            DataAccess.Delete.DeleteCompanyMovements(Utility.ToInt32(gridViewMovements.GetFocusedRowCellValue(colMovementID)));
+            DataAccess.Delete.DeleteCompanyMovement(Utility.ToInt32(gridViewMovements.GetFocusedRowCellValue(colMovementID)));
             MyMessageBox.MyMboxInformation("Firma Hareketi Silindi", "");
             GetDataMovements();
         }
