@@ -145,7 +145,7 @@ namespace Business
             /// the session one. The five texts map in order to name, phone, e-mail, province and
             /// address.
             /// </summary>
-            public static bool AddInfo(string text1, string text2, string text3, string text4, string text5)
+            public static bool AddInfo(string firmaAdi, string telefon, string eposta, string il, string adres)
             {
                 // MainConnectionString is used here, so this row lands in a different database
                 // from the other writes in this class.
@@ -159,11 +159,11 @@ namespace Business
                                      ,[Adres])
                                      VALUES (@p1,@p2,@p3,@p4,@p5)";
                     dbManager.BeginTransaction();
-                    dbManager.DataCommand.Parameters.Add("@p1", System.Data.SqlDbType.NVarChar).Value = text1;
-                    dbManager.DataCommand.Parameters.Add("@p2", System.Data.SqlDbType.NVarChar).Value = text2;
-                    dbManager.DataCommand.Parameters.Add("@p3", System.Data.SqlDbType.NVarChar).Value = text3;
-                    dbManager.DataCommand.Parameters.Add("@p4", System.Data.SqlDbType.NVarChar).Value = text4;
-                    dbManager.DataCommand.Parameters.Add("@p5", System.Data.SqlDbType.NVarChar).Value = text5;
+                    dbManager.DataCommand.Parameters.Add("@p1", System.Data.SqlDbType.NVarChar).Value = firmaAdi;
+                    dbManager.DataCommand.Parameters.Add("@p2", System.Data.SqlDbType.NVarChar).Value = telefon;
+                    dbManager.DataCommand.Parameters.Add("@p3", System.Data.SqlDbType.NVarChar).Value = eposta;
+                    dbManager.DataCommand.Parameters.Add("@p4", System.Data.SqlDbType.NVarChar).Value = il;
+                    dbManager.DataCommand.Parameters.Add("@p5", System.Data.SqlDbType.NVarChar).Value = adres;
                     dbManager.RunCommand(sql);
 
                     return dbManager.CommitTransaction();
