@@ -607,7 +607,7 @@ namespace Business
             /// <summary>
             /// It brings the vehicle GPS records with driver and plate.
             /// </summary>
-            public static DataTable AracGPS()
+            public static DataTable GetDataVehicleGPS()
             {
                 using (DbManager dbManager = new DbManager(Sessions.ConnectionString))
                 {

@@ -39,7 +39,7 @@ namespace DrataVik.Vehicle
             foreach (AracGPS gps in DataAccess.Get.GetVehicleGPS())
                 last.Rows.Add(gps.SurucuID, drivers.ContainsKey(gps.SurucuID) ? drivers[gps.SurucuID] : "", gps.X, gps.Y, gps.IslemTar);
             gridControlLast.DataSource = last;
-            allPoints = DataAccess.Get.AracGPS();
+            allPoints = DataAccess.Get.GetDataVehicleGPS();
             ShowTrack();
         }
 
