@@ -34,14 +34,13 @@ namespace Business
                     return null;
                 using (DbManager db = new DbManager(Sessions.ConnectionString))
                 {
-                    string fieldName = "";
                     // Students without a matching tblAdres row are dropped by the INNER JOIN.
                     // Address parts whose name is '.' become empty strings. With SQL Server's
                     // default null handling, any NULL part makes the whole Adres NULL. Bakiye is
                     // total Alacak minus total Borc over non-deleted installments, e.g. 300 - 1000
                     // = -700. It is NULL when the student has no installments. A vehicle whose row
                     // has SilindiMi=1 yields a NULL Tasit or EtutArac.
-                    fieldName = @"Select OgrenciID, tblOgrenci.TCNo, tblOgrenci.Adi, tblOgrenci.Soyadi, tblOkul.Adi as Okul, tblOkulSinif.Adi as Sinif, BabaAdi, 
+                    string query = @"Select OgrenciID, tblOgrenci.TCNo, tblOgrenci.Adi, tblOgrenci.Soyadi, tblOkul.Adi as Okul, tblOkulSinif.Adi as Sinif, BabaAdi, 
                                    (Select CepTel From tblAdres Where AdresID=tblOgrenci.AdresID) as CepTel, IlgiliKisiAdi, IlgiliKisiTel, IlgiliKisiEPosta, tblServisGrup.Adi as ServisGrup, 
                                    (Select tblTasit.TasitSahibiAdi + ' ' + tblTasit.Soyadi From tblTasit where TasitID=tblOgrenci.TasitID and SilindiMi=0) as Tasit, 
                                    (Select tblTasit.TasitSahibiAdi + ' ' + tblTasit.Soyadi From tblTasit where TasitID=tblOgrenci.EtutTasitID and SilindiMi=0) as EtutArac, tblOgrenci.DogumTar, MobilSifre, AlisSirasi, AlisSaati, 
@@ -78,7 +77,7 @@ namespace Business
                                    Order By tblOgrenci.Adi, tblOgrenci.Soyadi";
                     // This parameter is the only thing that limits the list to the active season.
                     db.DataCommand.Parameters.Add("@SezonID",SqlDbType.Int).Value = Utility.SeasonID;
-                    return db.GetDataTable(fieldName);
+                    return db.GetDataTable(query);
                 }
             }
 
@@ -107,10 +106,9 @@ namespace Business
                     return null;
                 using (DbManager db = new DbManager(Sessions.ConnectionString))
                 {
-                    string fieldName = "";
                     // Unlike GetDataStudent, the Mahalle name is not checked for '.', so here it
                     // always appears as stored.
-                    fieldName = @"Select OgrenciID, tblOgrenci.TCNo, tblOgrenci.Adi, tblOgrenci.Soyadi, tblOkul.Adi as Okul, tblOkulSinif.Adi as Sinif, BabaAdi, 
+                    string query = @"Select OgrenciID, tblOgrenci.TCNo, tblOgrenci.Adi, tblOgrenci.Soyadi, tblOkul.Adi as Okul, tblOkulSinif.Adi as Sinif, BabaAdi, 
                                    (Select CepTel From tblAdres Where AdresID=tblOgrenci.AdresID) as CepTel, IlgiliKisiAdi, IlgiliKisiTel, IlgiliKisiEPosta, tblServisGrup.Adi as ServisGrup, 
                                    (Select tblTasit.TasitSahibiAdi + ' ' + tblTasit.Soyadi From tblTasit where TasitID=tblOgrenci.TasitID and SilindiMi=0) as Tasit, 
                                    (Select tblTasit.TasitSahibiAdi + ' ' + tblTasit.Soyadi From tblTasit where TasitID=tblOgrenci.EtutTasitID and SilindiMi=0) as EtutArac, tblOgrenci.DogumTar, MobilSifre, AlisSirasi, AlisSaati, 
@@ -143,7 +141,7 @@ namespace Business
                                    Order By tblOgrenci.Adi, tblOgrenci.Soyadi";
                     db.DataCommand.Parameters.Add("@SezonID", SqlDbType.Int).Value = Utility.SeasonID;
 
-                    return db.GetDataTable(fieldName);
+                    return db.GetDataTable(query);
                 }
             }
 
@@ -156,8 +154,7 @@ namespace Business
                 if (!Utility.ControlSeason()) return null;
                 using (DbManager db = new DbManager(Sessions.ConnectionString))
                 {
-                    string fieldName = "";
-                    fieldName = @"Select OgrenciID, tblOgrenci.TCNo, tblOgrenci.Adi, tblOgrenci.Soyadi, tblOkul.Adi as Okul, tblOkulSinif.Adi as Sinif, BabaAdi, 
+                    string query = @"Select OgrenciID, tblOgrenci.TCNo, tblOgrenci.Adi, tblOgrenci.Soyadi, tblOkul.Adi as Okul, tblOkulSinif.Adi as Sinif, BabaAdi, 
                                    (Select CepTel From tblAdres Where AdresID=tblOgrenci.AdresID) as CepTel, IlgiliKisiAdi, IlgiliKisiTel, IlgiliKisiEPosta, tblServisGrup.Adi as ServisGrup, 
                                    (Select tblTasit.TasitSahibiAdi + ' ' + tblTasit.Soyadi From tblTasit where TasitID=tblOgrenci.TasitID and SilindiMi=0) as Tasit, 
                                    (Select tblTasit.TasitSahibiAdi + ' ' + tblTasit.Soyadi From tblTasit where TasitID=tblOgrenci.EtutTasitID and SilindiMi=0) as EtutArac, tblOgrenci.DogumTar, MobilSifre, AlisSirasi, AlisSaati, 
@@ -185,7 +182,7 @@ namespace Business
 								   LEFT JOIN tblServisGrup on tblOgrenci.ServisGrupID=tblServisGrup.GrupID
 								   INNER JOIN tblAdres on tblOgrenci.AdresID=tblAdres.AdresID where PasifMi=1
                                    Order By tblOgrenci.Adi, tblOgrenci.Soyadi";
-                    return db.GetDataTable(fieldName);
+                    return db.GetDataTable(query);
                 }
             }
 
@@ -199,7 +196,7 @@ namespace Business
                     return null;
                 using (DbManager db = new DbManager(Sessions.ConnectionString))
                 {
-                    string fieldName = @"Select OgrenciID, tblOgrenci.TCNo, tblOgrenci.Adi, tblOgrenci.Soyadi, tblOkul.Adi as Okul, tblOkulSinif.Adi as Sinif, BabaAdi, 
+                    string query = @"Select OgrenciID, tblOgrenci.TCNo, tblOgrenci.Adi, tblOgrenci.Soyadi, tblOkul.Adi as Okul, tblOkulSinif.Adi as Sinif, BabaAdi, 
                                    (Select CepTel From tblAdres Where AdresID=tblOgrenci.AdresID) as CepTel, IlgiliKisiAdi, IlgiliKisiTel, IlgiliKisiEPosta, tblServisGrup.Adi as ServisGrup, 
                                    (Select tblTasit.TasitSahibiAdi + ' ' + tblTasit.Soyadi From tblTasit where TasitID=tblOgrenci.TasitID and SilindiMi=0) as Tasit, 
                                    (Select tblTasit.TasitSahibiAdi + ' ' + tblTasit.Soyadi From tblTasit where TasitID=tblOgrenci.EtutTasitID and SilindiMi=0) as EtutArac, tblOgrenci.DogumTar, MobilSifre, AlisSirasi, AlisSaati, 
@@ -229,7 +226,7 @@ namespace Business
                                    Where OgrenciID=@OgrenciID";
                     // The id is passed as a parameter, so the value is never part of the SQL text.
                     db.DataCommand.Parameters.Add("@OgrenciID", SqlDbType.Int).Value = ogrenciID;
-                    return db.GetDataTable(fieldName);
+                    return db.GetDataTable(query);
                 }
             }
 
@@ -282,7 +279,7 @@ namespace Business
                     return null;
                 using (DbManager db = new DbManager(Sessions.ConnectionString))
                 {
-                    string fieldName = @"Select t.TaksitID, t.SezonID, t.TaksitNo, t.CariID, ' ' as Cari, ogr.Adi as Ogrenci, 
+                    string query = @"Select t.TaksitID, t.SezonID, t.TaksitNo, t.CariID, ' ' as Cari, ogr.Adi as Ogrenci, 
                                    PosIslemID, CekIslemID, Alacak, Borc, od.Adi as OdemeTur, t.OdemeTar, t.VadeTar, t.FaturaNo, t.KayitTar, t.Aciklama, FisNo From tblTaksit t
                                    LEFT JOIN tblOgrenci ogr on t.OgrenciID = ogr.OgrenciID
                                    LEFT JOIN tblVarlik od on t.OdemeTurID = od.VarlikID
@@ -291,7 +288,7 @@ namespace Business
                     // other seasons would be mixed in.
                     db.DataCommand.Parameters.Add("@SezonID", SqlDbType.Int).Value = Utility.SeasonID;
                     db.DataCommand.Parameters.Add("@OgrenciID", SqlDbType.Int).Value = ogrenciID;
-                    return db.GetDataTable(fieldName);
+                    return db.GetDataTable(query);
                 }
             }
 
@@ -348,7 +345,7 @@ namespace Business
             {
                 using (DbManager db = new DbManager(Sessions.ConnectionString))
                 {
-                    string fieldName = @"Select Adi, Soyadi, IlgiliKisiAdi, IlgiliKisiEPosta, IlgiliKisiTel From tblOgrenci
+                    string query = @"Select Adi, Soyadi, IlgiliKisiAdi, IlgiliKisiEPosta, IlgiliKisiTel From tblOgrenci
                                    LEFT JOIN tblAdres on tblOgrenci.AdresID=tblAdres.AdresID
                                    Where tblOgrenci.SilindiMi = 0 AND DAY(DogumTar)=@Gun AND MONTH(DogumTar)=@Ay and tblOgrenci.SezonID=@SezonID
                                    Order By tblOgrenci.Adi, tblOgrenci.Soyadi";
@@ -357,7 +354,7 @@ namespace Business
                     db.DataCommand.Parameters.Add("@Ay", SqlDbType.Int).Value = DateTime.Now.Month;
                     db.DataCommand.Parameters.Add("@SezonID", SqlDbType.Int).Value = Utility.SeasonID;
 
-                    return db.GetDataTable(fieldName);
+                    return db.GetDataTable(query);
                 }
             }
 
@@ -376,7 +373,7 @@ namespace Business
                     // The join yields one row per installment, so a student with several
                     // installments in the window appears more than once. Bakiye still covers all
                     // of that student's installments.
-                    string fieldName = @"Select Adi, Soyadi, IlgiliKisiAdi, IlgiliKisiEPosta, IlgiliKisiTel,
+                    string query = @"Select Adi, Soyadi, IlgiliKisiAdi, IlgiliKisiEPosta, IlgiliKisiTel,
                                    (Select Sum(ISNULL(Alacak,0)) - Sum(ISNULL(Borc,0)) From tblTaksit where OgrenciID=tblOgrenci.OgrenciID AND SilindiMi=0) as Bakiye, tblTaksit.VadeTar
                                    From tblOgrenci
 								   INNER JOIN tblTaksit ON tblOgrenci.OgrenciID=tblTaksit.OgrenciID
@@ -384,7 +381,7 @@ namespace Business
                                    Order By tblOgrenci.Adi, tblOgrenci.Soyadi";
                     db.DataCommand.Parameters.Add("@SezonID", SqlDbType.Int).Value = Utility.SeasonID;
 
-                    return db.GetDataTable(fieldName);
+                    return db.GetDataTable(query);
                 }
             }
 
@@ -398,14 +395,14 @@ namespace Business
                     return null;
                 using (DbManager db = new DbManager(Sessions.ConnectionString))
                 {
-                    string fieldName = @"Select Adi, Soyadi, IlgiliKisiAdi, IlgiliKisiEPosta, IlgiliKisiTel,
+                    string query = @"Select Adi, Soyadi, IlgiliKisiAdi, IlgiliKisiEPosta, IlgiliKisiTel,
                                    (Select Sum(ISNULL(Alacak,0)) - Sum(ISNULL(Borc,0)) From tblTaksit where OgrenciID=tblOgrenci.OgrenciID and SilindiMi=0) as Bakiye From tblOgrenci
 								   INNER JOIN tblTaksit ON tblOgrenci.OgrenciID=tblTaksit.OgrenciID
                                    Where  DateDiff(Day, VadeTar, GetDate()) = 0 AND OdemeTar is null AND tblTaksit.SilindiMi=0 and tblOgrenci.SilindiMi=0 and tblOgrenci.SezonID=@SezonID
                                    Order By tblOgrenci.Adi, tblOgrenci.Soyadi";
                     db.DataCommand.Parameters.Add("@SezonID", SqlDbType.Int).Value = Utility.SeasonID;
 
-                    return db.GetDataTable(fieldName);
+                    return db.GetDataTable(query);
                 }
             }
 
@@ -419,8 +416,8 @@ namespace Business
                     return null;
                 using (DbManager db = new DbManager(Sessions.ConnectionString))
                 {
-                    string fieldName = " execute [SpOdemesiGecenler] @SezonID=" + Utility.SeasonID;
-                    return db.GetDataTable(fieldName);
+                    string query = " execute [SpOdemesiGecenler] @SezonID=" + Utility.SeasonID;
+                    return db.GetDataTable(query);
                 }
             }
 
@@ -438,7 +435,7 @@ namespace Business
                     // of those rows is not fixed, even though the final sort also uses Soyadi.
                     // Surucu takes TOP 1 without an ORDER BY, so a vehicle with several drivers
                     // may show any one of them.
-                    string fieldName = @"Select ROW_NUMBER() OVER(ORDER BY Adi) as Sira, tblOgrenci.OgrenciID, Adi, Soyadi, IlgiliKisiAdi, IlgiliKisiEPosta, IlgiliKisiTel,
+                    string query = @"Select ROW_NUMBER() OVER(ORDER BY Adi) as Sira, tblOgrenci.OgrenciID, Adi, Soyadi, IlgiliKisiAdi, IlgiliKisiEPosta, IlgiliKisiTel,
                                    (Select tblOkul.Adi From tblOkul Where OkulID=tblOgrenci.OkulID) as Okul,
 								   (Select tblOkulSinif.Adi From tblOkulSinif Where SinifID=tblOgrenci.SinifID) as Sinif,
 								   (Select Sum(ISNULL(Alacak,0)) - Sum(ISNULL(Borc,0)) From tblTaksit where OgrenciID=tblOgrenci.OgrenciID AND SilindiMi=0) as Bakiye, VadeTar, Borc,
@@ -455,7 +452,7 @@ namespace Business
                     db.DataCommand.Parameters.Add("@dt1", SqlDbType.Date).Value = dt1;
                     db.DataCommand.Parameters.Add("@SezonID", SqlDbType.Int).Value = Utility.SeasonID;
 
-                    return db.GetDataTable(fieldName);
+                    return db.GetDataTable(query);
                 }
             }
 
@@ -469,8 +466,8 @@ namespace Business
                     return null;
                 using (DbManager db = new DbManager(Sessions.ConnectionString))
                 {
-                    string fieldName = "execute [sp_AracListesiniGruplama] @SezonID=" + Utility.SeasonID;
-                    return db.GetDataTable(fieldName);
+                    string query = "execute [sp_AracListesiniGruplama] @SezonID=" + Utility.SeasonID;
+                    return db.GetDataTable(query);
                 }
             }
 
@@ -484,13 +481,13 @@ namespace Business
             {
                 using (DbManager db = new DbManager(Sessions.ConnectionString))
                 {
-                    string fieldName = @"Select tblIptalTahsilat.TaksitID, tblTaksit.TaksitNo, tblOgrenci.Adi + ' ' + tblOgrenci.Soyadi as Ogrenci, tblTaksit.CariID as Cari, tblOkul.Adi as Okul, tblIptalTahsilat.Alacak, tblIptalTahsilat.Borc, tblVarlik.Adi as OdemeTur, tblIptalTahsilat.OdemeTar, tblIptalTahsilat.OdemeSaat, tblTaksit.VadeTar, tblIptalTahsilat.FisNo, tblIptalTahsilat.Aciklama, tblKullanici.KullaniciAdi as IptalEdenKullanici from tblIptalTahsilat
+                    string query = @"Select tblIptalTahsilat.TaksitID, tblTaksit.TaksitNo, tblOgrenci.Adi + ' ' + tblOgrenci.Soyadi as Ogrenci, tblTaksit.CariID as Cari, tblOkul.Adi as Okul, tblIptalTahsilat.Alacak, tblIptalTahsilat.Borc, tblVarlik.Adi as OdemeTur, tblIptalTahsilat.OdemeTar, tblIptalTahsilat.OdemeSaat, tblTaksit.VadeTar, tblIptalTahsilat.FisNo, tblIptalTahsilat.Aciklama, tblKullanici.KullaniciAdi as IptalEdenKullanici from tblIptalTahsilat
                                    INNER JOIN tblTaksit ON tblIptalTahsilat.TaksitID=tblTaksit.TaksitID
                                    INNER JOIN tblOgrenci ON tblTaksit.OgrenciID=tblOgrenci.OgrenciID
                                    INNER JOIN tblVarlik ON tblIptalTahsilat.OdemeTurID=tblVarlik.VarlikID
                                    LEFT JOIN tblOkul ON tblOgrenci.OkulID=tblOkul.OkulID
 								   INNER JOIN tblKullanici ON tblIptalTahsilat.IptalEdenKullaniciID=tblKullanici.KullaniciID where tblOgrenci.SezonID=" + Utility.SeasonID;
-                    return db.GetDataTable(fieldName);
+                    return db.GetDataTable(query);
                 }
             }
 
@@ -507,7 +504,7 @@ namespace Business
                 {
                     // Plaka and Surucu are NULL when the student's vehicle is deleted. The driver
                     // again comes from TOP 1 without an ORDER BY.
-                    string fieldName = @"Select tblOgrenci.OgrenciID, tblOgrenci.Adi + ' ' + tblOgrenci.Soyadi As Ogrenci, 
+                    string query = @"Select tblOgrenci.OgrenciID, tblOgrenci.Adi + ' ' + tblOgrenci.Soyadi As Ogrenci, 
                                    (Select Adi From tblOkul Where OkulID=tblOgrenci.OkulID) as Okul,
                                    (Select Adi From tblOkulSinif Where SinifID=tblOgrenci.SinifID) as Sinif,
                                    (Select  Plaka From tblTasit Where SilindiMi=0 and TasitID=tblOgrenci.TasitID) as Plaka,
@@ -519,7 +516,7 @@ namespace Business
                                    Order By Surucu, tblOgrenci.Adi, tblOgrenci.Soyadi";
                     db.DataCommand.Parameters.Add("@SezonID", SqlDbType.Int).Value = Utility.SeasonID;
 
-                    return db.GetDataTable(fieldName);
+                    return db.GetDataTable(query);
                 }
             }
 
