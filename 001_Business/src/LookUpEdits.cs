@@ -86,12 +86,12 @@ namespace Business
         #region Ilcelerin Doldurulması
         public static LookUpEdit FillLookUpDistrict(LookUpEdit lookUpEdit, int cityID)
         {
-            var davadlara = da.GetListDistrict();
+            var ilceler = da.GetListDistrict();
             // A cityID of 0 or less means no city is chosen, so every district is listed.
             // Otherwise only districts whose IlID matches are kept, and the result is made into a
             // list.
-            if (cityID>0)lookUpEdit.Properties.DataSource = davadlara.Where(u => u.IlID == cityID).ToList();
-            else lookUpEdit.Properties.DataSource = davadlara;
+            if (cityID>0)lookUpEdit.Properties.DataSource = ilceler.Where(u => u.IlID == cityID).ToList();
+            else lookUpEdit.Properties.DataSource = ilceler;
 
             lookUpEdit.Properties.DisplayMember = ("Adi");
             lookUpEdit.Properties.ValueMember = ("IlceID");
