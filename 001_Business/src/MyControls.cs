@@ -52,7 +52,7 @@ namespace Business
         }
         public static void SetForm(Form form)
         {
-            form.Icon = UploadIcon();
+            form.Icon = LoadIcon();
             foreach (var item in form.Controls)
             {
                 SetControls(item);
@@ -98,7 +98,7 @@ namespace Business
         {
             ((TextEdit)sender).SelectAll();
         }
-        static Icon UploadIcon()
+        static Icon LoadIcon()
         {
             string filePath = Path.Combine(Application.StartupPath, "Elmar.ico");
             if(File.Exists(filePath))
@@ -113,7 +113,7 @@ namespace Business
                 try { wc.DownloadFile(new System.Uri(System.Configuration.ConfigurationManager.AppSettings["UpdateServerUrl"] + "Norvidex.ico"), filePath); }
                 catch (WebException) { return null; }
             }
-            return UploadIcon();
+            return LoadIcon();
         }
         static string imagePath = Path.Combine(Application.StartupPath, "Resimler");
         public static void SetGroupControl(GroupControl groupControl)
