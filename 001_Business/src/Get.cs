@@ -422,10 +422,10 @@ namespace Business
             }
 
             /// <summary>
-            /// Unpaid installments of active students with due dates between dt and dt1, inclusive
-            /// at both ends.
+            /// Unpaid installments of active students with due dates between baslangicTar and
+            /// bitisTar, inclusive at both ends.
             /// </summary>
-            public static DataTable GetDataStudentPaymentApproaching(DateTime dt, DateTime dt1)
+            public static DataTable GetDataStudentPaymentApproaching(DateTime baslangicTar, DateTime bitisTar)
             {
                 if (!Utility.ControlSeason())
                     return null;
@@ -446,10 +446,10 @@ namespace Business
 								    is null AND tblOgrenci.SilindiMi=0 and tblOgrenci.SezonID=@SezonID
 								   And VadeTar between @dt and @dt1 and tblTaksit.SilindiMi=0 and PasifMi=0
                                    Order By tblOgrenci.Adi, tblOgrenci.Soyadi";
-                    // SqlDbType.Date drops the time part, so a dt1 of 23:59 still covers only that
-                    // date. If dt is later than dt1, BETWEEN returns no rows.
-                    db.DataCommand.Parameters.Add("@dt", SqlDbType.Date).Value = dt;
-                    db.DataCommand.Parameters.Add("@dt1", SqlDbType.Date).Value = dt1;
+                    // SqlDbType.Date drops the time part, so a bitisTar of 23:59 still covers only
+                    // that date. If baslangicTar is later than bitisTar, BETWEEN returns no rows.
+                    db.DataCommand.Parameters.Add("@dt", SqlDbType.Date).Value = baslangicTar;
+                    db.DataCommand.Parameters.Add("@dt1", SqlDbType.Date).Value = bitisTar;
                     db.DataCommand.Parameters.Add("@SezonID", SqlDbType.Int).Value = Utility.SeasonID;
 
                     return db.GetDataTable(query);
