@@ -252,44 +252,44 @@ namespace Business
                                 var dataRow = dbManager.GetDataRow(query);
                                 var toplamTutar = Utility.ToSingle(dataRow["ToplamTutar"]);
                                 var kesinti = Utility.ToSingle(dataRow["Kesinti"]);
-                                var tutar2 = Utility.ToSingle(dataRow["Tutar"]);
-                                var alacak2 = Utility.ToSingle(dataTable.Rows[0]["Alacak"]);
+                                var posTutar = Utility.ToSingle(dataRow["Tutar"]);
+                                var eskiAlacak = Utility.ToSingle(dataTable.Rows[0]["Alacak"]);
                                 // normal is true when the stored terminal net amount differs from
                                 // the installment's paid amount, and false when the paid amount
                                 // equals the net amount.
-                                bool normal = tutar2 != alacak2;
+                                bool normal = posTutar != eskiAlacak;
                                 // The deduction is turned into a percentage of the net amount. For
                                 // example, ToplamTutar 1030 and Kesinti 30 give a net of 1000 and
                                 // a rate of 3. If both the net and the deduction are zero, the
                                 // result is NaN.
-                                var kesintiOran = kesinti * 100 / tutar2;
-                                var toplamTutar2 = alacak;
-                                float kesinti2 = 0;
-                                float tutar3 = 0;
+                                var kesintiOran = kesinti * 100 / posTutar;
+                                var yeniToplamTutar = alacak;
+                                float yeniKesinti = 0;
+                                float yeniTutar = 0;
 
                                 // The same rate is applied to the new paid amount. With a rate of
-                                // 3 and a new alacak of 500, kesinti2 is 15.
-                                kesinti2 = toplamTutar2 * kesintiOran / 100;
+                                // 3 and a new alacak of 500, yeniKesinti is 15.
+                                yeniKesinti = yeniToplamTutar * kesintiOran / 100;
 
                                 // When normal is true, alacak is kept as the gross, giving a gross
                                 // of 500, a deduction of 15 and a net of 485. Otherwise alacak is
                                 // treated as the net and the gross is rebuilt as 500 + 15 = 515.
                                 if (normal)
-                                    tutar3 = toplamTutar2 - kesinti2;
+                                    yeniTutar = yeniToplamTutar - yeniKesinti;
                                 else
                                 {
-                                    tutar3 = toplamTutar2;
+                                    yeniTutar = yeniToplamTutar;
                                     // A zero net amount makes the rate NaN. The deduction falls
                                     // back to 0 so the gross stays a real number.
-                                    if (float.IsNaN(kesinti2))
-                                        kesinti2 = 0;
-                                    toplamTutar2 = tutar3 + Utility.ToSingle(kesinti2);
+                                    if (float.IsNaN(yeniKesinti))
+                                        yeniKesinti = 0;
+                                    yeniToplamTutar = yeniTutar + Utility.ToSingle(yeniKesinti);
                                 }
 
                                 dbManager.DataCommand.Parameters.Clear();
                                 query = "update tblBankaPosIslemleri Set ToplamTutar=@ToplamTutar, Kesinti=@Kesinti, IslemTar=@IslemTar Where PosIslemID=@PosIslemID";
-                                dbManager.DataCommand.Parameters.Add("@ToplamTutar", SqlDbType.Float).Value = toplamTutar2;
-                                dbManager.DataCommand.Parameters.Add("@Kesinti", SqlDbType.Float).Value = kesinti2;
+                                dbManager.DataCommand.Parameters.Add("@ToplamTutar", SqlDbType.Float).Value = yeniToplamTutar;
+                                dbManager.DataCommand.Parameters.Add("@Kesinti", SqlDbType.Float).Value = yeniKesinti;
                                 // The terminal transaction date follows the installment payment
                                 // date.
                                 dbManager.DataCommand.Parameters.Add("@IslemTar", SqlDbType.Date).Value = odemeTar;
