@@ -122,7 +122,7 @@ namespace Business
                             }
                         }
 
-                        var fisNo2 = DataAccess.Get.GetNewVoucherNumber();
+                        var fisNo = DataAccess.Get.GetNewVoucherNumber();
                         // The parameters from the overpayment update are still attached to the
                         // shared command. They must be cleared here, or the lookup and update
                         // below would run with duplicate names.
@@ -150,7 +150,7 @@ namespace Business
                         dbManager.DataCommand.Parameters.Add("@OdemeSaat", SqlDbType.Time).Value = DateTime.Now.ToShortTimeString();
                         dbManager.DataCommand.Parameters.Add("@OdemeTurID", SqlDbType.Int).Value = Utility.ToInt32(enumOdemeTur);
                         dbManager.DataCommand.Parameters.Add("@TahsilatYapanKullaniciID", SqlDbType.Int).Value = Sessions.UserID;
-                        dbManager.DataCommand.Parameters.Add("@FisNo", SqlDbType.Int).Value = fisNo2;
+                        dbManager.DataCommand.Parameters.Add("@FisNo", SqlDbType.Int).Value = fisNo;
                         dbManager.DataCommand.Parameters.Add("@Aciklama", SqlDbType.VarChar).Value = aciklama;
                         dbManager.DataCommand.Parameters.Add("@FaturaNo", SqlDbType.VarChar).Value = faturaNo;
                         dbManager.DataCommand.Parameters.Add("@taksitID", SqlDbType.Int).Value = taksitID;
