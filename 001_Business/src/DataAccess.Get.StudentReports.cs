@@ -308,29 +308,29 @@ namespace Business
                     SqlDataReader dr = db.GetDataReader(sorguCumlesi);
                     while (dr.Read())
                     {
-                        Taksit _Model = new Taksit();
-                        _Model.OgrenciID = Utility.ToInt32(dr["OgrenciID"]);
-                        _Model.Aciklama = dr["Aciklama"].ToString();
-                        _Model.Alacak = Utility.ToSingle(dr["Alacak"]);
-                        _Model.Borc = Utility.ToSingle(dr["Borc"]);
+                        Taksit taksit = new Taksit();
+                        taksit.OgrenciID = Utility.ToInt32(dr["OgrenciID"]);
+                        taksit.Aciklama = dr["Aciklama"].ToString();
+                        taksit.Alacak = Utility.ToSingle(dr["Alacak"]);
+                        taksit.Borc = Utility.ToSingle(dr["Borc"]);
                         // The `as` casts turn DBNull into null. They also give null if the
                         // column's stored type differs from the target, such as a bigint read as
                         // int?.
-                        _Model.CekIslemID = dr["CekIslemID"] as int?;
-                        _Model.HesapIslemID = dr["HesapIslemID"] as int?;
-                        _Model.FaturaNo = dr["FaturaNo"].ToString();
-                        _Model.FisNo = dr["FisNo"] as int?;
-                        _Model.KayitTar = Utility.ToDateTime(dr["KayitTar"]);
-                        _Model.OdemeSaat = dr["OdemeSaat"] as TimeSpan?;
-                        _Model.OdemeTar = dr["OdemeTar"] as DateTime?;
-                        _Model.VadeTar = dr["VadeTar"] as DateTime?;
-                        _Model.OdemeTurID = dr["OdemeTurID"] as int?;
-                        _Model.PosIslemID = dr["PosIslemID"] as int?;
-                        _Model.SezonID = Utility.ToInt32(dr["SezonID"]);
-                        _Model.TaksitNo = Utility.ToInt32(dr["TaksitNo"]);
-                        _Model.TahsilatYapanKullaniciID = dr["TahsilatYapanKullaniciID"] as int?;
-                        ((SubeKullanici)_Model).KullaniciID = Utility.ToInt32(dr["KullaniciID"]);
-                        gelenListe.Add(_Model);
+                        taksit.CekIslemID = dr["CekIslemID"] as int?;
+                        taksit.HesapIslemID = dr["HesapIslemID"] as int?;
+                        taksit.FaturaNo = dr["FaturaNo"].ToString();
+                        taksit.FisNo = dr["FisNo"] as int?;
+                        taksit.KayitTar = Utility.ToDateTime(dr["KayitTar"]);
+                        taksit.OdemeSaat = dr["OdemeSaat"] as TimeSpan?;
+                        taksit.OdemeTar = dr["OdemeTar"] as DateTime?;
+                        taksit.VadeTar = dr["VadeTar"] as DateTime?;
+                        taksit.OdemeTurID = dr["OdemeTurID"] as int?;
+                        taksit.PosIslemID = dr["PosIslemID"] as int?;
+                        taksit.SezonID = Utility.ToInt32(dr["SezonID"]);
+                        taksit.TaksitNo = Utility.ToInt32(dr["TaksitNo"]);
+                        taksit.TahsilatYapanKullaniciID = dr["TahsilatYapanKullaniciID"] as int?;
+                        ((SubeKullanici)taksit).KullaniciID = Utility.ToInt32(dr["KullaniciID"]);
+                        gelenListe.Add(taksit);
                     }
                     return gelenListe;
                 }
