@@ -199,7 +199,7 @@ namespace Business
             {
                 using (DbManager dbManager = new DbManager(Sessions.ConnectionString))
                 {
-                    string str = @"select sum(isnull (alacak,0)) as alacak from tblAkaryakitIslemleri where Silindimi=0  
+                    string sqlStr = @"select sum(isnull (alacak,0)) as alacak from tblAkaryakitIslemleri where Silindimi=0  
                                      AND	(IslemYapanKullanici = @userid OR @userid = 0)
                                      AND (SubeID =@branchid OR @branchid=0)
                                      AND (OdemeTarihi BETWEEN @start AND @finish)";
@@ -213,7 +213,7 @@ namespace Business
 
                     // SUM over no rows is NULL, so the result then depends on how
                     // Utility.ToDecimal handles DBNull.
-                    return Utility.ToDecimal(dbManager.GetDataRow(str)[0]);
+                    return Utility.ToDecimal(dbManager.GetDataRow(sqlStr)[0]);
                 }
             }
 
