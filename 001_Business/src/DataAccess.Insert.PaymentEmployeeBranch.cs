@@ -24,7 +24,7 @@ namespace Business
                 using (DbManager dbManager = new DbManager(Sessions.ConnectionString))
                 {
                     int newFisNo = Get.GetNewVoucherNumber();
-                    string insertTblTahsilatOdeme = @"Insert Into tblBankaPosIslemleri(PosHesapID, TaksitSayisi, IslemTar, ToplamTutar, Kesinti, Aciklama, SubeID, KullaniciID) 
+                    string insertTblBankaPosIslemleri = @"Insert Into tblBankaPosIslemleri(PosHesapID, TaksitSayisi, IslemTar, ToplamTutar, Kesinti, Aciklama, SubeID, KullaniciID) 
                                    Values(@PosHesapID, @TaksitSayisi, @IslemTar, @ToplamTutar, @Kesinti, @Aciklama, @SubeID, @KullaniciID)";
 
                     dbManager.BeginTransaction();
@@ -36,7 +36,7 @@ namespace Business
                     dbManager.DataCommand.Parameters.Add("@Aciklama", SqlDbType.VarChar).Value = bankaPosIslemleri.Aciklama.GetNullOrValue();
                     dbManager.DataCommand.Parameters.Add("@SubeID", SqlDbType.Int).Value = bankaPosIslemleri.SubeID;
                     dbManager.DataCommand.Parameters.Add("@KullaniciID", SqlDbType.Int).Value = bankaPosIslemleri.KullaniciID;
-                    int tahsilatOdemeID = dbManager.RunCommand(insertTblTahsilatOdeme);
+                    int posIslemID = dbManager.RunCommand(insertTblBankaPosIslemleri);
                     dbManager.DataCommand.Parameters.Clear();
 
                     string updateTblTaksit = "Select TaksitID From tblTaksit where SezonID=@SezonID and OdemeTar is null and silindiMi=0";
@@ -50,7 +50,7 @@ namespace Business
                     dbManager.DataCommand.Parameters.Clear();
 
                     updateTblTaksit = "update tblTaksit set PosIslemID=@PosIslemID, Alacak=@Alacak, OdemeTar=@OdemeTar, OdemeSaat=@OdemeSaat, OdemeTurID=@odemeTurID, TahsilatYapanKullaniciID=@TahsilatYapanKullaniciID, FisNo=@FisNo, Aciklama=@Aciklama where taksitID=@TaksitID";
-                    dbManager.DataCommand.Parameters.Add("@PosIslemID", SqlDbType.Int).Value = tahsilatOdemeID;
+                    dbManager.DataCommand.Parameters.Add("@PosIslemID", SqlDbType.Int).Value = posIslemID;
                     dbManager.DataCommand.Parameters.Add("@Alacak", SqlDbType.Float).Value = bankaPosIslemleri.ToplamTutar.ToFormatMoney().ToDouble() - bankaPosIslemleri.Kesinti.ToFormatMoney().ToDouble();
                     dbManager.DataCommand.Parameters.Add("@OdemeTar", SqlDbType.Date).Value = bankaPosIslemleri.IslemTar;
                     dbManager.DataCommand.Parameters.Add("@OdemeSaat", SqlDbType.Time).Value = DateTime.Now.ToShortTimeString();
