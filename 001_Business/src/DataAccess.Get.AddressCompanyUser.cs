@@ -388,7 +388,6 @@ namespace Business
 
             public static System.Data.DataTable GetDataDistrict()
             {
-                System.Collections.Generic.List<Model.Ilce> modelDistrictList = new System.Collections.Generic.List<Model.Ilce>();
                 using (DataManager.DbManager dbManager = new DataManager.DbManager(Sessions.ConnectionString))
                 {
                     string query = @"Select IlceID, tblIl.Adi as Il, tblIlce.Adi as Ilce From tblIlce 

@@ -485,7 +485,6 @@ namespace Business
                     //bu kolonu alıyoruz
                     string stringExplanations = dr["Aciklama"].ToString();
 
-                    List<string> list = new List<string>();
                     //bu tilde karakterine gore bu explanationlari bol
 
                         string[] data = System.Text.RegularExpressions.Regex.Split(stringExplanations, "~ ");

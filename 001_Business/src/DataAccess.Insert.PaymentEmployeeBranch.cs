@@ -84,7 +84,7 @@ namespace Business
                     dbManager.DataCommand.Parameters.Add("@Aciklama", SqlDbType.VarChar).Value = bankaHesapIslemleri.Aciklama.GetNullOrValue();
                     dbManager.DataCommand.Parameters.Add("@SubeID", SqlDbType.Int).Value = bankaHesapIslemleri.SubeID;
                     dbManager.DataCommand.Parameters.Add("@KullaniciID", SqlDbType.Int).Value = bankaHesapIslemleri.KullaniciID;
-                    int bankaHesapIslemID = dbManager.RunCommand(insertTblBankaHesapIslemleri);
+                    dbManager.RunCommand(insertTblBankaHesapIslemleri);
                     return dbManager.CommitTransaction();
                 }
             }

@@ -418,7 +418,7 @@ namespace Business
                     dbmanager.DataCommand.Parameters.Add("SezonID", SqlDbType.Int).Value = SezonID;
 
                     // No instalments are copied; only the student row moves to the new season.
-                    int ogrenciID = dbmanager.RunCommand(commandText);
+                    dbmanager.RunCommand(commandText);
 
                     return dbmanager.CommitTransaction();
                 }
