@@ -285,7 +285,7 @@ namespace Business
 
                         modelUser.KullaniciAdi = dataReader["KullaniciAdi"].ToString();
 
-                        ((Model.SubeKullanici)modelUser).KullaniciID = kullaniciID;
+                        modelUser.KullaniciID = kullaniciID;
 
                         modelUser.OnlineMi = Utility.ToBoolean(dataReader["OnlineMi"]);
 
@@ -295,7 +295,7 @@ namespace Business
 
                         modelUser.Soyad = dataReader["Soyad"].ToString();
 
-                        ((Model.SubeKullanici)modelUser).SubeID = Utility.ToInt32(dataReader["SubeID"]);
+                        modelUser.SubeID = Utility.ToInt32(dataReader["SubeID"]);
                         return modelUser;
                     }
                 }

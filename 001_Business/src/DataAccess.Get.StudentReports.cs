@@ -329,7 +329,7 @@ namespace Business
                         taksit.SezonID = Utility.ToInt32(dr["SezonID"]);
                         taksit.TaksitNo = Utility.ToInt32(dr["TaksitNo"]);
                         taksit.TahsilatYapanKullaniciID = dr["TahsilatYapanKullaniciID"] as int?;
-                        ((SubeKullanici)taksit).KullaniciID = Utility.ToInt32(dr["KullaniciID"]);
+                        taksit.KullaniciID = Utility.ToInt32(dr["KullaniciID"]);
                         gelenListe.Add(taksit);
                     }
                     return gelenListe;

@@ -167,9 +167,7 @@ namespace Business
                 {
                     Adres adres = kullanici.Adres;
                     String cmd = "Select AdresID From tblKullanici where KullaniciID=@KullaniciID";
-                    // The cast needs the runtime object to be a SubeKullanici. Any other Kullanici
-                    // throws InvalidCastException here, before anything is written.
-                    dbManager.DataCommand.Parameters.Add("KullaniciID", System.Data.SqlDbType.Int).Value = ((SubeKullanici)kullanici).KullaniciID;
+                    dbManager.DataCommand.Parameters.Add("KullaniciID", System.Data.SqlDbType.Int).Value = kullanici.KullaniciID;
                     adres.AdresID = Utility.ToInt32(dbManager.GetExecuteScalar(cmd));
 
                     dbManager.BeginTransaction();
@@ -189,9 +187,7 @@ namespace Business
                     cmd = @"Update tblKullanici set SubeID=@SubeID, KullaniciAdi=@KullaniciAdi, Sifre=@Sifre, Ad=@Ad, Soyad=@Soyad, Gorev=@Gorev, GirisIzni=@GirisIzni, AdresID=@AdresID
                             where KullaniciID=@KullaniciID";
                     dbManager.BeginTransaction();
-                    // SubeID and KullaniciID come from the SubeKullanici view of the object, so
-                    // the same cast rule applies.
-                    dbManager.DataCommand.Parameters.Add("@SubeID", System.Data.SqlDbType.Int).Value = ((SubeKullanici)kullanici).SubeID;
+                    dbManager.DataCommand.Parameters.Add("@SubeID", System.Data.SqlDbType.Int).Value = kullanici.SubeID;
                     dbManager.DataCommand.Parameters.Add("@KullaniciAdi", System.Data.SqlDbType.VarChar).Value = Utility.GetNullOrValue(kullanici.KullaniciAdi);
                     dbManager.DataCommand.Parameters.Add("@Sifre", System.Data.SqlDbType.VarChar).Value = Utility.GetNullOrValue(kullanici.Sifre);
                     dbManager.DataCommand.Parameters.Add("@Ad", System.Data.SqlDbType.VarChar).Value = Utility.GetNullOrValue(kullanici.Ad);
@@ -200,7 +196,7 @@ namespace Business
                     // GirisIzni is written as a Bit, so it controls whether this user may log in.
                     dbManager.DataCommand.Parameters.Add("@GirisIzni", System.Data.SqlDbType.Bit).Value = kullanici.GirisIzni;
                     dbManager.DataCommand.Parameters.Add("@AdresID", System.Data.SqlDbType.Int).Value = adres.AdresID;
-                    dbManager.DataCommand.Parameters.Add("@KullaniciID", System.Data.SqlDbType.Int).Value = ((SubeKullanici)kullanici).KullaniciID;
+                    dbManager.DataCommand.Parameters.Add("@KullaniciID", System.Data.SqlDbType.Int).Value = kullanici.KullaniciID;
                     dbManager.RunCommand(cmd);
                     return dbManager.CommitTransaction();
                 }
@@ -398,9 +394,8 @@ namespace Business
                     dbManager.DataCommand.Parameters.Add("@OdemeTurID", System.Data.SqlDbType.Int).Value = tblAkaryakitIslemleri.OdemeTurID == null ? (object)DBNull.Value : tblAkaryakitIslemleri.OdemeTurID;
                     dbManager.DataCommand.Parameters.Add("@Alacak", System.Data.SqlDbType.Money).Value = tblAkaryakitIslemleri.Alacak == null ? (object)DBNull.Value : tblAkaryakitIslemleri.Alacak;
                     dbManager.DataCommand.Parameters.Add("@Aciklama", System.Data.SqlDbType.NVarChar).Value = tblAkaryakitIslemleri.Aciklama ?? (object)DBNull.Value;
-                    // The acting user is read through the SubeKullanici view, so the object must
-                    // be one at runtime or the cast throws.
-                    dbManager.DataCommand.Parameters.Add("@IslemYapanKullanici", System.Data.SqlDbType.Int).Value = ((SubeKullanici)tblAkaryakitIslemleri).KullaniciID;
+                    // The acting user is the transaction's own KullaniciID.
+                    dbManager.DataCommand.Parameters.Add("@IslemYapanKullanici", System.Data.SqlDbType.Int).Value = tblAkaryakitIslemleri.KullaniciID;
                     // The payment date is sent as DateTime here, so its time part is kept. The
                     // movement update further down sends it as Date.
                     dbManager.DataCommand.Parameters.Add("@OdemeTarihi", System.Data.SqlDbType.DateTime).Value = tblAkaryakitIslemleri.OdemeTarihi == null ? (object)DBNull.Value : tblAkaryakitIslemleri.OdemeTarihi;
@@ -484,10 +479,8 @@ namespace Business
                     dbManager.DataCommand.Parameters.Add("@Limit", System.Data.SqlDbType.Money).Value = tblFirmaBilgileri.Limit;
                     dbManager.DataCommand.Parameters.Add("@Aciklama", System.Data.SqlDbType.NVarChar).Value = tblFirmaBilgileri.Aciklama;
                     dbManager.DataCommand.Parameters.Add("@WebSitesi", System.Data.SqlDbType.NVarChar).Value = tblFirmaBilgileri.WebSitesi;
-                    // KullaniciID and SubeID are read through the SubeKullanici view, so the
-                    // object must be one at runtime.
-                    dbManager.DataCommand.Parameters.Add("@KullaniciID", System.Data.SqlDbType.Int).Value = ((SubeKullanici)tblFirmaBilgileri).KullaniciID;
-                    dbManager.DataCommand.Parameters.Add("@SubeID", System.Data.SqlDbType.Int).Value = ((SubeKullanici)tblFirmaBilgileri).SubeID;
+                    dbManager.DataCommand.Parameters.Add("@KullaniciID", System.Data.SqlDbType.Int).Value = tblFirmaBilgileri.KullaniciID;
+                    dbManager.DataCommand.Parameters.Add("@SubeID", System.Data.SqlDbType.Int).Value = tblFirmaBilgileri.SubeID;
                     dbManager.DataCommand.Parameters.Add("@FirmaID", System.Data.SqlDbType.Int).Value = tblFirmaBilgileri.FirmaID;
                     dbManager.RunCommand(cmd);
                     return dbManager.CommitTransaction();
