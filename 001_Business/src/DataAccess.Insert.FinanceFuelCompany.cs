@@ -221,7 +221,7 @@ namespace Business
                         // The instalment number, not the receipt number from the model, is what
                         // gets stored in FisNo.
                         dbManager.DataCommand.Parameters.Add("@FisNo", System.Data.SqlDbType.SmallInt).Value = i;
-                        dbManager.DataCommand.Parameters.Add("@Aciklama", System.Data.SqlDbType.NVarChar).Value = (tblAkaryakitIslemleri.Aciklama != null) ? (object)tblAkaryakitIslemleri.Aciklama : (object)System.DBNull.Value;
+                        dbManager.DataCommand.Parameters.Add("@Aciklama", System.Data.SqlDbType.NVarChar).Value = (tblAkaryakitIslemleri.Aciklama != null) ? tblAkaryakitIslemleri.Aciklama : (object)System.DBNull.Value;
                         // @IslemYapanKullanici is bound but neither SQL text uses it.
                         dbManager.DataCommand.Parameters.Add("@IslemYapanKullanici", System.Data.SqlDbType.Int).Value = Sessions.UserID;
                         // Season comes from Utility.SeasonID rather than the model, so every
@@ -276,8 +276,8 @@ namespace Business
                     dbManager.DataCommand.Parameters.Add("@Borc", System.Data.SqlDbType.Money).Value = (tblFirmaHareketleri.Borc.HasValue) ? tblFirmaHareketleri.Borc.Value : (object)System.DBNull.Value;
                     dbManager.DataCommand.Parameters.Add("@OdemeTurID", System.Data.SqlDbType.Int).Value = (tblFirmaHareketleri.OdemeTurID.HasValue) ? tblFirmaHareketleri.OdemeTurID.Value : (object)System.DBNull.Value;
                     dbManager.DataCommand.Parameters.Add("@OdemeTarihi", System.Data.SqlDbType.Date).Value = (tblFirmaHareketleri.OdemeTarihi.HasValue) ? tblFirmaHareketleri.OdemeTarihi.Value : (object)System.DBNull.Value;
-                    dbManager.DataCommand.Parameters.Add("@Aciklama", System.Data.SqlDbType.NVarChar).Value = (tblFirmaHareketleri.Aciklama != null) ? (object)tblFirmaHareketleri.Aciklama : (object)System.DBNull.Value;
-                    dbManager.DataCommand.Parameters.Add("@OdemeDurumu", System.Data.SqlDbType.NVarChar).Value = (tblFirmaHareketleri.OdemeDurumu != null) ? (object)tblFirmaHareketleri.OdemeDurumu : (object)System.DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("@Aciklama", System.Data.SqlDbType.NVarChar).Value = (tblFirmaHareketleri.Aciklama != null) ? tblFirmaHareketleri.Aciklama : (object)System.DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("@OdemeDurumu", System.Data.SqlDbType.NVarChar).Value = (tblFirmaHareketleri.OdemeDurumu != null) ? tblFirmaHareketleri.OdemeDurumu : (object)System.DBNull.Value;
                     // User and branch always come from the session, whatever the model holds.
                     dbManager.DataCommand.Parameters.Add("@KullaniciID", System.Data.SqlDbType.Int).Value = Sessions.UserID;
                     dbManager.DataCommand.Parameters.Add("@SubeID", System.Data.SqlDbType.Int).Value = Sessions.BranchID;
@@ -309,15 +309,15 @@ namespace Business
 
                     // BeginTransaction is called a second time here on the same manager.
                     dbManager.BeginTransaction();
-                    dbManager.DataCommand.Parameters.Add("@Adi", System.Data.SqlDbType.NVarChar).Value = (tblFirmaBilgileri.Adi != null) ? (object)tblFirmaBilgileri.Adi : (object)System.DBNull.Value;
-                    dbManager.DataCommand.Parameters.Add("@Unvani", System.Data.SqlDbType.NVarChar).Value = (tblFirmaBilgileri.Unvani != null) ? (object)tblFirmaBilgileri.Unvani : (object)System.DBNull.Value;
-                    dbManager.DataCommand.Parameters.Add("@Kodu", System.Data.SqlDbType.NVarChar).Value = (tblFirmaBilgileri.Kodu != null) ? (object)tblFirmaBilgileri.Kodu : (object)System.DBNull.Value;
-                    dbManager.DataCommand.Parameters.Add("@Tc", System.Data.SqlDbType.NVarChar).Value = (tblFirmaBilgileri.Tc != null) ? (object)tblFirmaBilgileri.Tc : (object)System.DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("@Adi", System.Data.SqlDbType.NVarChar).Value = (tblFirmaBilgileri.Adi != null) ? tblFirmaBilgileri.Adi : (object)System.DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("@Unvani", System.Data.SqlDbType.NVarChar).Value = (tblFirmaBilgileri.Unvani != null) ? tblFirmaBilgileri.Unvani : (object)System.DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("@Kodu", System.Data.SqlDbType.NVarChar).Value = (tblFirmaBilgileri.Kodu != null) ? tblFirmaBilgileri.Kodu : (object)System.DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("@Tc", System.Data.SqlDbType.NVarChar).Value = (tblFirmaBilgileri.Tc != null) ? tblFirmaBilgileri.Tc : (object)System.DBNull.Value;
                     dbManager.DataCommand.Parameters.Add("@AdresID", System.Data.SqlDbType.Int).Value = adresID;
                     dbManager.DataCommand.Parameters.Add("@GrupID", System.Data.SqlDbType.Int).Value = tblFirmaBilgileri.GrupID;
                     dbManager.DataCommand.Parameters.Add("@Limit", System.Data.SqlDbType.Money).Value = tblFirmaBilgileri.Limit;
-                    dbManager.DataCommand.Parameters.Add("@Aciklama", System.Data.SqlDbType.NVarChar).Value = (tblFirmaBilgileri.Aciklama != null) ? (object)tblFirmaBilgileri.Aciklama : (object)System.DBNull.Value;
-                    dbManager.DataCommand.Parameters.Add("@WebSitesi", System.Data.SqlDbType.NVarChar).Value = (tblFirmaBilgileri.WebSitesi != null) ? (object)tblFirmaBilgileri.WebSitesi : (object)System.DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("@Aciklama", System.Data.SqlDbType.NVarChar).Value = (tblFirmaBilgileri.Aciklama != null) ? tblFirmaBilgileri.Aciklama : (object)System.DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("@WebSitesi", System.Data.SqlDbType.NVarChar).Value = (tblFirmaBilgileri.WebSitesi != null) ? tblFirmaBilgileri.WebSitesi : (object)System.DBNull.Value;
                     dbManager.DataCommand.Parameters.Add("@KullaniciID", System.Data.SqlDbType.Int).Value = tblFirmaBilgileri.KullaniciID;
                     dbManager.DataCommand.Parameters.Add("@SubeID", System.Data.SqlDbType.Int).Value = tblFirmaBilgileri.SubeID;
                     dbManager.RunCommand(sql);
@@ -368,7 +368,7 @@ namespace Business
                     dbManager.DataCommand.Parameters.Add("@LitreFiyati", System.Data.SqlDbType.Money).Value = tblAkaryakitIslemleri.LitreFiyati;
                     dbManager.DataCommand.Parameters.Add("@Litre", System.Data.SqlDbType.Float).Value = tblAkaryakitIslemleri.Litre;
                     dbManager.DataCommand.Parameters.Add("@OdemeTarihi", System.Data.SqlDbType.DateTime).Value = (tblAkaryakitIslemleri.OdemeTarihi.HasValue) ? tblAkaryakitIslemleri.OdemeTarihi.Value : (object)System.DBNull.Value;
-                    dbManager.DataCommand.Parameters.Add("@Aciklama", System.Data.SqlDbType.NVarChar).Value = (tblAkaryakitIslemleri.Aciklama != null) ? (object)tblAkaryakitIslemleri.Aciklama : (object)System.DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("@Aciklama", System.Data.SqlDbType.NVarChar).Value = (tblAkaryakitIslemleri.Aciklama != null) ? tblAkaryakitIslemleri.Aciklama : (object)System.DBNull.Value;
                     dbManager.DataCommand.Parameters.Add("@IslemYapanKullanici", System.Data.SqlDbType.Int).Value = Sessions.UserID;
                     dbManager.DataCommand.Parameters.Add("@SezonID", System.Data.SqlDbType.Int).Value = Utility.SeasonID;
                     dbManager.DataCommand.Parameters.Add("@KullaniciID", System.Data.SqlDbType.Int).Value = Sessions.UserID;
