@@ -26,7 +26,7 @@ namespace Business
             gridView.OptionsBehavior.Editable = false;
             return gridView;
         }
-        public static CardView SetGridView(CardView cardView)
+        public static CardView SetCardView(CardView cardView)
         {
             cardView.FocusedCardTopFieldIndex = 0;
             cardView.Name = "cardView1";
