@@ -40,7 +40,7 @@ namespace Business
             {
                  BarButtonItem barButtonItem = item as BarButtonItem;
                 if(barButtonItem != null)
-                    ((BarButtonItem)item).CloseRadialMenuOnItemClick = true;
+                    barButtonItem.CloseRadialMenuOnItemClick = true;
             }
             return barManager;
         }
