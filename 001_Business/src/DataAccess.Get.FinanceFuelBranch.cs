@@ -459,8 +459,7 @@ namespace Business
                     ftpUser = dt.Rows[0][1].ToString();
                     ftpPassword = dt.Rows[0][2].ToString();
 
-                    string[] sonuc = { ftpAdress, ftpUser, ftpPassword };
-                    return sonuc;
+                    return new string[] { ftpAdress, ftpUser, ftpPassword };
                 }
 
 

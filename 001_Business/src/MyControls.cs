@@ -103,8 +103,7 @@ namespace Business
             string filePath = Path.Combine(Application.StartupPath, "Elmar.ico");
             if(File.Exists(filePath))
             {
-                Icon icon = new Icon(filePath);
-                return icon;
+                return new Icon(filePath);
             }
             // The icon is downloaded once and whole before it is read; without it the form keeps
             // its default icon.
