@@ -492,14 +492,14 @@ namespace Business
                 }
             }
 
-            public static System.Collections.Generic.List<Model.Cadde> GetListMainStreet(bool isAdd)
+            public static System.Collections.Generic.List<Model.Cadde> GetListMainStreet(bool withNeighborhoodName)
             {
                 System.Collections.Generic.List<Model.Cadde> modelMainStreetList = new System.Collections.Generic.List<Model.Cadde>();
 
                 using (DataManager.DbManager dbManager = new DataManager.DbManager(Sessions.ConnectionString))
                 {
                     string query = "";
-                    if (isAdd)
+                    if (withNeighborhoodName)
                         query = @"Select tblCadde.CaddeID, tblMahalle.MahalleID, tblMahalle.Adi + ' - ' + tblCadde.Adi as Adi From tblCadde 
                                        Inner Join tblMahalle on tblCadde.MahalleID = tblMahalle.MahalleID 
                                        Order By Adi";

@@ -119,11 +119,11 @@ namespace Business
         }
         #endregion
         #region Caddelerin Doldurulması
-        public static LookUpEdit FillLookUpMainStreet(LookUpEdit lookUpEdit, int neighborhoodID, bool isAdd=false)
+        public static LookUpEdit FillLookUpMainStreet(LookUpEdit lookUpEdit, int neighborhoodID, bool withNeighborhoodName=false)
         {
-            // isAdd is passed straight to the data layer. The filter on MahalleID below then works
-            // on whatever that call returns.
-            var caddeler = da.GetListMainStreet(isAdd);
+            // withNeighborhoodName is passed straight to the data layer. The filter on MahalleID
+            // below then works on whatever that call returns.
+            var caddeler = da.GetListMainStreet(withNeighborhoodName);
             // A neighborhoodID of 0 or less lists all streets. A positive id keeps only those with
             // a matching MahalleID.
             if (neighborhoodID > 0) lookUpEdit.Properties.DataSource = caddeler.Where(u => u.MahalleID == neighborhoodID).ToList();
