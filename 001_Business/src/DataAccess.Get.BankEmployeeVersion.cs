@@ -94,7 +94,7 @@ namespace Business
 
             #region Banka Pos Islemleri
 
-            public static List<BankaPosIslemleri> GetListBankPosIslemAccount()
+            public static List<BankaPosIslemleri> GetListBankPosIslem()
             {
                 List<BankaPosIslemleri> list = new List<BankaPosIslemleri>();
 

@@ -431,7 +431,7 @@ namespace DrataVik.Tests
             Assert.Equal(400.0, Utility.ToDouble(first["Alacak"]), 2);
             Assert.NotEqual(DBNull.Value, first["OdemeTar"]);
             int posID = DataAccess.Get.GetListBankPosAccount().Single(p => p.Adi == pos).PosID;
-            Assert.Equal(8, DataAccess.Get.GetListBankPosIslemAccount().Single(t => t.PosHesapID == posID).Kesinti);
+            Assert.Equal(8, DataAccess.Get.GetListBankPosIslem().Single(t => t.PosHesapID == posID).Kesinti);
         }
 
         [Fact]

@@ -96,7 +96,7 @@ namespace DrataVik.Transfer
             okulSinifs = Business.DataAccess.Get.GetListSchoolClass(0);
             servisGrups = Business.DataAccess.Get.GetListServiceGroup();
             _bankaPosHesaps = Business.DataAccess.Get.GetListBankPosAccount();
-            _bankaPosIslemleris = Business.DataAccess.Get.GetListBankPosIslemAccount();
+            _bankaPosIslemleris = Business.DataAccess.Get.GetListBankPosIslem();
             _bankaHesaps = Business.DataAccess.Get.GetListBankAccount();
             _bankaHesapIslemleris = Business.DataAccess.Get.GetListBankHesapIslem();
             tasits = Business.DataAccess.Get.GetListVehicle();
