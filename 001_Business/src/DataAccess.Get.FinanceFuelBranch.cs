@@ -243,11 +243,11 @@ namespace Business
             /// When no row matches, an empty object with default values is returned, never null. If
             /// several rows matched, the last one would win.
             /// </summary>
-            public static AkaryakitIslemleri GetDataFuelTrans(int id)
+            public static AkaryakitIslemleri GetFuelTrans(int akaryakitIslemID)
             {
                 using (DbManager dbMan = new DbManager(Sessions.ConnectionString))
                 {
-                    string sqlStr = "Select *from  ViewAkarYakitIslemleri where Silindimi=0 and AkarYakitIslemID=" + id;
+                    string sqlStr = "Select *from  ViewAkarYakitIslemleri where Silindimi=0 and AkarYakitIslemID=" + akaryakitIslemID;
                     SqlDataReader reader = dbMan.GetDataReader(sqlStr);
                     AkaryakitIslemleri akaryakitIslemleri = new AkaryakitIslemleri();
 

@@ -24,7 +24,7 @@ namespace DrataVik
         /// <summary>Opens a recorded fuel purchase for editing (from the fuel list).</summary>
         public FrmFuelOil(int akaryakitIslemID) : this()
         {
-            islem = DataAccess.Get.GetDataFuelTrans(akaryakitIslemID);
+            islem = DataAccess.Get.GetFuelTrans(akaryakitIslemID);
             if (islem.AkaryakitIslemID == 0)
             {
                 islem = null;

@@ -36,7 +36,7 @@ namespace DrataVik
                 lookUpPaymentType.ErrorText = "Ödeme Türü Seçin!";
                 return;
             }
-            AkaryakitIslemleri islem = DataAccess.Get.GetDataFuelTrans(Utility.ToInt32(gridView1.GetFocusedRowCellValue(colID)));
+            AkaryakitIslemleri islem = DataAccess.Get.GetFuelTrans(Utility.ToInt32(gridView1.GetFocusedRowCellValue(colID)));
             islem.Alacak = tutar;
             islem.OdemeTurID = Utility.ToInt32(lookUpPaymentType.EditValue);
             islem.OdemeTarihi = Utility.ToDateTime(datePayment.EditValue);
