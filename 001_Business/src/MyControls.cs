@@ -26,7 +26,7 @@ namespace Business
             gridView.OptionsBehavior.Editable = false;
             return gridView;
         }
-        public static CardView SetGridView(CardView cardView)
+        public static CardView SetCardView(CardView cardView)
         {
             cardView.FocusedCardTopFieldIndex = 0;
             cardView.Name = "cardView1";
@@ -40,7 +40,7 @@ namespace Business
             {
                  BarButtonItem barButtonItem = item as BarButtonItem;
                 if(barButtonItem != null)
-                    ((BarButtonItem)item).CloseRadialMenuOnItemClick = true;
+                    barButtonItem.CloseRadialMenuOnItemClick = true;
             }
             return barManager;
         }
@@ -52,7 +52,7 @@ namespace Business
         }
         public static void SetForm(Form form)
         {
-            form.Icon = UploadIcon();
+            form.Icon = LoadIcon();
             foreach (var item in form.Controls)
             {
                 SetControls(item);
@@ -98,13 +98,12 @@ namespace Business
         {
             ((TextEdit)sender).SelectAll();
         }
-        static Icon UploadIcon()
+        static Icon LoadIcon()
         {
             string filePath = Path.Combine(Application.StartupPath, "Elmar.ico");
             if(File.Exists(filePath))
             {
-                Icon icon = new Icon(filePath);
-                return icon;
+                return new Icon(filePath);
             }
             // The icon is downloaded once and whole before it is read; without it the form keeps
             // its default icon.
@@ -113,7 +112,7 @@ namespace Business
                 try { wc.DownloadFile(new System.Uri(System.Configuration.ConfigurationManager.AppSettings["UpdateServerUrl"] + "Norvidex.ico"), filePath); }
                 catch (WebException) { return null; }
             }
-            return UploadIcon();
+            return LoadIcon();
         }
         static string imagePath = Path.Combine(Application.StartupPath, "Resimler");
         public static void SetGroupControl(GroupControl groupControl)

@@ -24,7 +24,7 @@ namespace DrataVik
         /// <summary>Opens a recorded fuel purchase for editing (from the fuel list).</summary>
         public FrmFuelOil(int akaryakitIslemID) : this()
         {
-            islem = DataAccess.Get.GetDataFuelTrans(akaryakitIslemID);
+            islem = DataAccess.Get.GetFuelTrans(akaryakitIslemID);
             if (islem.AkaryakitIslemID == 0)
             {
                 islem = null;
@@ -119,7 +119,7 @@ namespace DrataVik
                 akaryakitIslem.FirmaHareketleri.FirmaID = Utility.ToInt32(lookUpCompany.EditValue);
                 akaryakitIslem.FirmaHareketleri.Aciklama = txtDescription.Text;
             }
-            bool sonuc = islem != null || taksit > 1 ? DataAccess.Insert.AddTblAkaryakitIslemleri(akaryakitIslem) : DataAccess.Insert.AddTblAkaryakitIslemleri1(akaryakitIslem);
+            bool sonuc = islem != null || taksit > 1 ? DataAccess.Insert.AddTblAkaryakitIslemleri(akaryakitIslem) : DataAccess.Insert.AddTblAkaryakitIslemleriTaksitsiz(akaryakitIslem);
             if (sonuc)
             {
                 MyMessageBox.MyMboxInformation(islem != null ? "Akaryakıt Alımı Güncellendi" : "Akaryakıt Alımı Kaydedildi", "");

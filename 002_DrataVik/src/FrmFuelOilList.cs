@@ -36,7 +36,7 @@ namespace DrataVik
                 lookUpPaymentType.ErrorText = "Ödeme Türü Seçin!";
                 return;
             }
-            AkaryakitIslemleri islem = DataAccess.Get.GetDataFuelTrans(Utility.ToInt32(gridView1.GetFocusedRowCellValue(colID)));
+            AkaryakitIslemleri islem = DataAccess.Get.GetFuelTrans(Utility.ToInt32(gridView1.GetFocusedRowCellValue(colID)));
             islem.Alacak = tutar;
             islem.OdemeTurID = Utility.ToInt32(lookUpPaymentType.EditValue);
             islem.OdemeTarihi = Utility.ToDateTime(datePayment.EditValue);
@@ -68,7 +68,7 @@ namespace DrataVik
         {
             if (gridView1.GetFocusedRow() == null) return;
             if (MyMessageBox.MyMboxQuestions("Seçili Kaydı Silmek İstiyor Musunuz?", "") != DialogResult.Yes) return;
-            DataAccess.Delete.DeleteAkarYakit(Utility.ToInt32(gridView1.GetFocusedRowCellValue(colID)));
+            DataAccess.Delete.DeleteFuelTransaction(Utility.ToInt32(gridView1.GetFocusedRowCellValue(colID)));
             MyMessageBox.MyMboxInformation("Akaryakıt Kaydı Silindi", "");
             GetDataInformations();
         }

@@ -226,7 +226,7 @@ namespace Business
                         modelCompany.FirmaID = Utility.ToInt32(dataReader["FirmaID"]);
 						modelCompany.AdresID = Utility.ToInt32(dataReader["AdresID"]);
 						if (isAddress)
-                            modelCompany.Adress = GetListAddress(Utility.ToInt32(dataReader["AdresID"]));
+                            modelCompany.Adress = GetAddress(Utility.ToInt32(dataReader["AdresID"]));
 
 						modelCompany.Unvani = dataReader["Unvani"].ToString();
 						modelCompany.Limit = Utility.ToDouble(dataReader["Limit"]);
@@ -275,7 +275,7 @@ namespace Business
 
                         modelUser.Ad = dataReader["Ad"].ToString();
 
-                        modelUser.Adres = GetListAddress(Utility.ToInt32(dataReader["AdresID"]));
+                        modelUser.Adres = GetAddress(Utility.ToInt32(dataReader["AdresID"]));
 
                         modelUser.GirisIzni = Utility.ToBoolean(dataReader["GirisIzni"]);
 
@@ -285,7 +285,7 @@ namespace Business
 
                         modelUser.KullaniciAdi = dataReader["KullaniciAdi"].ToString();
 
-                        ((Model.SubeKullanici)modelUser).KullaniciID = kullaniciID;
+                        modelUser.KullaniciID = kullaniciID;
 
                         modelUser.OnlineMi = Utility.ToBoolean(dataReader["OnlineMi"]);
 
@@ -295,7 +295,7 @@ namespace Business
 
                         modelUser.Soyad = dataReader["Soyad"].ToString();
 
-                        ((Model.SubeKullanici)modelUser).SubeID = Utility.ToInt32(dataReader["SubeID"]);
+                        modelUser.SubeID = Utility.ToInt32(dataReader["SubeID"]);
                         return modelUser;
                     }
                 }
@@ -354,7 +354,7 @@ namespace Business
 
 
 
-            private static Model.Adres GetListAddress(int adresID)
+            private static Model.Adres GetAddress(int adresID)
             {
                 using (DataManager.DbManager dbManager = new DataManager.DbManager(Sessions.ConnectionString))
                 {
@@ -388,7 +388,6 @@ namespace Business
 
             public static System.Data.DataTable GetDataDistrict()
             {
-                System.Collections.Generic.List<Model.Ilce> modelDistrictList = new System.Collections.Generic.List<Model.Ilce>();
                 using (DataManager.DbManager dbManager = new DataManager.DbManager(Sessions.ConnectionString))
                 {
                     string query = @"Select IlceID, tblIl.Adi as Il, tblIlce.Adi as Ilce From tblIlce 
@@ -493,14 +492,14 @@ namespace Business
                 }
             }
 
-            public static System.Collections.Generic.List<Model.Cadde> GetListMainStreet(bool isAdd)
+            public static System.Collections.Generic.List<Model.Cadde> GetListMainStreet(bool withNeighborhoodName)
             {
                 System.Collections.Generic.List<Model.Cadde> modelMainStreetList = new System.Collections.Generic.List<Model.Cadde>();
 
                 using (DataManager.DbManager dbManager = new DataManager.DbManager(Sessions.ConnectionString))
                 {
                     string query = "";
-                    if (isAdd)
+                    if (withNeighborhoodName)
                         query = @"Select tblCadde.CaddeID, tblMahalle.MahalleID, tblMahalle.Adi + ' - ' + tblCadde.Adi as Adi From tblCadde 
                                        Inner Join tblMahalle on tblCadde.MahalleID = tblMahalle.MahalleID 
                                        Order By Adi";

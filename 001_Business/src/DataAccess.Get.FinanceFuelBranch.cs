@@ -136,7 +136,7 @@ namespace Business
                         s.Adi = reader["Adi"].ToString();
 
                         if (isAddress)
-                            s.Adres = GetListAddress(Utility.ToInt32(reader["AdresID"]));
+                            s.Adres = GetAddress(Utility.ToInt32(reader["AdresID"]));
 
                         s.SubeID = Utility.ToInt32(reader["SubeID"]);
 
@@ -173,7 +173,7 @@ namespace Business
                         Kullanici k = new Kullanici();
                         k.Ad = reader["Ad"].ToString();
                         if (isAddress)
-                            k.Adres = GetListAddress(Utility.ToInt32(reader["AdresID"]));
+                            k.Adres = GetAddress(Utility.ToInt32(reader["AdresID"]));
                         k.GirisIzni = Utility.ToBoolean(reader["GirisIzni"]);
                         k.Gorev = reader["Gorev"].ToString();
                         k.KayitTar = Utility.ToDateTime(reader["KayitTar"]);
@@ -199,7 +199,7 @@ namespace Business
             {
                 using (DbManager dbManager = new DbManager(Sessions.ConnectionString))
                 {
-                    string str = @"select sum(isnull (alacak,0)) as alacak from tblAkaryakitIslemleri where Silindimi=0  
+                    string sqlStr = @"select sum(isnull (alacak,0)) as alacak from tblAkaryakitIslemleri where Silindimi=0  
                                      AND	(IslemYapanKullanici = @userid OR @userid = 0)
                                      AND (SubeID =@branchid OR @branchid=0)
                                      AND (OdemeTarihi BETWEEN @start AND @finish)";
@@ -213,7 +213,7 @@ namespace Business
 
                     // SUM over no rows is NULL, so the result then depends on how
                     // Utility.ToDecimal handles DBNull.
-                    return Utility.ToDecimal(dbManager.GetDataRow(str)[0]);
+                    return Utility.ToDecimal(dbManager.GetDataRow(sqlStr)[0]);
                 }
             }
 
@@ -243,11 +243,11 @@ namespace Business
             /// When no row matches, an empty object with default values is returned, never null. If
             /// several rows matched, the last one would win.
             /// </summary>
-            public static AkaryakitIslemleri GetDataFuelTrans(int id)
+            public static AkaryakitIslemleri GetFuelTrans(int akaryakitIslemID)
             {
                 using (DbManager dbMan = new DbManager(Sessions.ConnectionString))
                 {
-                    string sqlStr = "Select *from  ViewAkarYakitIslemleri where Silindimi=0 and AkarYakitIslemID=" + id;
+                    string sqlStr = "Select *from  ViewAkarYakitIslemleri where Silindimi=0 and AkarYakitIslemID=" + akaryakitIslemID;
                     SqlDataReader reader = dbMan.GetDataReader(sqlStr);
                     AkaryakitIslemleri akaryakitIslemleri = new AkaryakitIslemleri();
 
@@ -288,7 +288,7 @@ namespace Business
                         a.Aciklama = reader["Aciklama"].ToString();
                         a.Adi = reader["Adi"].ToString();
                         if (isAddress)
-                            a.Adres = Business.DataAccess.Get.GetListAddress(Utility.ToInt32(reader["AdresID"]));
+                            a.Adres = Business.DataAccess.Get.GetAddress(Utility.ToInt32(reader["AdresID"]));
                         a.AkaryakitID = Utility.ToInt32(reader["AkaryakitID"]);
                         // HatirlatmaGunu is read as a byte, so stored values must fit in 0 to 255.
                         a.HatirlatmaGunu = Utility.ToByte(reader["HatirlatmaGunu"]);
@@ -322,7 +322,7 @@ namespace Business
                         Akaryakit a = new Akaryakit();
                         a.Aciklama = reader["Aciklama"].ToString();
                         a.Adi = reader["Adi"].ToString();
-                        a.Adres = Business.DataAccess.Get.GetListAddress(Utility.ToInt32(reader["AdresID"]));
+                        a.Adres = Business.DataAccess.Get.GetAddress(Utility.ToInt32(reader["AdresID"]));
                         a.AkaryakitID = Utility.ToInt32(reader["AkaryakitID"]);
                         a.HatirlatmaGunu = Utility.ToByte(reader["HatirlatmaGunu"]);
                         a.Kodu = reader["Kodu"].ToString();
@@ -459,8 +459,7 @@ namespace Business
                     ftpUser = dt.Rows[0][1].ToString();
                     ftpPassword = dt.Rows[0][2].ToString();
 
-                    string[] sonuc = { ftpAdress, ftpUser, ftpPassword };
-                    return sonuc;
+                    return new string[] { ftpAdress, ftpUser, ftpPassword };
                 }
 
 

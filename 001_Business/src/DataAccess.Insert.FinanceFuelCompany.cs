@@ -145,7 +145,7 @@ namespace Business
             /// the session one. The five texts map in order to name, phone, e-mail, province and
             /// address.
             /// </summary>
-            public static bool AddInfo(string text1, string text2, string text3, string text4, string text5)
+            public static bool AddInfo(string firmaAdi, string telefon, string eposta, string il, string adres)
             {
                 // MainConnectionString is used here, so this row lands in a different database
                 // from the other writes in this class.
@@ -159,11 +159,11 @@ namespace Business
                                      ,[Adres])
                                      VALUES (@p1,@p2,@p3,@p4,@p5)";
                     dbManager.BeginTransaction();
-                    dbManager.DataCommand.Parameters.Add("@p1", System.Data.SqlDbType.NVarChar).Value = text1;
-                    dbManager.DataCommand.Parameters.Add("@p2", System.Data.SqlDbType.NVarChar).Value = text2;
-                    dbManager.DataCommand.Parameters.Add("@p3", System.Data.SqlDbType.NVarChar).Value = text3;
-                    dbManager.DataCommand.Parameters.Add("@p4", System.Data.SqlDbType.NVarChar).Value = text4;
-                    dbManager.DataCommand.Parameters.Add("@p5", System.Data.SqlDbType.NVarChar).Value = text5;
+                    dbManager.DataCommand.Parameters.Add("@p1", System.Data.SqlDbType.NVarChar).Value = firmaAdi;
+                    dbManager.DataCommand.Parameters.Add("@p2", System.Data.SqlDbType.NVarChar).Value = telefon;
+                    dbManager.DataCommand.Parameters.Add("@p3", System.Data.SqlDbType.NVarChar).Value = eposta;
+                    dbManager.DataCommand.Parameters.Add("@p4", System.Data.SqlDbType.NVarChar).Value = il;
+                    dbManager.DataCommand.Parameters.Add("@p5", System.Data.SqlDbType.NVarChar).Value = adres;
                     dbManager.RunCommand(sql);
 
                     return dbManager.CommitTransaction();
@@ -180,7 +180,7 @@ namespace Business
                 {
                     // Receives what RunCommand returns for each instalment, which is then handed
                     // on as the movement's AkaryakitIslemID.
-                    int BorcFiyatTaksit = 0;
+                    int akaryakitIslemID = 0;
                     // The debt is split evenly before the loop, and the field on the passed object
                     // is overwritten. Example: Borc 900 with FisNo 3 stores 300 per row, and the
                     // caller's object then holds 300. With FisNo 0 the division gives Infinity or
@@ -221,7 +221,7 @@ namespace Business
                         // The instalment number, not the receipt number from the model, is what
                         // gets stored in FisNo.
                         dbManager.DataCommand.Parameters.Add("@FisNo", System.Data.SqlDbType.SmallInt).Value = i;
-                        dbManager.DataCommand.Parameters.Add("@Aciklama", System.Data.SqlDbType.NVarChar).Value = (tblAkaryakitIslemleri.Aciklama != null) ? (object)tblAkaryakitIslemleri.Aciklama : (object)System.DBNull.Value;
+                        dbManager.DataCommand.Parameters.Add("@Aciklama", System.Data.SqlDbType.NVarChar).Value = (tblAkaryakitIslemleri.Aciklama != null) ? tblAkaryakitIslemleri.Aciklama : (object)System.DBNull.Value;
                         // @IslemYapanKullanici is bound but neither SQL text uses it.
                         dbManager.DataCommand.Parameters.Add("@IslemYapanKullanici", System.Data.SqlDbType.Int).Value = Sessions.UserID;
                         // Season comes from Utility.SeasonID rather than the model, so every
@@ -231,14 +231,14 @@ namespace Business
                         dbManager.DataCommand.Parameters.Add("@SubeID", System.Data.SqlDbType.Int).Value = tblAkaryakitIslemleri.SubeID;
                         dbManager.DataCommand.Parameters.Add("@KayitTarihi", System.Data.SqlDbType.DateTime).Value = tblAkaryakitIslemleri.IslemTarihi;
                         dbManager.DataCommand.Parameters.Add("@AkaryakitIslemID", System.Data.SqlDbType.Int).Value = tblAkaryakitIslemleri.AkaryakitIslemID;
-                        BorcFiyatTaksit = dbManager.RunCommand(sql);
+                        akaryakitIslemID = dbManager.RunCommand(sql);
 
                         if (tblAkaryakitIslemleri.FirmaHareketleri != null)
                         {
                             // The supplier movement is tied to this instalment by RunCommand's
                             // return value (an update returns a row count, so an edited row keeps
                             // its own ID) and carries that instalment's share of the debt.
-                            tblAkaryakitIslemleri.FirmaHareketleri.AkaryakitIslemID = tblAkaryakitIslemleri.AkaryakitIslemID > 0 ? tblAkaryakitIslemleri.AkaryakitIslemID : BorcFiyatTaksit;
+                            tblAkaryakitIslemleri.FirmaHareketleri.AkaryakitIslemID = tblAkaryakitIslemleri.AkaryakitIslemID > 0 ? tblAkaryakitIslemleri.AkaryakitIslemID : akaryakitIslemID;
                             tblAkaryakitIslemleri.FirmaHareketleri.Borc = tblAkaryakitIslemleri.Borc;
                             // The description is overwritten per instalment, for example
                             // "2-Taksit", so any text set by the caller is lost.
@@ -276,8 +276,8 @@ namespace Business
                     dbManager.DataCommand.Parameters.Add("@Borc", System.Data.SqlDbType.Money).Value = (tblFirmaHareketleri.Borc.HasValue) ? tblFirmaHareketleri.Borc.Value : (object)System.DBNull.Value;
                     dbManager.DataCommand.Parameters.Add("@OdemeTurID", System.Data.SqlDbType.Int).Value = (tblFirmaHareketleri.OdemeTurID.HasValue) ? tblFirmaHareketleri.OdemeTurID.Value : (object)System.DBNull.Value;
                     dbManager.DataCommand.Parameters.Add("@OdemeTarihi", System.Data.SqlDbType.Date).Value = (tblFirmaHareketleri.OdemeTarihi.HasValue) ? tblFirmaHareketleri.OdemeTarihi.Value : (object)System.DBNull.Value;
-                    dbManager.DataCommand.Parameters.Add("@Aciklama", System.Data.SqlDbType.NVarChar).Value = (tblFirmaHareketleri.Aciklama != null) ? (object)tblFirmaHareketleri.Aciklama : (object)System.DBNull.Value;
-                    dbManager.DataCommand.Parameters.Add("@OdemeDurumu", System.Data.SqlDbType.NVarChar).Value = (tblFirmaHareketleri.OdemeDurumu != null) ? (object)tblFirmaHareketleri.OdemeDurumu : (object)System.DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("@Aciklama", System.Data.SqlDbType.NVarChar).Value = (tblFirmaHareketleri.Aciklama != null) ? tblFirmaHareketleri.Aciklama : (object)System.DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("@OdemeDurumu", System.Data.SqlDbType.NVarChar).Value = (tblFirmaHareketleri.OdemeDurumu != null) ? tblFirmaHareketleri.OdemeDurumu : (object)System.DBNull.Value;
                     // User and branch always come from the session, whatever the model holds.
                     dbManager.DataCommand.Parameters.Add("@KullaniciID", System.Data.SqlDbType.Int).Value = Sessions.UserID;
                     dbManager.DataCommand.Parameters.Add("@SubeID", System.Data.SqlDbType.Int).Value = Sessions.BranchID;
@@ -309,15 +309,15 @@ namespace Business
 
                     // BeginTransaction is called a second time here on the same manager.
                     dbManager.BeginTransaction();
-                    dbManager.DataCommand.Parameters.Add("@Adi", System.Data.SqlDbType.NVarChar).Value = (tblFirmaBilgileri.Adi != null) ? (object)tblFirmaBilgileri.Adi : (object)System.DBNull.Value;
-                    dbManager.DataCommand.Parameters.Add("@Unvani", System.Data.SqlDbType.NVarChar).Value = (tblFirmaBilgileri.Unvani != null) ? (object)tblFirmaBilgileri.Unvani : (object)System.DBNull.Value;
-                    dbManager.DataCommand.Parameters.Add("@Kodu", System.Data.SqlDbType.NVarChar).Value = (tblFirmaBilgileri.Kodu != null) ? (object)tblFirmaBilgileri.Kodu : (object)System.DBNull.Value;
-                    dbManager.DataCommand.Parameters.Add("@Tc", System.Data.SqlDbType.NVarChar).Value = (tblFirmaBilgileri.Tc != null) ? (object)tblFirmaBilgileri.Tc : (object)System.DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("@Adi", System.Data.SqlDbType.NVarChar).Value = (tblFirmaBilgileri.Adi != null) ? tblFirmaBilgileri.Adi : (object)System.DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("@Unvani", System.Data.SqlDbType.NVarChar).Value = (tblFirmaBilgileri.Unvani != null) ? tblFirmaBilgileri.Unvani : (object)System.DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("@Kodu", System.Data.SqlDbType.NVarChar).Value = (tblFirmaBilgileri.Kodu != null) ? tblFirmaBilgileri.Kodu : (object)System.DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("@Tc", System.Data.SqlDbType.NVarChar).Value = (tblFirmaBilgileri.Tc != null) ? tblFirmaBilgileri.Tc : (object)System.DBNull.Value;
                     dbManager.DataCommand.Parameters.Add("@AdresID", System.Data.SqlDbType.Int).Value = adresID;
                     dbManager.DataCommand.Parameters.Add("@GrupID", System.Data.SqlDbType.Int).Value = tblFirmaBilgileri.GrupID;
                     dbManager.DataCommand.Parameters.Add("@Limit", System.Data.SqlDbType.Money).Value = tblFirmaBilgileri.Limit;
-                    dbManager.DataCommand.Parameters.Add("@Aciklama", System.Data.SqlDbType.NVarChar).Value = (tblFirmaBilgileri.Aciklama != null) ? (object)tblFirmaBilgileri.Aciklama : (object)System.DBNull.Value;
-                    dbManager.DataCommand.Parameters.Add("@WebSitesi", System.Data.SqlDbType.NVarChar).Value = (tblFirmaBilgileri.WebSitesi != null) ? (object)tblFirmaBilgileri.WebSitesi : (object)System.DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("@Aciklama", System.Data.SqlDbType.NVarChar).Value = (tblFirmaBilgileri.Aciklama != null) ? tblFirmaBilgileri.Aciklama : (object)System.DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("@WebSitesi", System.Data.SqlDbType.NVarChar).Value = (tblFirmaBilgileri.WebSitesi != null) ? tblFirmaBilgileri.WebSitesi : (object)System.DBNull.Value;
                     dbManager.DataCommand.Parameters.Add("@KullaniciID", System.Data.SqlDbType.Int).Value = tblFirmaBilgileri.KullaniciID;
                     dbManager.DataCommand.Parameters.Add("@SubeID", System.Data.SqlDbType.Int).Value = tblFirmaBilgileri.SubeID;
                     dbManager.RunCommand(sql);
@@ -347,7 +347,7 @@ namespace Business
             /// Single-row variant of the fuel purchase: no instalment split, no FisNo column, and
             /// user and branch taken from the session.
             /// </summary>
-            public static bool AddTblAkaryakitIslemleri1(AkaryakitIslemleri tblAkaryakitIslemleri)
+            public static bool AddTblAkaryakitIslemleriTaksitsiz(AkaryakitIslemleri tblAkaryakitIslemleri)
             {
                 using (DbManager dbManager = new DbManager(Sessions.ConnectionString))
                 {
@@ -368,7 +368,7 @@ namespace Business
                     dbManager.DataCommand.Parameters.Add("@LitreFiyati", System.Data.SqlDbType.Money).Value = tblAkaryakitIslemleri.LitreFiyati;
                     dbManager.DataCommand.Parameters.Add("@Litre", System.Data.SqlDbType.Float).Value = tblAkaryakitIslemleri.Litre;
                     dbManager.DataCommand.Parameters.Add("@OdemeTarihi", System.Data.SqlDbType.DateTime).Value = (tblAkaryakitIslemleri.OdemeTarihi.HasValue) ? tblAkaryakitIslemleri.OdemeTarihi.Value : (object)System.DBNull.Value;
-                    dbManager.DataCommand.Parameters.Add("@Aciklama", System.Data.SqlDbType.NVarChar).Value = (tblAkaryakitIslemleri.Aciklama != null) ? (object)tblAkaryakitIslemleri.Aciklama : (object)System.DBNull.Value;
+                    dbManager.DataCommand.Parameters.Add("@Aciklama", System.Data.SqlDbType.NVarChar).Value = (tblAkaryakitIslemleri.Aciklama != null) ? tblAkaryakitIslemleri.Aciklama : (object)System.DBNull.Value;
                     dbManager.DataCommand.Parameters.Add("@IslemYapanKullanici", System.Data.SqlDbType.Int).Value = Sessions.UserID;
                     dbManager.DataCommand.Parameters.Add("@SezonID", System.Data.SqlDbType.Int).Value = Utility.SeasonID;
                     dbManager.DataCommand.Parameters.Add("@KullaniciID", System.Data.SqlDbType.Int).Value = Sessions.UserID;

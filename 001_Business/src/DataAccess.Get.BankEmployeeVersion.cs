@@ -12,7 +12,7 @@ namespace Business
         public static partial class Get
         {
             #region Arac-sürücü (TasitSurucu)
-            public static TasitSurucu GetListVehicleDriver(int surucuID)
+            public static TasitSurucu GetVehicleDriver(int surucuID)
             {
                 TasitSurucu tasitSurucu = new TasitSurucu();
 
@@ -32,7 +32,7 @@ namespace Business
                         tasitSurucu.Adi = drm["Adi"].ToString();
                         // The address is loaded by a separate call. A null AdresID reaches it as
                         // whatever Utility.ToInt32 makes of DBNull.
-                        tasitSurucu.Adres = GetListAddress(Utility.ToInt32(drm["AdresID"]));
+                        tasitSurucu.Adres = GetAddress(Utility.ToInt32(drm["AdresID"]));
                         // "as int?" gives null both for DBNull and for any column whose boxed type
                         // is not Int32, so CinsiyetID must stay an int column.
                         tasitSurucu.CinsiyetID = drm["CinsiyetID"] as int?;
@@ -94,7 +94,7 @@ namespace Business
 
             #region Banka Pos Islemleri
 
-            public static List<BankaPosIslemleri> GetListBankPosIslemAccount()
+            public static List<BankaPosIslemleri> GetListBankPosIslem()
             {
                 List<BankaPosIslemleri> list = new List<BankaPosIslemleri>();
 
@@ -485,7 +485,6 @@ namespace Business
                     //bu kolonu alıyoruz
                     string stringExplanations = dr["Aciklama"].ToString();
 
-                    List<string> list = new List<string>();
                     //bu tilde karakterine gore bu explanationlari bol
 
                         string[] data = System.Text.RegularExpressions.Regex.Split(stringExplanations, "~ ");
@@ -672,7 +671,7 @@ namespace Business
                         personel.Adi = drm["Adi"].ToString();
 
                         if (isAddress)
-                            personel.Adres = GetListAddress(Utility.ToInt32(drm["AdresID"]));
+                            personel.Adres = GetAddress(Utility.ToInt32(drm["AdresID"]));
 
                         personel.AnneAdi = drm["AnneAdi"].ToString();
                         personel.AylikUcret = Utility.ToSingle(drm["AylikUcret"]);
@@ -725,7 +724,7 @@ namespace Business
                     {
                         personel.Aciklama = drm["Aciklama"].ToString();
                         personel.Adi = drm["Adi"].ToString();
-                        personel.Adres = GetListAddress(Utility.ToInt32(drm["AdresID"]));
+                        personel.Adres = GetAddress(Utility.ToInt32(drm["AdresID"]));
                         personel.AnneAdi = drm["AnneAdi"].ToString();
                         personel.AylikUcret = Utility.ToSingle(drm["AylikUcret"]);
                         personel.BabaAdi = drm["BabaAdi"].ToString();

@@ -569,12 +569,12 @@ namespace Business
             /// Always sets the flag to 1, so this method cannot restore. It runs without a
             /// transaction and returns nothing to the caller.
             /// </summary>
-            public static void DeleteAkarYakit(int v)
+            public static void DeleteFuelTransaction(int akaryakitIslemID)
             {
                 using (DbManager dbManager = new DbManager(Sessions.ConnectionString))
                 {
                     string query = "update tblAkarYakitIslemleri set Silindimi=1 where AkarYakitIslemID=@id";
-                    dbManager.DataCommand.Parameters.Add("@id", SqlDbType.Int).Value = v;
+                    dbManager.DataCommand.Parameters.Add("@id", SqlDbType.Int).Value = akaryakitIslemID;
                     dbManager.RunCommand(query);
                 }
             }
@@ -782,12 +782,12 @@ namespace Business
             /// identifies a single movement row. It runs without a transaction and returns nothing
             /// to the caller.
             /// </summary>
-            public static void DeleteCompanyMovements(int firmaid)
+            public static void DeleteCompanyMovement(int firmaHareketID)
             {
                 using (DbManager dbManager = new DbManager(Sessions.ConnectionString))
                 {
                     string query = "update tblFirmaHareketleri set Silindimi=1 where FirmaHareketID=@id";
-                    dbManager.DataCommand.Parameters.Add("@id", SqlDbType.Int).Value = firmaid;
+                    dbManager.DataCommand.Parameters.Add("@id", SqlDbType.Int).Value = firmaHareketID;
                     dbManager.RunCommand(query);
                 }
             }
