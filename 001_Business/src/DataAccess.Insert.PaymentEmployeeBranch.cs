@@ -124,7 +124,7 @@ namespace Business
                     dbManager.DataCommand.Parameters.Add("@HesapIslemID", SqlDbType.Int).Value = bankaHesapIslemID;
                     dbManager.DataCommand.Parameters.Add("@Alacak", SqlDbType.Float).Value = bankaHesapIslemleri.Tutar.ToFormatMoney().ToSingle();
                     dbManager.DataCommand.Parameters.Add("@odemeTar", SqlDbType.Date).Value = bankaHesapIslemleri.IslemTar;
-                    dbManager.DataCommand.Parameters.Add("@OdemeTurID", SqlDbType.Int).Value = Utility.ToInt32(EnumOdemeTur.BankaHesabi);
+                    dbManager.DataCommand.Parameters.Add("@OdemeTurID", SqlDbType.Int).Value = Utility.ToInt32(EnumOdemeTur.Havale);
                     dbManager.DataCommand.Parameters.Add("@TahsilatYapanKullaniciID", SqlDbType.Int).Value = Sessions.UserID;
                     dbManager.DataCommand.Parameters.Add("@FisNo", SqlDbType.Int).Value = newFisNo;
                     dbManager.DataCommand.Parameters.Add("@Aciklama", SqlDbType.VarChar).Value = bankaHesapIslemleri.Aciklama.GetNullOrValue();

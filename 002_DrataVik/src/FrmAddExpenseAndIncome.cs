@@ -23,7 +23,7 @@ namespace DrataVik
         private void SetForm()
         {
             MyControls.SetForm(this);
-            Text = _kartTuru == EnumKartTuru.Gelir ? "Gelir Tanımla" : "Gider Tanımla";
+            Text = _kartTuru == EnumKartTuru.GelirKarti ? "Gelir Tanımla" : "Gider Tanımla";
             dateTransactionDate.EditValue = DateTime.Now;
         }
 
@@ -89,7 +89,7 @@ namespace DrataVik
             }
             else if (DataAccess.Insert.AddTblGelirGiderIslemleri(islem))
             {
-                MyMessageBox.MyMboxInformation(_kartTuru == EnumKartTuru.Gelir ? "Gelir Kaydedildi" : "Gider Kaydedildi", "");
+                MyMessageBox.MyMboxInformation(_kartTuru == EnumKartTuru.GelirKarti ? "Gelir Kaydedildi" : "Gider Kaydedildi", "");
                 lookUpCard.EditValue = lookUpVehicle.EditValue = null;
                 txtAmount.Text = "0";
                 txtDescription.Text = "";

@@ -15,7 +15,7 @@ namespace DrataVik
             MyControls.SetForm(this);
             MyControls.SetGridView(gridView1);
             this.kartTuru = kartTuru;
-            this.Text = kartTuru == EnumKartTuru.Gelir ? "Gelir Kartı Tanımla" : "Gider Kartı Tanımla";
+            this.Text = kartTuru == EnumKartTuru.GelirKarti ? "Gelir Kartı Tanımla" : "Gider Kartı Tanımla";
             GetDataInformations();
         }
 
@@ -26,7 +26,7 @@ namespace DrataVik
 
         bool IsAuthority()
         {
-            if (kartTuru == EnumKartTuru.Gelir ? Yetkiler.GelirKartiTanimla : Yetkiler.GiderKartiTanimla)
+            if (kartTuru == EnumKartTuru.GelirKarti ? Yetkiler.GelirKartiTanimla : Yetkiler.GiderKartiTanimla)
                 return true;
             MyMessageBox.MyMboxNotEnterAuthority();
             return false;

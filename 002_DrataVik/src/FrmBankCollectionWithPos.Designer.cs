@@ -143,7 +143,7 @@ namespace DrataVik
 
             }
 
-            if (_EnumOdemeTur == Model.EnumOdemeTur.BankaKart && Business.Utility.GetNullOrValue(txtDescription.Text) == "")
+            if (_EnumOdemeTur == Model.EnumOdemeTur.MailOrder && Business.Utility.GetNullOrValue(txtDescription.Text) == "")
             {
                 txtDescription.ErrorText = "Kart Bilgilerini Girin";
                 isError = true;

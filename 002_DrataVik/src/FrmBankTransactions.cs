@@ -20,14 +20,14 @@ namespace DrataVik
         private void SetForm()
         {
             MyControls.SetForm(this);
-            Text = _islemTuru == EnumBankaIslemTurleri.Hesaba_Para_Yatir ? "Para Yatır - Para Çek" : "Banka - Kasa Para Transferi";
+            Text = _islemTuru == EnumBankaIslemTurleri.ParaYatirParaCek ? "Para Yatır - Para Çek" : "Banka - Kasa Para Transferi";
             dateTransactionDate.EditValue = DateTime.Now;
         }
 
         private void FillLookUpEdits()
         {
             LookUpEdits.FillLookUpBankAccount(lookUpBankAccount);
-            if (_islemTuru == EnumBankaIslemTurleri.Hesaba_Para_Yatir)
+            if (_islemTuru == EnumBankaIslemTurleri.ParaYatirParaCek)
                 LookUpEdits.FillLookUpEntity(lookUpTransactionType, (int)EnumVarlikGrup.ParaYatirTurleri, "İşlem Türü");
             else
                 LookUpEdits.FillLookUpEntity(lookUpTransactionType, (int)EnumVarlikGrup.ParaTransferTurleri, "İşlem Türü");

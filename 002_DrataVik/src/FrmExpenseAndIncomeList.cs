@@ -45,11 +45,11 @@ namespace DrataVik
             // permission checks and opens the edit form.
             EnumKartTuru cardType = (EnumKartTuru)Utility.ToInt32(gridView1.GetFocusedRowCellValue(colCardTypeID));
 
-            if (!Yetkiler.GelirTanimla && cardType == EnumKartTuru.Gelir)
+            if (!Yetkiler.GelirTanimla && cardType == EnumKartTuru.GelirKarti)
             {
                 MyMessageBox.MyMboxNotEnterAuthority();
             }
-            else if (!Yetkiler.GiderTanimla && cardType == EnumKartTuru.Gider)
+            else if (!Yetkiler.GiderTanimla && cardType == EnumKartTuru.GiderKarti)
             {
                 MyMessageBox.MyMboxNotEnterAuthority();
             }

@@ -177,7 +177,7 @@ namespace DrataVik
             }
             // FrmBankTransactions serves both menu entries; the enum passed in chooses the mode.
             // Each click creates a new instance, so both modes can be open together.
-            FrmBankTransactions fr = new FrmBankTransactions(EnumBankaIslemTurleri.Hesaba_Para_Yatir);
+            FrmBankTransactions fr = new FrmBankTransactions(EnumBankaIslemTurleri.ParaYatirParaCek);
             fr.MdiParent = this;
             fr.Show();
         }
@@ -191,7 +191,7 @@ namespace DrataVik
             }
             // Same form class as the deposit/withdraw entry, but guarded by its own permission
             // flag.
-            FrmBankTransactions fr = new FrmBankTransactions(EnumBankaIslemTurleri.Bankadan_Kasaya_Aktar);
+            FrmBankTransactions fr = new FrmBankTransactions(EnumBankaIslemTurleri.ParaTransfer);
             fr.MdiParent = this;
             fr.Show();
         }
@@ -677,7 +677,7 @@ namespace DrataVik
             }
             // One form class serves both income and expense cards; EnumKartTuru chooses which.
             // There is no single-instance check, so both kinds can be open at once.
-            FrmAddExpenseAndIncomeCard fr = new FrmAddExpenseAndIncomeCard(EnumKartTuru.Gelir);
+            FrmAddExpenseAndIncomeCard fr = new FrmAddExpenseAndIncomeCard(EnumKartTuru.GelirKarti);
             fr.MdiParent = this;
             fr.Show();
         }
@@ -689,7 +689,7 @@ namespace DrataVik
                 MyMessageBox.MyMboxNotEnterAuthority();
                 return;
             }
-            FrmAddExpenseAndIncomeCard fr = new FrmAddExpenseAndIncomeCard(EnumKartTuru.Gider);
+            FrmAddExpenseAndIncomeCard fr = new FrmAddExpenseAndIncomeCard(EnumKartTuru.GiderKarti);
             fr.MdiParent = this;
             fr.Show();
         }
@@ -1028,7 +1028,7 @@ namespace DrataVik
             }
             // One form class serves both income and expense entry; the card type argument chooses
             // which. A new instance opens on every click.
-            FrmAddExpenseAndIncome fr = new FrmAddExpenseAndIncome(0, EnumKartTuru.Gelir);
+            FrmAddExpenseAndIncome fr = new FrmAddExpenseAndIncome(0, EnumKartTuru.GelirKarti);
             fr.MdiParent = this;
             fr.Show();
         }
@@ -1040,7 +1040,7 @@ namespace DrataVik
                 MyMessageBox.MyMboxNotEnterAuthority();
                 return;
             }
-            FrmAddExpenseAndIncome fr = new FrmAddExpenseAndIncome(0, EnumKartTuru.Gider);
+            FrmAddExpenseAndIncome fr = new FrmAddExpenseAndIncome(0, EnumKartTuru.GiderKarti);
             fr.MdiParent = this;
             fr.Show();
         }

@@ -251,13 +251,13 @@ namespace DrataVik
         this.radioGroupInterview.EditValue = null;
         // Reloads with 0 as the first argument, while the filter button passes the selected
         // interview type there.
-        this.gridControlInterview.DataSource = Business.DataAccess.Get.GetDataInterview(0, Business.Utility.ToInt32(this.lookUpStudent.EditValue), Model.EnumOgrenciCari.OgrenciVeliDetaylari);
+        this.gridControlInterview.DataSource = Business.DataAccess.Get.GetDataInterview(0, Business.Utility.ToInt32(this.lookUpStudent.EditValue), Model.EnumOgrenciCari.Ogrenci);
       }
     }
 
     private void btnFilterInterview_Click(object sender, EventArgs e)
     {
-      this.gridControlInterview.DataSource = Business.DataAccess.Get.GetDataInterview(Business.Utility.ToInt32(this.radioGroupInterview.EditValue), Business.Utility.ToInt32(this.lookUpStudent.EditValue), Model.EnumOgrenciCari.OgrenciVeliDetaylari);
+      this.gridControlInterview.DataSource = Business.DataAccess.Get.GetDataInterview(Business.Utility.ToInt32(this.radioGroupInterview.EditValue), Business.Utility.ToInt32(this.lookUpStudent.EditValue), Model.EnumOgrenciCari.Ogrenci);
     }
 
     private void deleteFocusedInterviewToolStripMenuItem_Click(object sender, EventArgs e)
@@ -275,7 +275,7 @@ namespace DrataVik
         if (Business.MyMessageBox.MyMboxQuestions("Seçili Görüşmeyi Silmek İstiyor Musunuz?", "") != DialogResult.Yes || !Business.DataAccess.Delete.DeleteInterview(id, true))
           return;
         Business.MyMessageBox.MyMboxInformation("Görüşme Silindi", "");
-        this.gridControlInterview.DataSource = Business.DataAccess.Get.GetDataInterview(0, Business.Utility.ToInt32(this.lookUpStudent.EditValue), Model.EnumOgrenciCari.OgrenciVeliDetaylari);
+        this.gridControlInterview.DataSource = Business.DataAccess.Get.GetDataInterview(0, Business.Utility.ToInt32(this.lookUpStudent.EditValue), Model.EnumOgrenciCari.Ogrenci);
       }
     }
 

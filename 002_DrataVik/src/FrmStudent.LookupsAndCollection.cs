@@ -448,7 +448,7 @@ namespace DrataVik
                                            Utility.ToInt32(lookUpStudent.EditValue),
                                            paymentBalance,
                                            Utility.ToDateTime(dateTransactionDate.EditValue),
-                                           EnumOdemeTur.NakitTaksit,
+                                           EnumOdemeTur.Pesin,
                                            txtDescription.Text, ""))
                     {
                         XtraMessageBox.Show("Tahsilat Yapıldı.", "Bilgi", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -462,7 +462,7 @@ namespace DrataVik
                 {
                     float price = Utility.ToSingle(txtPrice.Text);
                     int studentID = Utility.ToInt32(lookUpStudent.EditValue);
-                    FrmBankCollectionWithPos frm = new FrmBankCollectionWithPos(studentID, price, EnumOgrenciCari.Ogrenci, EnumOdemeTur.OzelPosTaksit, Utility.ToDateTime(dateTransactionDate.EditValue));
+                    FrmBankCollectionWithPos frm = new FrmBankCollectionWithPos(studentID, price, EnumOgrenciCari.Ogrenci, EnumOdemeTur.KrediKarti, Utility.ToDateTime(dateTransactionDate.EditValue));
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
                         gridControlInstallmentPayment.DataSource = DataAccess.Get.GetDataStudentInstallment(Utility.ToInt32(lookUpStudent.EditValue));
@@ -484,7 +484,7 @@ namespace DrataVik
                 {
                     float price = Utility.ToSingle(txtPrice.Text);
                     int studentID = Utility.ToInt32(lookUpStudent.EditValue);
-                    FrmBankCollectionWithPos frm = new FrmBankCollectionWithPos(studentID, price, EnumOgrenciCari.Ogrenci, EnumOdemeTur.AksakPosTaksit, Utility.ToDateTime(dateTransactionDate.EditValue));
+                    FrmBankCollectionWithPos frm = new FrmBankCollectionWithPos(studentID, price, EnumOgrenciCari.Ogrenci, EnumOdemeTur.SanalPos, Utility.ToDateTime(dateTransactionDate.EditValue));
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
                         gridControlInstallmentPayment.DataSource = DataAccess.Get.GetDataStudentInstallment(Utility.ToInt32(lookUpStudent.EditValue));

@@ -241,8 +241,8 @@ namespace DrataVik
         {
             LookUpEdits.FillLookUpVehicleOwnName(lookUpVehicle);
             LookUpEdits.FillLookUpVehicleOwnName(lookUpStudyVehicle);
-            LookUpEdits.FillLookUpEntity(lookUpGender, Utility.ToInt32(EnumVarlikGrup.CINSIYET), "Cinsiyet");
-            LookUpEdits.FillLookUpEntity(lookUpBloodGroup, Utility.ToInt32(EnumVarlikGrup.KAN_GRUBU), "Kan Grubu");
+            LookUpEdits.FillLookUpEntity(lookUpGender, Utility.ToInt32(EnumVarlikGrup.Cinsiyet), "Cinsiyet");
+            LookUpEdits.FillLookUpEntity(lookUpBloodGroup, Utility.ToInt32(EnumVarlikGrup.KanGrubu), "Kan Grubu");
             LookUpEdits.FillLookUpSchool(lookUpSchool);
             LookUpEdits.FillLookUpPacketPrice(lookUpPacket);
             LookUpEdits.FillLookUpServiceGroup(lookUpVehicleGroup);
@@ -267,7 +267,7 @@ namespace DrataVik
             float amount = lblPrice.Text.Split(':').Count() > 1 ? Utility.ToSingle(lblPrice.Text.Split(':')[1]) : 0;
             string studentName = txtName.Text + " " + txtSurname.Text;
             int studentID = Utility.ToInt32(lookUpStudent.EditValue);
-            FrmAddInstallment frmAddInstallment = new FrmAddInstallment(EnumOgrenciCari.OGRENCI, studentID, studentName, amount);
+            FrmAddInstallment frmAddInstallment = new FrmAddInstallment(EnumOgrenciCari.Ogrenci, studentID, studentName, amount);
             if (frmAddInstallment.ShowDialog() == DialogResult.OK)
                 listInstallment = new List<Taksit>(Sessions.ListInstallments);
             else

@@ -42,7 +42,7 @@ namespace DrataVik
             // A type value of 0 is the "Tümü" radio item, which lists every type. Only the student
             // selection reloads the list by itself; changing the radio group needs the filter
             // button.
-            var data = DataAccess.Get.GetDataInterview(Utility.ToInt32(radioGroupInterview.EditValue), Utility.ToInt32(lookUpStudent.EditValue), EnumOgrenciCari.OGRENCI);
+            var data = DataAccess.Get.GetDataInterview(Utility.ToInt32(radioGroupInterview.EditValue), Utility.ToInt32(lookUpStudent.EditValue), EnumOgrenciCari.Ogrenci);
             gridControlInterview.DataSource = data;
         }
         private void btnSaveInterview_Click(object sender, EventArgs e)

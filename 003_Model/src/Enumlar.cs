@@ -32,8 +32,7 @@ namespace Model
     /// </summary>
     public enum EnumOgrenciCari
     {
-        Ogrenci = 0, Cari = 1, Tumu = 2,
-        OGRENCI = Ogrenci, OgrenciVeliDetaylari = Ogrenci
+        Ogrenci = 0, Cari = 1, Tumu = 2
     }
 
     /// <summary>
@@ -46,9 +45,7 @@ namespace Model
         MailOrder = 13,
         KrediKarti = 14,
         SanalPos = 15,
-        Cek = 16,
-        NakitTaksit = Pesin, BankaHesabi = Havale, OzelPosTaksit = KrediKarti, AksakPosTaksit = SanalPos,
-        BankaKart = MailOrder, PosOdeme = KrediKarti
+        Cek = 16
     }
 
     /// <summary>
@@ -56,8 +53,7 @@ namespace Model
     /// </summary>
     public enum EnumBankaIslemTurleri
     {
-        ParaYatirParaCek = 0, ParaTransfer = 1,
-        Hesaba_Para_Yatir = ParaYatirParaCek, Bankadan_Kasaya_Aktar = ParaTransfer
+        ParaYatirParaCek = 0, ParaTransfer = 1
     }
 
     /// <summary>
@@ -66,7 +62,6 @@ namespace Model
     public enum EnumKartTuru
     {
         GelirKarti = 46,
-        GiderKarti = 47,
-        Gelir = GelirKarti, Gider = GiderKarti
+        GiderKarti = 47
     }
 }

@@ -23,8 +23,7 @@ namespace Model
         SMSAyarlari = 14,
         VarsayilanSMSMesajlari = 15,
         GenelAyarlar = 16,
-        Yetkiler = 17,
-        CINSIYET = Cinsiyet, KAN_GRUBU = KanGrubu
+        Yetkiler = 17
     }
 
     /// <summary>

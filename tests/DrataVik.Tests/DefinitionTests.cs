@@ -398,18 +398,18 @@ namespace DrataVik.Tests
         public void J83_IncomeAndExpenseCardsKeepTheirKind()
         {
             string income = Unique("Gelir"), expense = Unique("Gider");
-            using (var form = Open(() => new FrmAddExpenseAndIncomeCard(EnumKartTuru.Gelir)))
+            using (var form = Open(() => new FrmAddExpenseAndIncomeCard(EnumKartTuru.GelirKarti)))
             {
                 Assert.Equal("Gelir Kartı Tanımla", form.Text);
                 Assert.Contains("Kart Kaydedildi", AddName(form, income));
                 Focus(form, "KartAdi", income, "GelirGiderKartID");
                 Menu(form, "deleteToolStripMenuItem_Click");
-                Assert.True((bool)Row(DataAccess.Get.GetDataExpenseAndIncomeCard(EnumKartTuru.Gelir), "KartAdi", income)["SilindiMi"]);
+                Assert.True((bool)Row(DataAccess.Get.GetDataExpenseAndIncomeCard(EnumKartTuru.GelirKarti), "KartAdi", income)["SilindiMi"]);
                 Focus(form, "KartAdi", income, "GelirGiderKartID");
                 Menu(form, "unDeleteToolStripMenuItem_Click");
-                Assert.False((bool)Row(DataAccess.Get.GetDataExpenseAndIncomeCard(EnumKartTuru.Gelir), "KartAdi", income)["SilindiMi"]);
+                Assert.False((bool)Row(DataAccess.Get.GetDataExpenseAndIncomeCard(EnumKartTuru.GelirKarti), "KartAdi", income)["SilindiMi"]);
             }
-            using (var form = Open(() => new FrmAddExpenseAndIncomeCard(EnumKartTuru.Gider)))
+            using (var form = Open(() => new FrmAddExpenseAndIncomeCard(EnumKartTuru.GiderKarti)))
             {
                 Assert.Contains("Kart Kaydedildi", AddName(form, expense));
                 Assert.Contains(expense, Shown(form, "KartAdi"));

@@ -452,7 +452,7 @@ namespace DrataVik.Tests
             string first = Unique("Abay");
             int firstID = AddStudent(first, "5553334466", schoolAndStreet, Enumerable.Range(1, 3).Select(i => new Taksit { SezonID = Utility.SeasonID, TaksitNo = i, Borc = 100, VadeTar = DateTime.Today.AddMonths(i) }).ToArray());
             for (int i = 0; i < 2; i++)
-                Assert.True(DataAccess.Insert.AddTblBankaPosIslemleri(new BankaPosIslemleri { PosHesapID = posID, TaksitSayisi = 1, IslemTar = DateTime.Today, ToplamTutar = 100, SubeID = Sessions.BranchID, KullaniciID = Sessions.UserID }, firstID, EnumOgrenciCari.Ogrenci, EnumOdemeTur.PosOdeme));
+                Assert.True(DataAccess.Insert.AddTblBankaPosIslemleri(new BankaPosIslemleri { PosHesapID = posID, TaksitSayisi = 1, IslemTar = DateTime.Today, ToplamTutar = 100, SubeID = Sessions.BranchID, KullaniciID = Sessions.UserID }, firstID, EnumOgrenciCari.Ogrenci, EnumOdemeTur.KrediKarti));
             Assert.True(DataAccess.Insert.AddTblBankaHesapIslemleri(new BankaHesapIslemleri { BankaHesapID = accounts.Single(a => a.Adi == eftAccount).BankaHesapID, IslemTar = DateTime.Today, IslemTurID = (int)EnumVarlik.GelenEFT, Tutar = 100, SubeID = Sessions.BranchID, KullaniciID = Sessions.UserID }, firstID, EnumOgrenciCari.Ogrenci));
 
             using (var panel = OpenAdminPanel())

@@ -138,7 +138,7 @@ namespace DrataVik.Tests
 
         private static int AddIncome(string cardName, float amount)
         {
-            int card = AddCard(cardName, EnumKartTuru.Gelir);
+            int card = AddCard(cardName, EnumKartTuru.GelirKarti);
             Assert.True(DataAccess.Insert.AddTblGelirGiderIslemleri(new GelirGiderKartIslemleri { KartID = card, Tutar = amount, IslemTar = DateTime.Today, Aciklama = "", SubeID = Sessions.BranchID, KullaniciID = Sessions.UserID }));
             return Row(DataAccess.Get.GetDataExpenseAndIncomeTransactions(), "KartAdi", cardName).Field<int>("IslemID");
         }
@@ -428,7 +428,7 @@ namespace DrataVik.Tests
         public void J64_DepositAndWithdrawChangeTheAccountBalance()
         {
             int accountID = AddBankAccount(Unique("Yat"));
-            using (var form = Open(() => new FrmBankTransactions(EnumBankaIslemTurleri.Hesaba_Para_Yatir)))
+            using (var form = Open(() => new FrmBankTransactions(EnumBankaIslemTurleri.ParaYatirParaCek)))
             {
                 Assert.Equal("Para Yatır - Para Çek", form.Text);
                 Set(form, "lookUpBankAccount", accountID);
@@ -448,7 +448,7 @@ namespace DrataVik.Tests
         public void J64_Check_NoConfirmationStoresNothing()
         {
             int accountID = AddBankAccount(Unique("Onay"));
-            using (var form = Open(() => new FrmBankTransactions(EnumBankaIslemTurleri.Hesaba_Para_Yatir)))
+            using (var form = Open(() => new FrmBankTransactions(EnumBankaIslemTurleri.ParaYatirParaCek)))
             {
                 Set(form, "lookUpBankAccount", accountID);
                 Set(form, "lookUpTransactionType", (int)EnumVarlik.ParaYatir);
@@ -464,7 +464,7 @@ namespace DrataVik.Tests
         {
             int accountID = AddBankAccount(Unique("Trf"));
             decimal before = Convert.ToDecimal(DataAccess.Get.GetNakitKasa(0, 0).Rows[0]["BankadanKasaya"]);
-            using (var form = Open(() => new FrmBankTransactions(EnumBankaIslemTurleri.Bankadan_Kasaya_Aktar)))
+            using (var form = Open(() => new FrmBankTransactions(EnumBankaIslemTurleri.ParaTransfer)))
             {
                 Assert.Equal("Banka - Kasa Para Transferi", form.Text);
                 Set(form, "lookUpBankAccount", accountID);
@@ -519,8 +519,8 @@ namespace DrataVik.Tests
         public void J68_RecordAndEditAnExpense()
         {
             string cardName = Unique("Gdr");
-            int card = AddCard(cardName, EnumKartTuru.Gider);
-            using (var form = Open(() => new FrmAddExpenseAndIncome(0, EnumKartTuru.Gider)))
+            int card = AddCard(cardName, EnumKartTuru.GiderKarti);
+            using (var form = Open(() => new FrmAddExpenseAndIncome(0, EnumKartTuru.GiderKarti)))
             {
                 Assert.Equal("Gider Tanımla", form.Text);
                 Set(form, "lookUpCard", card);
@@ -532,7 +532,7 @@ namespace DrataVik.Tests
             Assert.Equal(75d, Convert.ToDouble(row["Tutar"]));
             int id = row.Field<int>("IslemID");
 
-            using (var form = Open(() => new FrmAddExpenseAndIncome(id, EnumKartTuru.Gider)))
+            using (var form = Open(() => new FrmAddExpenseAndIncome(id, EnumKartTuru.GiderKarti)))
             {
                 Assert.Equal("Kırtasiye", Ui.Field<MemoEdit>(form, "txtDescription").Text);
                 Ui.Field<TextEdit>(form, "txtAmount").Text = "80";
@@ -548,7 +548,7 @@ namespace DrataVik.Tests
             int id = AddIncome(cardName, 60);
             using (var form = Open(() => new FrmExpenseAndIncomeList()))
             {
-                Assert.Equal((int)EnumKartTuru.Gelir, Row(Source(form), "IslemID", id).Field<int>("KartTurID"));
+                Assert.Equal((int)EnumKartTuru.GelirKarti, Row(Source(form), "IslemID", id).Field<int>("KartTurID"));
                 Focus(form, "IslemID", id);
                 var before = Application.OpenForms.Cast<Form>().ToList();
                 Click(form, "editFocusedRowToolStripMenuItem_Click");

@@ -140,7 +140,7 @@ namespace DrataVik.Transfer
                             int yeniPosHesapID = ekle.SetTblBankaPosHesap(posHesap);
                             posHesap.BankaHesapID = kaynakBankaHesapID;
                             posIslemleri.PosHesapID = yeniPosHesapID;
-                            int yeniPosIslemID = ekle.SetTblBankaPosIslemleri(posIslemleri, item.OgrenciID, EnumOgrenciCari.Ogrenci, EnumOdemeTur.PosOdeme);
+                            int yeniPosIslemID = ekle.SetTblBankaPosIslemleri(posIslemleri, item.OgrenciID, EnumOgrenciCari.Ogrenci, EnumOdemeTur.KrediKarti);
                             // The instalment now holds a target ID and is inserted with the
                             // student at the end.
                             taksit.PosIslemID = yeniPosIslemID;
