@@ -250,7 +250,7 @@ namespace Business
                         // With isAddress set, a separate address query runs for every student, so
                         // cost grows with the number of rows.
                         if (isAddress) ogrenci.Adres = GetAddress(Utility.ToInt32(sqlDataReader["AdresID"]));
-                        ogrenci.AlisSaati = Utility.ToByte(sqlDataReader["BirakisSirasi"]);
+                        ogrenci.BirakisSirasi = Utility.ToByte(sqlDataReader["BirakisSirasi"]);
                         ogrenci.AlisSirasi = Utility.ToByte(sqlDataReader["AlisSirasi"]);
                         ogrenci.AnneAdi = sqlDataReader["AnneAdi"].ToString();
                         ogrenci.AnneEPosta = sqlDataReader["AnneEPosta"].ToString();
@@ -313,7 +313,7 @@ namespace Business
                         ogrenci.Adi = sqlDataReader["Adi"].ToString();
                         // The address is always loaded here, one extra query for this student.
                         ogrenci.Adres = GetAddress(Utility.ToInt32(sqlDataReader["AdresID"]));
-                        ogrenci.AlisSaati = Utility.ToByte(sqlDataReader["BirakisSirasi"]);
+                        ogrenci.BirakisSirasi = Utility.ToByte(sqlDataReader["BirakisSirasi"]);
                         ogrenci.AlisSirasi = Utility.ToByte(sqlDataReader["AlisSirasi"]);
                         ogrenci.AnneAdi = sqlDataReader["AnneAdi"].ToString();
                         ogrenci.AnneEPosta = sqlDataReader["AnneEPosta"].ToString();

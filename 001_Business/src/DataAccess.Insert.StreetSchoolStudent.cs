@@ -279,7 +279,7 @@ namespace Business
                     // values must fit a TinyInt, 0 to 255.
                     dbmanager.DataCommand.Parameters.Add("KoltukNo", SqlDbType.Int).Value = Utility.ToInt32(ogrenci.KoltukNo);
                     dbmanager.DataCommand.Parameters.Add("AlisSirasi", SqlDbType.TinyInt).Value = Utility.ToByte(ogrenci.AlisSirasi);
-                    dbmanager.DataCommand.Parameters.Add("BirakisSirasi", SqlDbType.TinyInt).Value = Utility.ToByte(ogrenci.AlisSaati);
+                    dbmanager.DataCommand.Parameters.Add("BirakisSirasi", SqlDbType.TinyInt).Value = Utility.ToByte(ogrenci.BirakisSirasi);
                     dbmanager.DataCommand.Parameters.Add("Aciklama", SqlDbType.VarChar).Value = Utility.GetNullOrValue(ogrenci.Aciklama);
                     dbmanager.DataCommand.Parameters.Add("Rahatsizliklar", SqlDbType.VarChar).Value = Utility.GetNullOrValue(ogrenci.Rahatsizliklar);
                     // Season comes from Utility.SeasonID, not from the student object, so a new
@@ -405,7 +405,7 @@ namespace Business
                     dbmanager.DataCommand.Parameters.Add("EtutTasitID", SqlDbType.Int).Value = ogrenci.EtutTasitID ?? (object)DBNull.Value;
                     dbmanager.DataCommand.Parameters.Add("KoltukNo", SqlDbType.Int).Value = Utility.ToInt32(ogrenci.KoltukNo);
                     dbmanager.DataCommand.Parameters.Add("AlisSirasi", SqlDbType.TinyInt).Value = Utility.ToByte(ogrenci.AlisSirasi);
-                    dbmanager.DataCommand.Parameters.Add("BirakisSirasi", SqlDbType.TinyInt).Value = Utility.ToByte(ogrenci.AlisSaati);
+                    dbmanager.DataCommand.Parameters.Add("BirakisSirasi", SqlDbType.TinyInt).Value = Utility.ToByte(ogrenci.BirakisSirasi);
                     dbmanager.DataCommand.Parameters.Add("Aciklama", SqlDbType.VarChar).Value = Utility.GetNullOrValue(ogrenci.Aciklama);
                     dbmanager.DataCommand.Parameters.Add("Rahatsizliklar", SqlDbType.VarChar).Value = Utility.GetNullOrValue(ogrenci.Rahatsizliklar);
                     dbmanager.DataCommand.Parameters.Add("SubeID", SqlDbType.Int).Value = ogrenci.SubeID;

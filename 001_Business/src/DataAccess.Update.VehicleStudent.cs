@@ -228,7 +228,7 @@ namespace Business
                     dbManager.DataCommand.Parameters.Add("EtutTasitID", SqlDbType.Int).Value = (object)ogrenci.EtutTasitID ?? DBNull.Value;
                     dbManager.DataCommand.Parameters.Add("KoltukNo", SqlDbType.Int).Value = ogrenci.KoltukNo;
                     dbManager.DataCommand.Parameters.Add("AlisSirasi", SqlDbType.TinyInt).Value = ogrenci.AlisSirasi.ToByte();
-                    dbManager.DataCommand.Parameters.Add("BirakisSirasi", SqlDbType.TinyInt).Value = ogrenci.AlisSaati.ToByte();
+                    dbManager.DataCommand.Parameters.Add("BirakisSirasi", SqlDbType.TinyInt).Value = ogrenci.BirakisSirasi.ToByte();
                     dbManager.DataCommand.Parameters.Add("Aciklama", SqlDbType.VarChar).Value = ogrenci.Aciklama.GetNullOrValue();
                     dbManager.DataCommand.Parameters.Add("Rahatsizliklar", SqlDbType.VarChar).Value = ogrenci.Rahatsizliklar.GetNullOrValue();
                     dbManager.DataCommand.Parameters.Add("OgrenciID", SqlDbType.Int).Value = ogrenci.OgrenciID;

@@ -220,7 +220,7 @@ namespace DrataVik
             txtDoorNumber.Text = adr.KapiNo;
             txtDetail.Text = ogr.Aciklama;
             txtName.Text = ogr.Adi;
-            spinDropOffOrderNo.EditValue = ogr.AlisSaati.ToString();
+            spinDropOffOrderNo.EditValue = ogr.BirakisSirasi.ToString();
             spinOrderNo.EditValue = ogr.AlisSirasi;
             txtMotherName.Text = ogr.AnneAdi;
             txtMotherMail.Text = ogr.AnneEPosta;

@@ -378,7 +378,7 @@ namespace DrataVik
                 TasitID = lookUpVehicle.EditValue as int?,
                 TCNo = txtTCNo.Text,
                 VeliBilgilendirilsinMi = checkIsParentInformation.Checked,
-                AlisSaati = Utility.ToByte(spinDropOffOrderNo.EditValue)
+                BirakisSirasi = Utility.ToByte(spinDropOffOrderNo.EditValue)
             };
             // A selected student ID above zero means an update of that record; otherwise a new
             // record is inserted. The same test picks the permission checked at the top.

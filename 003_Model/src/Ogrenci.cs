@@ -55,10 +55,10 @@ namespace Model
         /// </summary>
         public int KoltukNo { get; set; }
         /// <summary>
-        /// byte fields: the pickup order and hour are each limited to 0 to 255.
+        /// byte fields: the pickup and drop-off orders are each limited to 0 to 255.
         /// </summary>
         public byte AlisSirasi { get; set; }
-        public byte AlisSaati { get; set; }
+        public byte BirakisSirasi { get; set; }
         public string Aciklama { get; set; }
 
         // Takipte Olunması Gerekenler
