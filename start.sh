@@ -11,9 +11,9 @@ dirs="${XDG_CONFIG_HOME:-$HOME/.config}/user-dirs.dirs"
 mkdir -p "${XDG_DESKTOP_DIR:-$( [ -f "$dirs" ] && . "$dirs"; echo "${XDG_DESKTOP_DIR:-$HOME/Desktop}")}"
 pids=()
 mono stubs/SqlServer/bin/Debug/net48/SqlServerStandIn.exe --port 1433 --data "$work/sql" \
-  --db NorvidexServis_Demo=001_Business/Database/Branch.sql \
-  --db NorvidexMainServisTakip=001_Business/Database/Main.sql \
-  --db NorvidexServis_02092019=001_Business/Database/Branch.sql & pids+=($!)
+  --db NorvidexServis_Demo=Business/Database/Branch.sql \
+  --db NorvidexMainServisTakip=Business/Database/Main.sql \
+  --db NorvidexServis_02092019=Business/Database/Branch.sql & pids+=($!)
 python3 -m http.server 8085 --bind 127.0.0.1 --directory "$work/www" >/dev/null 2>&1 & pids+=($!)
 python3 stubs/Sms/sms_gateway.py --port 8086 --data "$work/sms" >/dev/null & pids+=($!)
 /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 >"$work/mail.log" 2>&1 & pids+=($!)

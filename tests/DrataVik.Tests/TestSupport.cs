@@ -41,7 +41,7 @@ namespace DrataVik.Tests
             }
             string data = Path.Combine(Path.GetTempPath(), "dratavik-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(data);
-            string scripts = Path.Combine(Root, "001_Business", "Database");
+            string scripts = Path.Combine(Root, "Business", "Database");
             string exe = Path.Combine(Root, "stubs", "SqlServer", "bin", "Debug", "net48", "SqlServerStandIn.exe");
             // The port is fixed by the tests' App.config; another test run holding it is waited for.
             for (int tries = 0; ; tries++)
