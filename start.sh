@@ -2,7 +2,7 @@
 # Starts the stand-ins the program needs on this machine, then the program (under Xvfb when there is no display).
 set -u
 cd "$(dirname "$0")"
-bin=002_DrataVik/bin/Debug/net48
+bin=DrataVik/bin/Debug/net48
 [ -f "$bin/DrataVik.exe" ] || dotnet build DrataVik.sln -v q || exit 1
 work="${DRATAVIK_HOME:-$HOME/.dratavik}"
 mkdir -p "$work/sql" "$work/www" "$work/ftp" "$work/sms"
