@@ -112,6 +112,18 @@ namespace DrataVik.Tests
                 Focus(form, "Adi", school, "OkulID");
                 Assert.Contains("Bu Okul Silebilmeniz İçin Önce Bu Okula Ait Sınıfları Silin!", Menu(form, "deleteToolStripMenuItem_Click"));
                 Assert.Contains(school, Shown(form, "Adi"));
+
+                // A click on a row's header focuses that row, so the menu deletes it and not the row focused before.
+                string other = Unique("Okul");
+                AddName(form, other);
+                var view = Ui.Field<GridView>(form, "gridView1");
+                Focus(form, "Adi", other, "OkulID");
+                int row = view.FocusedRowHandle;
+                view.FocusedRowHandle = row > 0 ? row - 1 : row + 1;
+                string neighbour = view.GetFocusedRowCellValue(view.Columns["Adi"]).ToString();
+                Ui.ClickRowHeader(view, row);
+                Assert.Contains("Okul Silindi", Menu(form, "deleteToolStripMenuItem_Click"));
+                Assert.Equal(new[] { neighbour }, Shown(form, "Adi").Where(n => n == neighbour || n == other));
             }
         }
 

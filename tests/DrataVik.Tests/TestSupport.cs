@@ -152,7 +152,20 @@ namespace DrataVik.Tests
             if (grid.GetCellDisplayRectangle(col, row, true).Width < grid.GetCellDisplayRectangle(col, row, false).Width)
                 Scroll(grid, "HorizontalScrollBar", grid.Columns.Cast<DataGridViewColumn>().Take(col).Sum(c => c.Width));
             var cell = grid.GetCellDisplayRectangle(col, row, true);
-            var at = (IntPtr)(((cell.Y + cell.Height / 2) << 16) | (cell.X + cell.Width / 2));
+            Press(grid, cell.X + cell.Width / 2, cell.Y + cell.Height / 2);
+        }
+
+        /// <summary>A left click on a row's header (the indicator left of its cells), handed to the grid's window as ClickCell does.</summary>
+        public static void ClickRowHeader(DevExpress.XtraGrid.Views.Grid.GridView view, int rowHandle)
+        {
+            var grid = Field<DataGridView>(view, "dgv");
+            var row = grid.GetRowDisplayRectangle(Field<List<int>>(view, "disp").IndexOf(rowHandle), true);
+            Press(grid, row.X + grid.RowHeadersWidth / 2, row.Y + row.Height / 2);
+        }
+
+        static void Press(DataGridView grid, int x, int y)
+        {
+            var at = (IntPtr)((y << 16) | x);
             var wndProc = typeof(DataGridView).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
             wndProc.Invoke(grid, new object[] { Message.Create(grid.Handle, 0x201, (IntPtr)1, at) });
             wndProc.Invoke(grid, new object[] { Message.Create(grid.Handle, 0x202, IntPtr.Zero, at) });
