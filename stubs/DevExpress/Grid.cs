@@ -210,6 +210,7 @@ namespace DevExpress.XtraGrid.Views.Grid
           SetFocusFromUI(h); var ci = dgv.CurrentCell.ColumnIndex - (checkCol ? 1 : 0); FocusedColumn = ci >= 0 && ci < shown.Count ? shown[ci] : null; } };
       dgv.CellMouseDown += (s, e) => { if (e.RowIndex >= 0 && e.Button == MouseButtons.Right && e.ColumnIndex >= 0) try { dgv.CurrentCell = dgv[e.ColumnIndex, e.RowIndex]; } catch (Exception) { } };
       dgv.CellMouseClick += CellMouseClick;
+      dgv.SizeChanged += (s, e) => { if (dgv.CurrentCell == null) OnFocusMoved(); };
       dgv.CellMouseDoubleClick += (s, e) => { if (e.RowIndex >= 0) { var a = new MouseEventArgs(e.Button, 2, e.X, e.Y, 0); RaiseDoubleClick(a); GridControl?.RaiseDoubleClick(a); } };
       dgv.ColumnHeaderMouseClick += HeaderClick;
       dgv.RowPrePaint += RowPrePaint; dgv.CellPainting += CellPainting;
@@ -399,6 +400,9 @@ namespace DevExpress.XtraGrid.Views.Grid
       int h = FocusedRowHandle, r = disp.IndexOf(h);
       if (r < 0 && h >= 0) foreach (var g in groups) if (g.Value.handles.Contains(h) && disp.Contains(g.Key)) r = disp.IndexOf(g.Key);
       if (r < 0 || dgv.Columns.Count == 0) return;
+      // Mono scrolls a grid with no room for a row (its form behind a maximized one) past its rows when the current cell
+      // is set there, and keeps that scroll when the grid grows: the cell is set once the grid has room (on SizeChanged).
+      if (dgv.DisplayedRowCount(false) == 0) { try { dgv.CurrentCell = null; } catch (Exception) { } return; }
       int c = dgv.CurrentCell?.ColumnIndex ?? (checkCol && dgv.Columns.Count > 1 ? 1 : 0);
       try { dgv.CurrentCell = dgv[Math.Min(c, dgv.Columns.Count - 1), r]; } catch (Exception) { }
     }

@@ -60,6 +60,15 @@ namespace DrataVik.Tests
             return Enumerable.Range(0, view.RowCount).Select(i => Convert.ToString(view.GetRowCellValue(i, "Adi"))).ToList();
         }
 
+        /// <summary>Names in the rows the grid draws in its window (not those scrolled out of sight).</summary>
+        private static List<string> Drawn(Form form, string grid)
+        {
+            var view = (DevExpress.XtraGrid.Views.Grid.GridView)Ui.Field<GridControl>(form, grid).MainView;
+            var rows = Ui.Field<List<int>>(view, "disp");
+            var window = Ui.Field<DataGridView>(view, "dgv");
+            return Enumerable.Range(0, view.RowCount).Where(i => window.GetRowDisplayRectangle(rows.IndexOf(i), true).Height > 0).Select(i => Convert.ToString(view.GetRowCellValue(i, "Adi"))).ToList();
+        }
+
         private static int AddSeason(string name)
         {
             Assert.True(DataAccess.Insert.AddTblSezon(new Sezon { Adi = name }));
@@ -163,7 +172,7 @@ namespace DrataVik.Tests
                 combo.ComboBox.SelectedValue = newSeason;
                 Assert.Equal(newSeason, Utility.SeasonID);
                 Assert.Equal(seasonName, Utility.SezonAdi);
-                AddStudent(inNew, DateTime.Today.AddYears(-8));
+                AddStudent(inNew, DateTime.Today.AddYears(-8), Due(0));
                 var names = DataAccess.Get.GetDataStudent().Rows.Cast<DataRow>().Select(r => r["Adi"].ToString()).ToList();
                 Assert.Contains(inNew, names);
                 Assert.DoesNotContain(inOld, names);
@@ -175,6 +184,17 @@ namespace DrataVik.Tests
                 Assert.Equal(new[] { inNew }, Shown(home, "gridControlBirthDay").Where(n => n == inNew || n == inOld));
                 Ui.Field<ToolStripComboBox>(main, "toolStripCmbSeason").ComboBox.SelectedValue = before;
                 Assert.Equal(new[] { inOld }, Shown(home, "gridControlBirthDay").Where(n => n == inNew || n == inOld));
+                main.Dispose();
+
+                // The season changed while another tab is in front: the home tab draws the new season's rows once it is in front.
+                main = OpenMain(out opening);
+                Ui.Run(() => main.Show());
+                home = main.MdiChildren.OfType<FrmMainWindows>().Single();
+                Ui.Run(() => Ui.Call(main, "studentListToolStripMenuItem_Click", null, EventArgs.Empty));
+                Ui.Field<ToolStripComboBox>(main, "toolStripCmbSeason").ComboBox.SelectedValue = newSeason;
+                Ui.Run(() => home.Activate());
+                Assert.Contains(inNew, Drawn(home, "gridControlBirthDay"));
+                Assert.Contains(inNew, Drawn(home, "gridControlPaymentToday"));
                 main.Dispose();
 
                 Utility.SeasonID = 99999;
