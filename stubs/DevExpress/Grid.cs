@@ -226,7 +226,7 @@ namespace DevExpress.XtraGrid.Views.Grid
       dgv.KeyUp += (s, e) => { userNav = false; RaiseKeyUp(e); GridControl?.RaiseKeyUp(e); };
       dgv.KeyPress += (s, e) => { RaiseKeyPress(e); GridControl?.RaiseKeyPress(e); };
       // A click on a row's indicator, left or right, focuses that row as a click on its cells does; Mono raises no cell event there and only selects the row.
-      dgv.MouseDown += (s, e) => { RaiseMouseDown(e); GridControl?.RaiseMouseDown(e); var ht = dgv.HitTest(e.X, e.Y); if (ht.Type == DataGridViewHitTestType.RowHeader && ht.RowIndex >= 0) try { dgv.CurrentCell = dgv[dgv.CurrentCell?.ColumnIndex ?? 0, ht.RowIndex]; } catch (Exception) { } };
+      dgv.MouseDown += (s, e) => { RaiseMouseDown(e); GridControl?.RaiseMouseDown(e); var ht = dgv.HitTest(e.X, e.Y); if (ht.Type == DataGridViewHitTestType.RowHeader) FocusedRowHandle = HandleAt(ht.RowIndex); };
       dgv.MouseUp += (s, e) => { userNav = false; RaiseMouseUp(e); GridControl?.RaiseMouseUp(e); };
       dgv.MouseClick += (s, e) => { RaiseClick(e); GridControl?.RaiseClick(e); GridControl?.RaiseMouseClick(e); };
       dgv.SelectionChanged += (s, e) => { if (!syncing && OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.RowSelect) RaiseSelectionChanged(FocusedRowHandle); };
